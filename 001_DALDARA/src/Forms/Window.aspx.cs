@@ -1,0 +1,42 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DALDARA.Forms.Workflow;
+using DALDARA.Business.XPO;
+using DALDARA.Business.Objects.Pastel;
+using DevExpress.Xpo;
+using System.Data.SqlClient;
+using DALDARA.Objects;
+
+namespace DALDARA.Forms
+{
+	public partial class Window : System.Web.UI.Page
+	{
+		#region Page Events
+
+		protected void Page_Init(object sender, EventArgs e)
+		{
+			Control ctrl = null;
+			if (Request.QueryString["UserControl"] != null)
+			{
+				ctrl = this.LoadControl(Convert.ToString(Request.QueryString["UserControl"]));
+			}
+
+			if (ctrl != null)
+			{
+				Viewport1.Controls.Add(ctrl);
+			}
+		}
+
+		protected override void LoadViewState(object savedState)
+		{
+			base.LoadViewState(savedState);
+		}
+
+		protected void Page_Load(object sender, EventArgs e)
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,12 @@
+using GarsaVel.Core;
+
+namespace GarsaVel
+{
+    /// <summary>
+    /// Selection mode values for the cell model.
+    /// </summary>
+    public enum CellModelModeKind
+    {
+        SINGLE
+    }
+}

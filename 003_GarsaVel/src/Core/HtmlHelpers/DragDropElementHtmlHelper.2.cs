@@ -1,0 +1,18 @@
+using System.Text.Json;
+using GarsaVel.Utilities;
+using Microsoft.AspNetCore.Html;
+using Microsoft.AspNetCore.Mvc.Rendering;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace GarsaVel.Core.HtmlHelpers
+{
+    /// <summary>
+    /// Offers only the setters inherited from the model base.
+    /// </summary>
+    public abstract class DragDropElementHtmlHelper<TThis, TModel> : ExtModelHtmlHelper<TThis, TModel>
+        where TThis : DragDropElementHtmlHelper<TThis, TModel>
+        where TModel : DragDropElement, new()
+    {
+        internal DragDropElementHtmlHelper(ViewContext viewCtx) : base(viewCtx) { }
+    }
+}

@@ -1,0 +1,38 @@
+namespace GarsaVel.Core.Serializers
+{
+    #pragma warning disable 0108, 1591
+
+    using System;
+    using System.Dynamic;
+    using System.Threading.Tasks;
+    using System.Web;
+    
+    using GarsaVel;
+    using GarsaVel.Core.Services;
+
+    
+
+    /// <summary>
+    /// Adds no keys of its own, so a Destroy operation serializes exactly the shared operation
+    /// properties.
+    /// </summary>
+    public class DestroySerializer<TModel> : OperationSerializer<TModel> where TModel : Destroy
+    {
+        public DestroySerializer(TModel defaults) : base(defaults){}
+
+        public DestroySerializer(IDefaultModelProvider<TModel> defaultModelProvider) : base(defaultModelProvider){}
+
+        /// <summary>
+        /// Only defers to the operation base, the same as the Create and Update serializers.
+        /// </summary>
+        protected override void SerializeProperties(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            base.SerializeProperties(model, defaults, ctx);
+        }
+
+        protected override async Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            await base.SerializePropertiesAsync(model, defaults, ctx);
+        }
+    }
+}

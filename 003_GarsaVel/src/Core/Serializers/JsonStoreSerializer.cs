@@ -1,0 +1,28 @@
+namespace GarsaVel.Core.Serializers
+{
+    using System;
+    using System.Text.Encodings.Web;
+    using System.Text.Json;
+    using System.Threading.Tasks;
+
+    /// <summary>
+    /// A JSON store adds no keys and writes exactly the store keys.
+    /// </summary>
+    public class JsonStoreSerializer<TModel> : StoreSerializer<TModel>
+        where TModel : JsonStore
+    {
+        public JsonStoreSerializer(TModel defaults) : base(defaults) { }
+
+        public JsonStoreSerializer(Services.IDefaultModelProvider<TModel> defaultModelProvider) : base(defaultModelProvider) { }
+
+        protected override void SerializeProperties(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            base.SerializeProperties(model, defaults, ctx);
+        }
+
+        protected override async Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            await base.SerializePropertiesAsync(model, defaults, ctx);
+        }
+    }
+}

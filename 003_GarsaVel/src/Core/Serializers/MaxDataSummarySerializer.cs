@@ -1,0 +1,35 @@
+using System.Threading.Tasks;
+using GarsaVel.Core.Services;
+
+namespace GarsaVel.Core.Serializers
+{
+    /// <summary>
+    /// Adds no keys beyond the summary base, so a max summary produces only the inherited output.
+    /// </summary>
+    public class MaxDataSummarySerializer<TModel> : SummaryBaseSerializer<TModel>
+        where TModel : MaxDataSummary
+    {
+        public MaxDataSummarySerializer(TModel defaults) : base(defaults)
+        {
+        }
+
+        public MaxDataSummarySerializer(IDefaultModelProvider<TModel> defaultModelProvider) : base(defaultModelProvider)
+        {
+        }
+
+        protected override void SerializeProperties(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            base.SerializeProperties(model, defaults, ctx);
+        }
+
+
+        /// <summary>
+        /// Only forwards to the base. Any key added to the sync override must also be added here,
+        /// or the two forms will differ.
+        /// </summary>
+        protected override async Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            await base.SerializePropertiesAsync(model, defaults, ctx);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Threading.Tasks;
+using GarsaVel.Core.Services;
+
+namespace GarsaVel.Core.Serializers
+{
+    /// <summary>
+    /// Adds no keys of its own. The average serializer derives from this one and inherits whatever
+    /// is added here.
+    /// </summary>
+    public class SumDataSummarySerializer<TModel> : SummaryBaseSerializer<TModel>
+        where TModel : SumDataSummary
+    {
+        public SumDataSummarySerializer(TModel defaults) : base(defaults)
+        {
+        }
+
+        public SumDataSummarySerializer(IDefaultModelProvider<TModel> defaultModelProvider) : base(defaultModelProvider)
+        {
+        }
+
+        protected override void SerializeProperties(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            base.SerializeProperties(model, defaults, ctx);
+        }
+
+
+        /// <summary>
+        /// Only forwards to the base. Any key added to the sync override must also be added here,
+        /// or the two forms will differ.
+        /// </summary>
+        protected override async Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
+        {
+            await base.SerializePropertiesAsync(model, defaults, ctx);
+        }
+    }
+}

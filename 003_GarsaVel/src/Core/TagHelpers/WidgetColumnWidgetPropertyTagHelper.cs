@@ -1,0 +1,35 @@
+namespace GarsaVel.Core.TagHelpers
+{
+    using Microsoft.AspNetCore.Razor.TagHelpers;
+    using GarsaVel.Core.Execution;
+    using GarsaVel.Core.Helpers;
+
+    // Matches a "widget" tag only when it sits directly inside ext-widgetColumn, and
+    // RestrictChildren limits its content to the listed component tags. The chosen child ends up
+    // as WidgetColumnTagHelper's Widget.
+    [HtmlTargetElement( "widget", ParentTag = "ext-widgetColumn" )]
+    [RestrictChildren("ext-component","ext-container","ext-editor","ext-img","ext-loadMask","ext-progressBar","ext-button","ext-splitButton","ext-cycleButton","ext-segmentedButton","ext-panelBar","ext-panelTitle","ext-tool","ext-header","ext-boxSplitter","ext-toolbar","ext-statusProxy","ext-panel","ext-buttonGroup","ext-viewport","ext-dashboardPanel","ext-dashboardColumn","ext-columnSplitterLayout","ext-dashboard","ext-flashComponent","ext-window","ext-fieldBase","ext-textField","ext-textArea","ext-windowMessageBox","ext-fieldContainer","ext-checkbox","ext-checkboxGroup","ext-fieldSet","ext-label","ext-formPanel","ext-radio","ext-radioGroup","ext-pickerField","ext-abstractView","ext-dataView","ext-toolbarItem","ext-toolbarTextItem","ext-spinnerField","ext-numberField","ext-pagingToolbar","ext-boundList","ext-comboBox","ext-monthPicker","ext-datePicker","ext-dateField","ext-displayField","ext-fileButton","ext-fileUploadField","ext-hidden","ext-tip","ext-toolTip","ext-quickTip","ext-colorPicker","ext-toolbarSeparator","ext-htmlEditor","ext-tagField","ext-timePicker","ext-timeField","ext-triggerField","ext-tablePanel","ext-tableView","ext-gridPanel","ext-gridHeaderContainer","ext-column","ext-actionColumn","ext-booleanColumn","ext-checkColumn","ext-dateColumn","ext-numberColumn","ext-rowNumbererColumn","ext-templateColumn","ext-widgetColumn","ext-menuItem","ext-checkMenuItem","ext-menuSeparator","ext-menu","ext-propertyGrid","ext-propertyHeaderContainer","ext-menuBar","ext-colorMenu","ext-dateMenu","ext-handle","ext-sliderTip","ext-multiSlider","ext-singleSlider","ext-tab","ext-bar","ext-tabPanel","ext-breadcrumb","ext-toolbarFill","ext-toolbarSpacer","ext-treeColumn","ext-treeView","ext-treePanel","ext-multiSelectorSearch","ext-multiSelector","ext-toast")]
+    public class WidgetColumnWidgetPropertyTagHelper : ExtModelPropertyTagHelper<Component>
+    {
+        public WidgetColumnWidgetPropertyTagHelper( IExtCtx extCtx ) : base( extCtx )
+        {
+        }
+
+        // Captures the nested component model as Value. A child whose model is not a Component,
+        // including a null child, falls through to the base handling.
+        protected override void SetChildModel( IExtModelHelper child )
+        {
+            var childModel = child?.Model;
+
+            if (childModel is Component as_Component)
+            {
+                // If several component children are nested, each one overwrites Value, so the last
+                // one wins.
+                this.Value = as_Component;
+                return;
+            }
+
+            base.SetChildModel( child );
+        }
+    }
+}

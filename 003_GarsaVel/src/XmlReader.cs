@@ -1,0 +1,8 @@
+using GarsaVel.Core;
+
+namespace GarsaVel
+{
+    public partial class XmlReader : AbstractReader
+    {
+    }
+}
