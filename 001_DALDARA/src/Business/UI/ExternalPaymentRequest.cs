@@ -32,12 +32,12 @@ namespace DALDARA.Business.UI
                 //Capture Wire Instruction
                 if (this.businessClass.task.Step.No == 4)
                 {
-                    return new string[] { string.Format("Capture Wire Instruction - ({0} - Task Id: {1})", this.businessClass.task.Document.Oid, this.businessClass.task.Oid), "~/Forms/Workflow/WireCapture.aspx", "1000", "550" };
+                    return new string[] { string.Format("Capture Wire Instruction - ({0} - Task Id: {1})", this.businessClass.task.Document.Oid, this.businessClass.task.Oid), "~/Forms/UserControls/WireCapture.aspx", "1000", "550" };
                 }
                 //Capture Wire Confirmation
                 else if (this.businessClass.task.Step.No == 5)
                 {
-                    return new string[] { string.Format("Capture Wire Confirmation - ({0} - Task Id: {1})", this.businessClass.task.Document.Oid, this.businessClass.task.Oid), "~/Forms/Workflow/WireCapture.aspx", "1000", "550" };
+                    return new string[] { string.Format("Capture Wire Confirmation - ({0} - Task Id: {1})", this.businessClass.task.Document.Oid, this.businessClass.task.Oid), "~/Forms/UserControls/WireCapture.aspx", "1000", "550" };
                 }
                 //Create Pastel File
                 else if (this.businessClass.task.Step.No == 6)

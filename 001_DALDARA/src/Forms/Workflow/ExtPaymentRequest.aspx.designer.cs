@@ -44,7 +44,7 @@ namespace DALDARA.Forms.Workflow
         protected global::GarsaVel.Panel pnlLineInfo;
         protected global::GarsaVel.UserControlLoader EditForm2;
         protected global::GarsaVel.Panel pnlLineAttach;
-        protected global::DALDARA.Forms.Workflow.PaymentReqAttachList AttachList;
+        protected global::DALDARA.Forms.PaymentReqAttachList AttachList;
         protected global::DALDARA.Forms.Workflow.AddPaymentReqAttach AddAttach;
     }
 }

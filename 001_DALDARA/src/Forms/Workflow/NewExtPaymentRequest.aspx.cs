@@ -83,8 +83,8 @@ namespace DALDARA.Forms.Workflow
         protected global::GarsaVel.Panel pnlLineInfo;
         protected global::GarsaVel.UserControlLoader EditForm2;
         protected global::GarsaVel.Panel pnlLineAttach;
-        protected global::DALDARA.Forms.UserControls.PaymentReqAttachList AttachList;
-        protected global::DALDARA.Forms.UserControls.AddPaymentReqAttach AddAttach;
+        protected global::DALDARA.Forms.PaymentReqAttachList AttachList;
+        protected global::DALDARA.Forms.Workflow.AddPaymentReqAttach AddAttach;
 
         /// <param name="sender">Reference to the calling object</param>
         /// <param name="e">Arguments for the Event</param>
