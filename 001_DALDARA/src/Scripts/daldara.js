@@ -69,3 +69,18 @@ function prepareAttachGrid(grid) {
         col.setHidden(!allow);
     });
 }
+
+// Request pages: reloads the line items grid after a line was saved or deleted.
+function reloadLineItems() {
+    var grid = Ext.getCmp('grdItems');
+    if (grid) {
+        grid.getStore().reload();
+    }
+}
+
+// Request pages: reloads the attachment grid of the current line.
+function reloadAttachList() {
+    Ext.each(Ext.ComponentQuery.query('grid[allowEdit]'), function (grid) {
+        grid.getStore().reload();
+    });
+}
