@@ -14,6 +14,7 @@ using System.Data.OleDb;
 using ZALLAFEN.Core.Engine.UI;
 using DALDARA.Business.XPO;
 using WorkflowEngine.Engines;
+using Attachment = DALDARA.Business.Objects.DataInterface.Attachment;
 
 namespace DALDARA.Objects
 {

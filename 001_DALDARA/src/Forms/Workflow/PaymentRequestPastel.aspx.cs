@@ -12,6 +12,7 @@ using DALDARA.Business.Objects.DataInterface;
 using ZALLAFEN.Core.Engine.Utilities;
 using GarsaVel;
 using System.Web.Configuration;
+using DocumentTask = WorkflowEngine.WorkflowObjects.DocumentTask;
 
 namespace DALDARA.Forms.Workflow
 {
