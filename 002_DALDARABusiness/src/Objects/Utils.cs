@@ -14,6 +14,8 @@ namespace DALDARA.Business.Objects
     using ZALLAFEN.Core.Engine.Utilities;
     using WorkflowEngine.InfoObjects;
     using WorkflowEngine.SystemObjects;
+    using Attachment = DALDARA.Business.Objects.DataInterface.Attachment;
+    using MstPayee = DALDARA.Business.XPO.MstPayee;
     public class Utils
     {
         public static string UploadPath;

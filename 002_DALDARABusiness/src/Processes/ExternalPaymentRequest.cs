@@ -22,6 +22,8 @@ using DALDARA.Business.Objects.DataInterface;
 using DALDARA.Business.Objects.Pastel;
 using DALDARA.Business.XPO;
 using Attachment = DALDARA.Business.Objects.DataInterface.Attachment;
+using DocumentTask = WorkflowEngine.WorkflowObjects.DocumentTask;
+using DocumentTaskAudit = WorkflowEngine.WorkflowObjects.DocumentTaskAudit;
 
 #endregion
 

@@ -31,6 +31,10 @@ using Aspose.Cells;
 using ZALLAFEN.Core.Engine;
 using System.ComponentModel;
 using DALDARA.Business.Objects.BaseObjects.Interfaces;
+using Attachment = DALDARA.Business.Objects.DataInterface.Attachment;
+using DocumentTask = WorkflowEngine.WorkflowObjects.DocumentTask;
+using MstPayee = DALDARA.Business.XPO.MstPayee;
+using MstIntBankAccount = DALDARA.Business.XPO.MstIntBankAccount;
 
 namespace DALDARA.Business.Processes
 {

@@ -7,6 +7,7 @@ using WorkflowEngine.SystemObjects;
 using DALDARA.Business.Objects.DataInterface;
 using ZALLAFEN.Core.Engine.Utilities;
 using DALDARA.Business.Objects;
+using Attachment = DALDARA.Business.Objects.DataInterface.Attachment;
 
 namespace DALDARA.Business.XPO
 {

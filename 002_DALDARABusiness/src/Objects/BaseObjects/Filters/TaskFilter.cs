@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using MoreLinq;
 using DALDARA.Business.Objects.BaseObjects;
 using DALDARA.Business.Objects.DataInterface;
 using DALDARA.Business.Objects.BaseObjects.Interfaces;
@@ -115,6 +117,18 @@ namespace DALDARA.Business.Objects.BaseObjects.Filters
             }
 
             return CriteriaOperator.Parse(filter, parameters.ToArray());
+        }
+
+        /// <summary>
+        /// For completed tasks, keeps one row per document, the one with the highest Oid, then
+        /// sorts by document id. Other statuses leave the list as it is.
+        /// </summary>
+        public void ApplyClientFilter(ref List<DocumentTask> baseList, Session session)
+        {
+            if (Status == Language.GetEnumInt<WorkflowEngine.WorkflowObjects.DocumentTask.taskStatuses>(WorkflowEngine.WorkflowObjects.DocumentTask.taskStatuses.Completed))
+            {
+                baseList = (from m in baseList orderby m.Oid descending select m).DistinctBy(m => m.DocumentId).OrderBy(m => m.DocumentId).ToList();
+            }
         }
 
         public KeyValuePair<string, string> Serialize()
