@@ -182,6 +182,7 @@ namespace DevExpress.Xpo.Helpers
             // Members of the whole chain, the most derived declaration first.
             for (Type t = Type; t != null && !IsStandInBase(t); t = t.BaseType)
             {
+                int firstOfType = Members.Count;
                 foreach (PropertyInfo p in t.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     if (p.GetIndexParameters().Length > 0 || byName.ContainsKey(p.Name))
@@ -212,9 +213,12 @@ namespace DevExpress.Xpo.Helpers
                         continue;
                     AddMember(f.Name, f.FieldType, null, f, (AssociationAttribute)Attribute.GetCustomAttribute(f, typeof(AssociationAttribute), true));
                 }
+                // The members of a base class go before those of its subclasses.
+                List<XPMember> own = Members.GetRange(firstOfType, Members.Count - firstOfType);
+                Members.RemoveRange(firstOfType, own.Count);
+                Members.InsertRange(0, own);
             }
-            // Members in the order of declaration from the base class down, key first.
-            Members.Reverse();
+            // Key first.
             Key = Members.FirstOrDefault(m => m.IsKey);
             if (Key != null)
             {

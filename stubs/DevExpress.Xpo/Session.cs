@@ -380,15 +380,7 @@ namespace DevExpress.Xpo
                 obj.isDeleted = true;
                 Root.version++;
                 XPClassMap map = obj.ClassMap;
-                foreach (XPMember m in map.Members)
-                {
-                    if (m.ReferenceClass == null || m.Association == null)
-                        continue;
-                    PersistentBase owner = m.GetValue(obj) as PersistentBase;
-                    XPBaseCollection owned = owner == null ? null : owner.FindLoadedCollection(m.Association);
-                    if (owned != null)
-                        owned.RemoveLoaded(obj);
-                }
+                // Collections hide deleted objects (see XPBaseCollection.View), so a rollback shows them again.
                 foreach (XPCollectionMember c in map.Collections.Where(c => c.Aggregated))
                 {
                     XPBaseCollection items = map.Type.GetProperty(c.Name).GetValue(obj, null) as XPBaseCollection;
