@@ -47,6 +47,8 @@ namespace DevExpress.Xpo.Helpers
         public string KeyColumn;
         public string Key;
         public JObject Row;
+        /// <summary>When set, only these columns of a stored row are replaced (changes of other sessions to other columns stay).</summary>
+        public HashSet<string> Columns;
     }
 
     internal sealed class JsonFileDataStore : IDataStore
@@ -239,7 +241,17 @@ namespace DevExpress.Xpo.Helpers
                             rows.RemoveAt(at);
                     }
                     else if (at >= 0)
-                        rows[at] = change.Row;
+                    {
+                        if (change.Columns != null)
+                        {
+                            JObject merged = (JObject)rows[at].DeepClone();
+                            foreach (string column in change.Columns)
+                                merged[column] = change.Row[column];
+                            rows[at] = merged;
+                        }
+                        else
+                            rows[at] = change.Row;
+                    }
                     else
                         rows.Add(change.Row);
                     foreach (string name in indexes.Keys.Where(n => n.StartsWith(change.Table + "\u0001", StringComparison.OrdinalIgnoreCase)).ToList())

@@ -98,6 +98,7 @@ namespace DevExpress.Xpo.Helpers
         readonly Dictionary<string, XPMember> byName = new Dictionary<string, XPMember>(StringComparer.OrdinalIgnoreCase);
         List<XPClassMap> concreteSubclasses;
         List<string> hierarchyTables;
+        List<Type> knownTypesUsed;
 
         public static bool IsPersistentType(Type type)
         {
@@ -287,8 +288,9 @@ namespace DevExpress.Xpo.Helpers
             lock (maps)
             {
                 List<Type> known = KnownTypes();
-                if (concreteSubclasses == null || hierarchyTables == null)
+                if (concreteSubclasses == null || !ReferenceEquals(knownTypesUsed, known))
                 {
+                    knownTypesUsed = known;
                     List<XPClassMap> list = new List<XPClassMap>();
                     if (!Type.IsAbstract)
                         list.Add(this);

@@ -171,7 +171,7 @@ namespace DevExpress.Xpo
             PersistentBase obj;
             if (identityMap.TryGetValue(id, out obj))
             {
-                if (!obj.isModified && !obj.isLoading && !obj.isDeleted && !JToken.DeepEquals(obj.loadedRow, row))
+                if (!obj.isModified && !obj.isLoading && !obj.isDeleted && !ReferenceEquals(obj.loadedRow, row) && !JToken.DeepEquals(obj.loadedRow, row))
                     Populate(obj, obj.ClassMap, row);
                 return obj;
             }
@@ -459,10 +459,18 @@ namespace DevExpress.Xpo
                 {
                     XPClassMap map = obj.ClassMap;
                     JObject row = obj.loadedRow != null ? (JObject)obj.loadedRow.DeepClone() : new JObject();
+                    // Only the columns that differ from the row loaded are written over the stored row.
+                    HashSet<string> columns = obj.loadedRow != null && !obj.isNew ? new HashSet<string>() : null;
                     foreach (XPMember m in map.Members)
-                        row[m.Column] = XPClassMap.ToJson(m.GetStorageValue(obj));
+                    {
+                        JToken value = XPClassMap.ToJson(m.GetStorageValue(obj));
+                        if (columns != null && !JToken.DeepEquals(obj.loadedRow[m.Column], value))
+                            columns.Add(m.Column);
+                        row[m.Column] = value;
+                    }
+                    RowChange change = new RowChange { Table = map.Table, KeyColumn = map.Key.Column, Key = map.KeyText(map.Key.GetValue(obj)), Row = row, Columns = columns };
                     rows.Add(row);
-                    changes.Add(new RowChange { Table = map.Table, KeyColumn = map.Key.Column, Key = map.KeyText(map.Key.GetValue(obj)), Row = row });
+                    changes.Add(change);
                 }
                 foreach (PersistentBase obj in deletes)
                 {
@@ -475,6 +483,7 @@ namespace DevExpress.Xpo
                 {
                     PersistentBase obj = saves[i];
                     XPClassMap map = obj.ClassMap;
+                    // The row as this object wrote it: a later load refreshes the object when other sessions changed other columns.
                     obj.loadedRow = rows[i];
                     obj.isModified = false;
                     if (obj.isNew)
