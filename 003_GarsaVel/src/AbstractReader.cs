@@ -361,13 +361,13 @@ namespace GarsaVel
         /// when sending data.</para>
         /// </summary>
         /// <value>A object containing properties which are used as headers for the HTTP request.</value>      
-        public virtual Net.Core.JsObject<string> Headers
+        public virtual GarsaVel.Core.JsObject<string> Headers
         {
             get
             {
                 // The generic InvokeGetter overload pins the return type to the header map instead
                 // of relying on inference from the field.
-                return InvokeGetter<Net.Core.JsObject<string>>("headers", true, this._headers);
+                return InvokeGetter<GarsaVel.Core.JsObject<string>>("headers", true, this._headers);
             }
             set
             {
@@ -425,11 +425,11 @@ namespace GarsaVel
         /// <para>HTTP request parameters</para>
         /// </summary>
         /// <value>A JS object containing properties which are used as parameters for the request.</value>      
-        public virtual Net.Core.JsObject Params
+        public virtual GarsaVel.Core.JsObject Params
         {
             get
             {
-                return InvokeGetter<Net.Core.JsObject>("params", true, this._params);
+                return InvokeGetter<GarsaVel.Core.JsObject>("params", true, this._params);
             }
             set
             {
@@ -533,11 +533,11 @@ namespace GarsaVel
         private bool? _binary;
         private string _callbackKey;
         private bool? _disableCaching;
-        private Net.Core.JsObject<string> _headers;
+        private GarsaVel.Core.JsObject<string> _headers;
         private object _jsonData;
         private string _method;
         private Operation _operation;
-        private Net.Core.JsObject _params;
+        private GarsaVel.Core.JsObject _params;
         private string _password;
         private AbstractProxy _proxy;
         private string _url;
@@ -1347,7 +1347,7 @@ namespace GarsaVel
             this.EntityCount = 0;
             // The cast selects the string side of the union. Assigning a NamerDataSchema instead
             // selects the object side.
-            this.Namer = (Net.Core.Union<string, NamerDataSchema>)"default";
+            this.Namer = (GarsaVel.Core.Union<string, NamerDataSchema>)"default";
             this.Type = "default";
             this.UrlPrefix = "";
             this.ResumeBinding(true);
@@ -1397,11 +1397,11 @@ namespace GarsaVel
         /// which means: <c>{ type: "distribute", seed: 65536 }</c>.</para>
         /// </summary>
         /// <value><c>null</c>.</value>      
-        public virtual Net.Core.JsObject DefaultIdentifier
+        public virtual GarsaVel.Core.JsObject DefaultIdentifier
         {
             get
             {
-                return InvokeGetter<Net.Core.JsObject>("defaultIdentifier", true, this._defaultIdentifier);
+                return InvokeGetter<GarsaVel.Core.JsObject>("defaultIdentifier", true, this._defaultIdentifier);
             }
             set
             {
@@ -1432,11 +1432,11 @@ namespace GarsaVel
         /// derives from Ext.data.schema.Namer.</para>
         /// <para>Default value: <c>"default"</c>.</para>
         /// </summary>      
-        public virtual Net.Core.Union<string, NamerDataSchema> Namer
+        public virtual GarsaVel.Core.Union<string, NamerDataSchema> Namer
         {
             get
             {
-                return InvokeGetter<Net.Core.Union<string, NamerDataSchema>>("namer", true, this._namer);
+                return InvokeGetter<GarsaVel.Core.Union<string, NamerDataSchema>>("namer", true, this._namer);
             }
             set
             {
@@ -1509,9 +1509,9 @@ namespace GarsaVel
         }
 
         private double? _assocCount;
-        private Net.Core.JsObject _defaultIdentifier;
+        private GarsaVel.Core.JsObject _defaultIdentifier;
         private double? _entityCount;
-        private Net.Core.Union<string, NamerDataSchema> _namer;
+        private GarsaVel.Core.Union<string, NamerDataSchema> _namer;
         private string _namespace;
         private ObjectTemplate _proxy;
         private string _type;

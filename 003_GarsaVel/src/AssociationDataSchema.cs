@@ -19,7 +19,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Net.Core.Union<Model, object> value, Net.Core.Union<Create, Update, Destroy, Net.Core.JsFunction> options)
+        public void RecordSetter(GarsaVel.Core.Union<Model, object> value, GarsaVel.Core.Union<Create, Update, Destroy, GarsaVel.Core.JsFunction> options)
         {
         }
 
@@ -27,7 +27,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Model value, Net.Core.Union<Create, Update, Destroy, Net.Core.JsFunction> options)
+        public void RecordSetter(Model value, GarsaVel.Core.Union<Create, Update, Destroy, GarsaVel.Core.JsFunction> options)
         {
         }
 
@@ -35,7 +35,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(object value, Net.Core.Union<Create, Update, Destroy, Net.Core.JsFunction> options)
+        public void RecordSetter(object value, GarsaVel.Core.Union<Create, Update, Destroy, GarsaVel.Core.JsFunction> options)
         {
         }
 
@@ -43,7 +43,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Net.Core.Union<Model, object> value, Create options)
+        public void RecordSetter(GarsaVel.Core.Union<Model, object> value, Create options)
         {
         }
 
@@ -65,7 +65,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Net.Core.Union<Model, object> value, Update options)
+        public void RecordSetter(GarsaVel.Core.Union<Model, object> value, Update options)
         {
         }
 
@@ -87,7 +87,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Net.Core.Union<Model, object> value, Destroy options)
+        public void RecordSetter(GarsaVel.Core.Union<Model, object> value, Destroy options)
         {
         }
 
@@ -109,21 +109,21 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Net.Core.Union<Model, object> value, Net.Core.JsFunction options)
+        public void RecordSetter(GarsaVel.Core.Union<Model, object> value, GarsaVel.Core.JsFunction options)
         {
         }
 
         /// <summary>
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
-        public void RecordSetter(Model value, Net.Core.JsFunction options)
+        public void RecordSetter(Model value, GarsaVel.Core.JsFunction options)
         {
         }
 
         /// <summary>
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
-        public void RecordSetter(object value, Net.Core.JsFunction options)
+        public void RecordSetter(object value, GarsaVel.Core.JsFunction options)
         {
         }
 
@@ -131,7 +131,7 @@ namespace GarsaVel
         /// <para>Creates a setter function for passing into constructors.</para>
         /// </summary>      
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void RecordSetter(Net.Core.Union<Model, object> value)
+        public void RecordSetter(GarsaVel.Core.Union<Model, object> value)
         {
         }
 

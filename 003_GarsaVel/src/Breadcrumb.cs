@@ -1,7 +1,6 @@
 namespace GarsaVel
 {
     using System;
-    using R = GarsaVel.ResourceManager;
 
     public class Breadcrumb : Container
     {

@@ -7,6 +7,6 @@ namespace GarsaVel
     /// </summary>
     public enum CellModelModeKind
     {
-        SINGLE
+        Single
     }
 }

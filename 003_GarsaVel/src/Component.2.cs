@@ -830,7 +830,7 @@ namespace GarsaVel
         /// Sencha component type (aka xtype) identifier used in code & json.
         /// </summary>
         [Name("xtype")]
-        [GarsaVel.Core.DefaultValue(null)]
+        [DefaultValue(null)]
         [ShouldSerialize("XTypeShouldSerialize")]
         public virtual string XType{get {
             // The type name is fixed for this class and has no setter, so a derived type must

@@ -3,7 +3,6 @@ using GarsaVel.Utilities;
 
 namespace GarsaVel
 {
-    using Core = GarsaVel.Core;
 
     #region PagingToolbarDirectEventCollection
 

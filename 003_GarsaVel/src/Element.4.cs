@@ -9,7 +9,6 @@ using Microsoft.AspNetCore.WebUtilities;
 using GarsaVel.Core;
 using GarsaVel.Utilities;
 using GarsaVel.Models;
-using ItemCollection = GarsaVel.Core.ItemCollection;
 using System.Text.Json;
 
 namespace GarsaVel

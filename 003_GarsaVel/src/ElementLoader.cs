@@ -363,7 +363,7 @@ namespace GarsaVel
 		/// </summary>
 		private System.Boolean? _isObservable;
 
-		Net.Core.ListenerCollection IObservable.Listeners
+		GarsaVel.Core.ListenerCollection IObservable.Listeners
 		{
 			// The key "listeners" is the same one the public Listeners property reaches through
 			// this member.
@@ -556,7 +556,7 @@ namespace GarsaVel
 		/// </summary>
 		private System.Boolean? _scripts;
 
-		Net.Core.DirectEventCollection IObservable.DirectEvents
+		GarsaVel.Core.DirectEventCollection IObservable.DirectEvents
 		{
 			get
 			{

@@ -19,9 +19,9 @@ namespace GarsaVel
             // The event collections are built through the virtual Init methods, so a subclass can
             // supply its own collection type. Whatever it returns must still cast to the
             // GridEditingPlugin collection types the public properties expect.
-            this.DirectEvents = this.InitDirectEvents();
+            this.DirectEvents = (GridEditingPluginDirectEventCollection)this.InitDirectEvents();
             this.IsObservable = true;
-            this.Listeners = this.InitListeners();
+            this.Listeners = (GridEditingPluginListenerCollection)this.InitListeners();
             // This is the literal text "undefined", not null, so the property always carries a
             // string value after construction.
             this.TriggerEvent = "undefined";

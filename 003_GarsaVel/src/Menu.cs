@@ -9,7 +9,7 @@ namespace GarsaVel
     /// Floating Panel configured as a client "Ext.menu.Menu"; the defaults below are applied before
     /// binding resumes.
     /// </summary>
-    public class Menu : Panel
+    public partial class Menu : Panel
     { 
         public override string ClassName
         {

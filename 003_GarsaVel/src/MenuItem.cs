@@ -7,7 +7,7 @@ namespace GarsaVel
     /// <summary>
     /// https://docs.sencha.com/extjs/6.0.2/classic/Ext.menu.Item.html
     /// </summary>
-    public class MenuItem : Component, IQueryable
+    public partial class MenuItem : Component, IQueryable
     {
         public override string ClassName
         {

@@ -10,7 +10,7 @@ namespace GarsaVel
     /// A slider that supports 1 or more thumbs, used primarily as a form field for entry of range values. Can be configured with 
     /// no thumbs to be used as a progress-bar-like component similar to Ext.ProgressBar.
     /// </summary>
-    public class MultiSlider : FieldBase
+    public partial class MultiSlider : FieldBase
     {
         /// <summary>
         /// Either true, or an animation config. True for default animation. This animation configuration will be used on the sliding 

@@ -6,7 +6,7 @@ using GarsaVel.Core;
 #pragma warning disable 1591
 namespace GarsaVel
 {
-    public class Panel : Container, IDockingContainer
+    public partial class Panel : Container, IDockingContainer
     {
         private Union<bool, double> _animCollapse;
         private Union<Toolbar, Component[]> _bbar;

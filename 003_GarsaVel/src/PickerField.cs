@@ -6,7 +6,7 @@ namespace GarsaVel
     /// Server-side mirror of the Ext JS picker field, a text field with a trigger that opens a
     /// dropdown picker.
     /// </summary>
-    public class PickerField : TextField
+    public partial class PickerField : TextField
     {
         public override string ClassName
         {

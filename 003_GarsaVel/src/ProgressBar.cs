@@ -10,7 +10,7 @@ namespace GarsaVel
     /// Component model of the client progress bar. It adds listener and direct-event collections
     /// typed to this bar.
     /// </summary>
-    public class ProgressBar : Component, IProgressBase
+    public partial class ProgressBar : Component, IProgressBase
     {
         private Union<bool, Anim> _animate;
         private string _text;

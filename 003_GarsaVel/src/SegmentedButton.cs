@@ -10,7 +10,7 @@ namespace GarsaVel
     /// </summary>
     [InputType(typeof(Hidden))]
     [Meta]
-    public class SegmentedButton : Container
+    public partial class SegmentedButton : Container
     {
         /// <summary>
         /// Defaults are assigned between SuspendBinding and ResumeBinding, so filling in the

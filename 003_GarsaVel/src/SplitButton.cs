@@ -7,7 +7,7 @@ namespace GarsaVel
     /// A split button is a button with a main action and an arrow with a menu of other actions.
     /// ("GarsaVel/Button/SplitButton.cs")
     /// </summary>
-    public class SplitButton : Button
+    public partial class SplitButton : Button
     {
         /// <summary>
         /// Unlike the segmented button, this constructor sets no defaults, so ArrowHandler and

@@ -4,7 +4,7 @@ using GarsaVel.Core;
 
 namespace GarsaVel
 {
-    public class Tab : Button
+    public partial class Tab : Button
     {
         public override string ClassName
         {

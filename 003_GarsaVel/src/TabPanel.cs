@@ -10,7 +10,7 @@ namespace GarsaVel
     /// <br/>
     /// _TabPanel_ automatically monitors adding or removal of items within its items.
     /// </summary>
-    public class TabPanel : Panel
+    public partial class TabPanel : Panel
     {
         public override string ClassName
         {

@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 namespace GarsaVel
 {
-    public class TablePanel : Panel, ILockable
+    public partial class TablePanel : Panel, ILockable
     {
         private object _actionables;
         private bool? _allowDeselect;

@@ -9,7 +9,7 @@ namespace GarsaVel
     /// InvokeSetter under their client names, and the public methods forward client commands by
     /// name through InvokeMethod.
     /// </summary>
-    public class TableView : DataView, IQueryable
+    public partial class TableView : DataView, IQueryable
     {
         private Boolean? _actionableMode;
         private Boolean? _enableTextSelection;

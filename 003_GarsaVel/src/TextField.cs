@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace GarsaVel
 {
-	public class TextField : FieldBase
+	public partial class TextField : FieldBase
 	{
 		private bool? _allowBlank;
 		private bool? _allowOnlyWhitespace;

@@ -4,6 +4,7 @@ namespace GarsaVel.Core.HtmlHelpers
     using System.Text;
     using System.ComponentModel;
     using GarsaVel;
+    using Component = GarsaVel.Component;
 
     using Encoder = System.Text.Encodings.Web.HtmlEncoder;
 

@@ -1,6 +1,7 @@
 namespace GarsaVel.Core.HtmlHelpers;
 
 using System.ComponentModel;
+using Component = GarsaVel.Component;
 
 using Microsoft.AspNetCore.Mvc.Rendering;
 

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Microsoft.AspNetCore.Mvc.Rendering;
 
 using GarsaVel;
+using Component = GarsaVel.Component;
 using GarsaVel.Utilities;
 
 /// <summary>

@@ -29,14 +29,14 @@ namespace GarsaVel.Core.Serializers
             base.SerializeProperties(model, defaults, ctx);
             // DirectEvents and Listeners are written in plain mode, unlike the other settings
             // here.
-            Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, plainMode: true);
+            Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             Serialize("groupRootProperty", model.GroupRootProperty, defaults.GroupRootProperty, ctx);
             Serialize("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             Serialize("implicitIncludes", model.ImplicitIncludes, defaults.ImplicitIncludes, ctx);
             Serialize("isObservable", model.IsObservable, defaults.IsObservable, ctx);
             Serialize("isReader", model.IsReader, defaults.IsReader, ctx);
             Serialize("keepRawData", model.KeepRawData, defaults.KeepRawData, ctx);
-            Serialize("listeners", model.Listeners, defaults.Listeners, ctx, plainMode: true);
+            Serialize("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             Serialize("messageProperty", model.MessageProperty, defaults.MessageProperty, ctx);
             Serialize("metaData", model.MetaData, defaults.MetaData, ctx);
             // ModelValue and Transform may be null; the null-conditional passes null through
@@ -62,14 +62,14 @@ namespace GarsaVel.Core.Serializers
         protected override async Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
         {
             await base.SerializePropertiesAsync(model, defaults, ctx);
-            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, plainMode: true);
+            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             await SerializeAsync("groupRootProperty", model.GroupRootProperty, defaults.GroupRootProperty, ctx);
             await SerializeAsync("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             await SerializeAsync("implicitIncludes", model.ImplicitIncludes, defaults.ImplicitIncludes, ctx);
             await SerializeAsync("isObservable", model.IsObservable, defaults.IsObservable, ctx);
             await SerializeAsync("isReader", model.IsReader, defaults.IsReader, ctx);
             await SerializeAsync("keepRawData", model.KeepRawData, defaults.KeepRawData, ctx);
-            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, plainMode: true);
+            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             await SerializeAsync("messageProperty", model.MessageProperty, defaults.MessageProperty, ctx);
             await SerializeAsync("metaData", model.MetaData, defaults.MetaData, ctx);
             await SerializeAsync("model", model.ModelValue?.Value, defaults.ModelValue?.Value, ctx);

@@ -39,14 +39,14 @@ namespace GarsaVel.Core.Serializers
                 ctx
             );
 
-            // directEvents and listeners are the only properties here passed with isStatic: true;
+            // directEvents and listeners are the only properties here passed with serializeAsObject: true;
             // keep that flag when editing either call.
             Serialize(
                 "directEvents",
                 model.DirectEvents,
                 defaults.DirectEvents,
                 ctx,
-                isStatic: true
+                serializeAsObject: true
             );
 
             Serialize(
@@ -123,7 +123,7 @@ namespace GarsaVel.Core.Serializers
                 model.Listeners,
                 defaults.Listeners,
                 ctx,
-                isStatic: true
+                serializeAsObject: true
             );
 
             Serialize(
@@ -175,7 +175,7 @@ namespace GarsaVel.Core.Serializers
                 model.DirectEvents,
                 defaults.DirectEvents,
                 ctx,
-                isStatic: true
+                serializeAsObject: true
             );
 
             await SerializeAsync(
@@ -246,7 +246,7 @@ namespace GarsaVel.Core.Serializers
                 model.Listeners,
                 defaults.Listeners,
                 ctx,
-                isStatic: true
+                serializeAsObject: true
             );
 
             await SerializeAsync(

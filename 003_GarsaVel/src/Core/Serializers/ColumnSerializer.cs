@@ -33,7 +33,7 @@ namespace GarsaVel.Core.Serializers
 			// Nested columns are the only property passed with directive null checking, so a null
 			// or directive-holding child list is handled differently from the plain values around
 			// it.
-			this.Serialize("columns", model.Columns, defaults.Columns, ctx, hasDirectivesNullChecking: true);
+			this.Serialize("columns", model.Columns, defaults.Columns, ctx, isChildObject: true);
 			this.Serialize("dataIndex", model.DataIndex, defaults.DataIndex, ctx);
 			this.Serialize("dirtyText", model.DirtyText, defaults.DirtyText, ctx);
 			this.Serialize("draggable", model.Draggable, defaults.Draggable, ctx);
@@ -88,7 +88,7 @@ namespace GarsaVel.Core.Serializers
 			await this.SerializeAsync("cellWrap", model.CellWrap, defaults.CellWrap, ctx);
 			// Same directive null-checking flag as in the synchronous path, so nested columns
 			// behave alike in both.
-			await this.SerializeAsync("columns", model.Columns, defaults.Columns, ctx, hasDirectivesNullChecking: true);
+			await this.SerializeAsync("columns", model.Columns, defaults.Columns, ctx, isChildObject: true);
 			await this.SerializeAsync("dataIndex", model.DataIndex, defaults.DataIndex, ctx);
 			await this.SerializeAsync("dirtyText", model.DirtyText, defaults.DirtyText, ctx);
 			await this.SerializeAsync("draggable", model.Draggable, defaults.Draggable, ctx);

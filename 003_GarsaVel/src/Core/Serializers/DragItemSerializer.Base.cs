@@ -29,14 +29,14 @@ namespace GarsaVel.Core.Serializers
             Serialize("autoDestroy", model.AutoDestroy, defaults.AutoDestroy, ctx);
             // directEvents and listeners are written with useOwnerId so handlers are bound to the
             // owning component's id.
-            Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, useOwnerId: true);
+            Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             // Element and Groups are wrapped values; a null wrapper passes null rather than
             // throwing.
             Serialize("element", model.Element?.Value, defaults.Element?.Value, ctx);
             Serialize("groups", model.Groups?.Value, defaults.Groups?.Value, ctx);
             Serialize("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             Serialize("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            Serialize("listeners", model.Listeners, defaults.Listeners, ctx, useOwnerId: true);
+            Serialize("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
         }
 
         protected override async Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
@@ -46,12 +46,12 @@ namespace GarsaVel.Core.Serializers
             await base.SerializePropertiesAsync(model, defaults, ctx);
 
             await SerializeAsync("autoDestroy", model.AutoDestroy, defaults.AutoDestroy, ctx);
-            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, useOwnerId: true);
+            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             await SerializeAsync("element", model.Element?.Value, defaults.Element?.Value, ctx);
             await SerializeAsync("groups", model.Groups?.Value, defaults.Groups?.Value, ctx);
             await SerializeAsync("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             await SerializeAsync("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, useOwnerId: true);
+            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
         }
     }
 }

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using GarsaVel.Core.Services;
-using GarsaVel.Serializers;
+using GarsaVel.Core.Serializers;
 
 namespace GarsaVel.Core.Serializers
 {

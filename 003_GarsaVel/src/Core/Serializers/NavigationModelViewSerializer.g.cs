@@ -25,10 +25,10 @@ namespace GarsaVel.Core.Serializers
             base.SerializeProperties(model, defaults, ctx);
 
             Serialize<Boolean>("autoDestroyBoundStore", model.AutoDestroyBoundStore, defaults.AutoDestroyBoundStore, ctx);
-            Serialize<NavigationModelViewDirectEventCollection>("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, isClientConfig: true);
+            Serialize<NavigationModelViewDirectEventCollection>("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             Serialize<object>("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             Serialize<Boolean>("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            Serialize<NavigationModelViewListenerCollection>("listeners", model.Listeners, defaults.Listeners, ctx, isClientConfig: true);
+            Serialize<NavigationModelViewListenerCollection>("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
         }
 
         protected override async System.Threading.Tasks.Task SerializePropertiesAsync(TModel model, TModel defaults, ExtSerializerCtx ctx)
@@ -36,10 +36,10 @@ namespace GarsaVel.Core.Serializers
             await base.SerializePropertiesAsync(model, defaults, ctx);
 
             await SerializeAsync<Boolean>("autoDestroyBoundStore", model.AutoDestroyBoundStore, defaults.AutoDestroyBoundStore, ctx);
-            await SerializeAsync<NavigationModelViewDirectEventCollection>("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, isClientConfig: true);
+            await SerializeAsync<NavigationModelViewDirectEventCollection>("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             await SerializeAsync<object>("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             await SerializeAsync<Boolean>("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            await SerializeAsync<NavigationModelViewListenerCollection>("listeners", model.Listeners, defaults.Listeners, ctx, isClientConfig: true);
+            await SerializeAsync<NavigationModelViewListenerCollection>("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
         }
     }
 }

@@ -30,11 +30,11 @@ namespace GarsaVel.Core.Serializers
             this.Serialize("default", model.Default, defaults.Default, ctx);
             // DirectEvents and Listeners are passed with serializable set, unlike the plain values
             // around them; the same flag is used in the async path.
-            this.Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializable: true);
+            this.Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             this.Serialize("editing", model.Editing, defaults.Editing, ctx);
             this.Serialize("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             this.Serialize("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            this.Serialize("listeners", model.Listeners, defaults.Listeners, ctx, serializable: true);
+            this.Serialize("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             this.Serialize("triggerEvent", model.TriggerEvent, defaults.TriggerEvent, ctx);
         }
 
@@ -48,11 +48,11 @@ namespace GarsaVel.Core.Serializers
 
             await this.SerializeAsync("clicksToEdit", model.ClicksToEdit, defaults.ClicksToEdit, ctx);
             await this.SerializeAsync("default", model.Default, defaults.Default, ctx);
-            await this.SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializable: true);
+            await this.SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             await this.SerializeAsync("editing", model.Editing, defaults.Editing, ctx);
             await this.SerializeAsync("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             await this.SerializeAsync("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            await this.SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, serializable: true);
+            await this.SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             await this.SerializeAsync("triggerEvent", model.TriggerEvent, defaults.TriggerEvent, ctx);
         }
     }

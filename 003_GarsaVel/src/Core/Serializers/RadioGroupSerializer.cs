@@ -30,14 +30,14 @@ namespace GarsaVel.Core.Serializers
                 ctx
             );
 
-            // Items is passed with isStatic: true, unlike the other properties here; keep that
+            // Items is passed with serializeAsObject: true, unlike the other properties here; keep that
             // flag when moving or copying this call.
             Serialize(
                 "items",
                 model.Items,
                 defaults.Items,
                 ctx,
-                isStatic: true
+                serializeAsObject: true
             );
 
             Serialize(
@@ -75,7 +75,7 @@ namespace GarsaVel.Core.Serializers
                 model.Items,
                 defaults.Items,
                 ctx,
-                isStatic: true
+                serializeAsObject: true
             );
 
             await SerializeAsync(

@@ -38,7 +38,7 @@ namespace GarsaVel.Core.Serializers
             Serialize("constrainTo", model.ConstrainTo?.Value, defaults.ConstrainTo?.Value, ctx);
             // DirectEvents and Listeners are the only members in this class passed with asObject:
             // true. Keep that flag when editing or moving these two lines.
-            Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, asObject: true);
+            Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             Serialize("dynamic", model.Dynamic, defaults.Dynamic, ctx);
             Serialize("el", model.El, defaults.El, ctx);
             Serialize("handles", model.Handles, defaults.Handles, ctx);
@@ -46,7 +46,7 @@ namespace GarsaVel.Core.Serializers
             Serialize("height", model.Height, defaults.Height, ctx);
             Serialize("heightIncrement", model.HeightIncrement, defaults.HeightIncrement, ctx);
             Serialize("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            Serialize("listeners", model.Listeners, defaults.Listeners, ctx, asObject: true);
+            Serialize("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             Serialize("maxHeight", model.MaxHeight, defaults.MaxHeight, ctx);
             Serialize("maxWidth", model.MaxWidth, defaults.MaxWidth, ctx);
             Serialize("minHeight", model.MinHeight, defaults.MinHeight, ctx);
@@ -74,7 +74,7 @@ namespace GarsaVel.Core.Serializers
             // Each call is awaited before the next starts, so keys are written one at a time in
             // the listed order, as in the sync path.
             await SerializeAsync("constrainTo", model.ConstrainTo?.Value, defaults.ConstrainTo?.Value, ctx);
-            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, asObject: true);
+            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             await SerializeAsync("dynamic", model.Dynamic, defaults.Dynamic, ctx);
             await SerializeAsync("el", model.El, defaults.El, ctx);
             await SerializeAsync("handles", model.Handles, defaults.Handles, ctx);
@@ -82,7 +82,7 @@ namespace GarsaVel.Core.Serializers
             await SerializeAsync("height", model.Height, defaults.Height, ctx);
             await SerializeAsync("heightIncrement", model.HeightIncrement, defaults.HeightIncrement, ctx);
             await SerializeAsync("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, asObject: true);
+            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             await SerializeAsync("maxHeight", model.MaxHeight, defaults.MaxHeight, ctx);
             await SerializeAsync("maxWidth", model.MaxWidth, defaults.MaxWidth, ctx);
             await SerializeAsync("minHeight", model.MinHeight, defaults.MinHeight, ctx);

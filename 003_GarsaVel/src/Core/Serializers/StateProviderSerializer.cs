@@ -13,12 +13,12 @@ namespace GarsaVel.Core.Serializers
         {
             base.SerializeProperties(model, defaults, ctx);
 
-            // directEvents and listeners pass arbitraryValue: true, unlike the other keys here;
+            // directEvents and listeners pass serializeAsObject: true, unlike the other keys here;
             // the async version passes the same flag for the same keys.
-            this.Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, arbitraryValue: true);
+            this.Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             this.Serialize("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             this.Serialize("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            this.Serialize("listeners", model.Listeners, defaults.Listeners, ctx, arbitraryValue: true);
+            this.Serialize("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             this.Serialize("prefix", model.Prefix, defaults.Prefix, ctx);
         }
 
@@ -29,10 +29,10 @@ namespace GarsaVel.Core.Serializers
         {
             await base.SerializePropertiesAsync(model, defaults, ctx);
 
-            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, arbitraryValue: true);
+            await SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, serializeAsObject: true);
             await SerializeAsync("hasListeners", model.HasListeners, defaults.HasListeners, ctx);
             await SerializeAsync("isObservable", model.IsObservable, defaults.IsObservable, ctx);
-            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, arbitraryValue: true);
+            await SerializeAsync("listeners", model.Listeners, defaults.Listeners, ctx, serializeAsObject: true);
             await SerializeAsync("prefix", model.Prefix, defaults.Prefix, ctx);
         }
     }

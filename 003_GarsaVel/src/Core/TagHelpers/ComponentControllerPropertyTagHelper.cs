@@ -112,7 +112,7 @@ namespace GarsaVel.Core.TagHelpers
     [HtmlTargetElement("controller", ParentTag = "ext-multiSelector")]
     [HtmlTargetElement("controller", ParentTag = "ext-toast")]
     [RestrictChildren("ext-appViewController")]
-    public class ComponentControllerPropertyTagHelper : ExtModelPropertyTagHelper<Union<string, Net.AppViewController>>
+    public class ComponentControllerPropertyTagHelper : ExtModelPropertyTagHelper<Union<string, GarsaVel.AppViewController>>
     {
         // The context is passed unchanged to the base property helper; this class keeps no state
         // of its own apart from the inherited Value.
@@ -125,7 +125,7 @@ namespace GarsaVel.Core.TagHelpers
         {
             // The pattern match is false for a null child or a null Model, so those cases fall
             // through to the base handling rather than throwing here.
-            if (child?.Model is Net.AppViewController model)
+            if (child?.Model is GarsaVel.AppViewController model)
             {
                 // Stores the view-controller definition in the union, so the property holds a
                 // controller object instead of a plain name. If a second child arrives, it

@@ -79,7 +79,7 @@ namespace GarsaVel.Core.TagHelpers
     [HtmlTargetElement("draggable", ParentTag = "ext-toolbarSpacer")]
     [HtmlTargetElement("draggable", ParentTag = "ext-treeView")]
     [RestrictChildren("ext-componentDragger")]
-    public class ComponentDraggablePropertyTagHelper : ExtModelPropertyTagHelper<Union<bool, Net.ComponentDragger>>
+    public class ComponentDraggablePropertyTagHelper : ExtModelPropertyTagHelper<Union<bool, GarsaVel.ComponentDragger>>
     {
         // Only forwards the context to the base property helper.
         public ComponentDraggablePropertyTagHelper(IExtCtx extCtx) : base(extCtx) { }
@@ -89,7 +89,7 @@ namespace GarsaVel.Core.TagHelpers
         protected override void SetChildModel(IExtModelHelper child)
         {
             // A null child or a null Model fails the pattern match and goes to the base class.
-            if (child?.Model is Net.ComponentDragger model)
+            if (child?.Model is GarsaVel.ComponentDragger model)
             {
                 // Sets the union to the drag configuration instead of a boolean flag; a later
                 // dragger child replaces an earlier one.

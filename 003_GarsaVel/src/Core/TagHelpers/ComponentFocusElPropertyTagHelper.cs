@@ -2,7 +2,7 @@ using GarsaVel.Core.Execution;
 using Microsoft.AspNetCore.Razor.TagHelpers;
 using System.Text.Json;
 using GarsaVel.Core.Helpers;
-using GarsaVel.Core.TagHelpers.Helpers;
+using GarsaVel.Core.Helpers;
 using GarsaVel.Core.Utilities;
 using GarsaVel.Observable;
 

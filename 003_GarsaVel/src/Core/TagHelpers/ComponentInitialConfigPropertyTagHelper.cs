@@ -112,7 +112,7 @@ namespace GarsaVel.Core.TagHelpers
     [HtmlTargetElement("initialConfig", ParentTag = "ext-multiSelector")]
     [HtmlTargetElement("initialConfig", ParentTag = "ext-toast")]
     [RestrictChildren("ext-component", "ext-container", "ext-editor", "ext-img", "ext-loadMask", "ext-progressBar", "ext-button", "ext-splitButton", "ext-cycleButton", "ext-segmentedButton", "ext-panelBar", "ext-panelTitle", "ext-tool", "ext-header", "ext-boxSplitter", "ext-toolbar", "ext-statusProxy", "ext-panel", "ext-buttonGroup", "ext-viewport", "ext-dashboardPanel", "ext-dashboardColumn", "ext-columnSplitterLayout", "ext-dashboard", "ext-flashComponent", "ext-window", "ext-fieldBase", "ext-textField", "ext-textArea", "ext-windowMessageBox", "ext-fieldContainer", "ext-checkbox", "ext-checkboxGroup", "ext-fieldSet", "ext-label", "ext-formPanel", "ext-radio", "ext-radioGroup", "ext-pickerField", "ext-abstractView", "ext-dataView", "ext-toolbarItem", "ext-toolbarTextItem", "ext-spinnerField", "ext-numberField", "ext-pagingToolbar", "ext-boundList", "ext-comboBox", "ext-monthPicker", "ext-datePicker", "ext-dateField", "ext-displayField", "ext-fileButton", "ext-fileUploadField", "ext-hidden", "ext-tip", "ext-toolTip", "ext-quickTip", "ext-colorPicker", "ext-toolbarSeparator", "ext-htmlEditor", "ext-tagField", "ext-timePicker", "ext-timeField", "ext-triggerField", "ext-tablePanel", "ext-tableView", "ext-gridPanel", "ext-gridHeaderContainer", "ext-column", "ext-actionColumn", "ext-booleanColumn", "ext-checkColumn", "ext-dateColumn", "ext-numberColumn", "ext-rowNumbererColumn", "ext-templateColumn", "ext-widgetColumn", "ext-menuItem", "ext-checkMenuItem", "ext-menuSeparator", "ext-menu", "ext-propertyGrid", "ext-propertyHeaderContainer", "ext-menuBar", "ext-colorMenu", "ext-dateMenu", "ext-handle", "ext-sliderTip", "ext-multiSlider", "ext-singleSlider", "ext-tab", "ext-bar", "ext-tabPanel", "ext-breadcrumb", "ext-toolbarFill", "ext-toolbarSpacer", "ext-treeColumn", "ext-treeView", "ext-treePanel", "ext-multiSelectorSearch", "ext-multiSelector", "ext-toast")]
-    public class ComponentInitialConfigPropertyTagHelper : ExtModelPropertyTagHelper<Net.Component>
+    public class ComponentInitialConfigPropertyTagHelper : ExtModelPropertyTagHelper<GarsaVel.Component>
     {
         // The context is passed straight to the base class. This constructor adds no state of its
         // own.
@@ -128,7 +128,7 @@ namespace GarsaVel.Core.TagHelpers
             // The null-conditional and the "as" cast together mean a null child, a child with a
             // null Model, and a non-Component model all fail the pattern. None of them throws
             // here. A derived component type also matches, because "as" accepts subclasses.
-            if ((child?.Model as Net.Component) is { } childValue)
+            if ((child?.Model as GarsaVel.Component) is { } childValue)
             {
                 // Each matching child assigns Value again. With several component tags nested in
                 // one initialConfig element, the last one processed wins, and the earlier ones are

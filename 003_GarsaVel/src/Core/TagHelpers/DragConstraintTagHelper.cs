@@ -35,7 +35,7 @@ namespace GarsaVel.Core.TagHelpers
 			if (child != null)
 			{
 				// The child's model is read into a local that is never used.
-				AbstractBase am = child.Model;
+				IExtModel am = child.Model;
 			}
 
 			if ((dragConstraintElementPropertyTagHelper = child as DragConstraintElementPropertyTagHelper) !=

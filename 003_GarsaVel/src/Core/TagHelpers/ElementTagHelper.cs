@@ -120,7 +120,7 @@ namespace GarsaVel.Core.TagHelpers
 			{
 				// Reads the child's model into a local that is not used afterwards, so removing it
 				// changes nothing here.
-				AbstractBase am = child.Model;
+				IExtModel am = child.Model;
 			}
 
 			// The type test is on the helper, not its model, so only a component property tag is

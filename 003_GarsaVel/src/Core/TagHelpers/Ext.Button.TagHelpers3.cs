@@ -4,7 +4,7 @@ using GarsaVel.Core.Exceptions;
 using GarsaVel.Core.Execution;
 using GarsaVel.Core.Helpers;
 using GarsaVel.Core.TagHelpers;
-using GarsaVel.Core.TagHelpers.Execution;
+using GarsaVel.Core.Execution;
 using Microsoft.AspNetCore.Razor.TagHelpers;
 
 namespace GarsaVel.Core.TagHelpers

@@ -3,7 +3,7 @@ using GarsaVel.Core.ComponentInlineModel;
 using GarsaVel.Core.Exceptions;
 using GarsaVel.Core.Execution;
 using GarsaVel.Core.TagHelpers;
-using GarsaVel.Core.TagHelpers.Execution;
+using GarsaVel.Core.Execution;
 using Microsoft.AspNetCore.Razor.TagHelpers;
 
 namespace GarsaVel.Core.TagHelpers

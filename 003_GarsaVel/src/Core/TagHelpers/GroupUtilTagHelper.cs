@@ -12,7 +12,7 @@ namespace GarsaVel.Core.TagHelpers
     /// </summary>
     [HtmlTargetElement("ext-groupUtil", ParentTag = "filter")]
     [HtmlTargetElement("ext-groupUtil", ParentTag = "source")]
-    public class GroupUtilTagHelper : GroupUtilTagHelper<Net.GroupUtil>
+    public class GroupUtilTagHelper : GroupUtilTagHelper<GarsaVel.GroupUtil>
     {
         public GroupUtilTagHelper(IExtCtx extCtx)
             : base(extCtx)
@@ -22,7 +22,7 @@ namespace GarsaVel.Core.TagHelpers
     /// <summary>
     /// Generic base kept so derived models can reuse the collection attributes.
     /// </summary>
-    public abstract class GroupUtilTagHelper<TModel> : CollectionTagHelper<TModel> where TModel : Net.GroupUtil, new()
+    public abstract class GroupUtilTagHelper<TModel> : CollectionTagHelper<TModel> where TModel : GarsaVel.GroupUtil, new()
     {
         protected GroupUtilTagHelper(IExtCtx extCtx)
             : base(extCtx)

@@ -13,7 +13,7 @@ namespace GarsaVel.Core.TagHelpers
     [HtmlTargetElement("ext-grouper", ParentTag = "grouper")]
     [HtmlTargetElement("ext-grouper", ParentTag = "sorter")]
     [HtmlTargetElement("ext-grouper", ParentTag = "sorters")]
-    public class GrouperTagHelper : GrouperTagHelper<Net.Grouper>
+    public class GrouperTagHelper : GrouperTagHelper<GarsaVel.Grouper>
     {
         public GrouperTagHelper(IExtCtx extCtx)
             : base(extCtx)

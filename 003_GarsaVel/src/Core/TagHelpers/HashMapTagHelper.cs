@@ -10,14 +10,14 @@ namespace GarsaVel.Core.TagHelpers
     /// Matches ext-hashMap anywhere, since no parent tag is required.
     /// </summary>
     [HtmlTargetElement("ext-hashMap")]
-    public class HashMapTagHelper : HashMapTagHelper<Net.HashMap>
+    public class HashMapTagHelper : HashMapTagHelper<GarsaVel.HashMap>
     {
         public HashMapTagHelper(IExtCtx extCtx)
             : base(extCtx)
         { }
     }
 
-    public abstract class HashMapTagHelper<TModel> : ExtModelTagHelper<TModel> where TModel : Net.HashMap, new()
+    public abstract class HashMapTagHelper<TModel> : ExtModelTagHelper<TModel> where TModel : GarsaVel.HashMap, new()
     {
         protected HashMapTagHelper(IExtCtx extCtx)
             : base(extCtx)

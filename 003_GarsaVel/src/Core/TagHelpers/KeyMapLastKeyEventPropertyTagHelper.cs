@@ -13,7 +13,7 @@ namespace GarsaVel.Core.TagHelpers
     /// </summary>
     [HtmlTargetElement("lastKeyEvent", ParentTag = "ext-keyMap")]
     [RestrictChildren("ext-event")]
-    public class KeyMapLastKeyEventPropertyTagHelper : ExtModelPropertyTagHelper<Net.Event>
+    public class KeyMapLastKeyEventPropertyTagHelper : ExtModelPropertyTagHelper<GarsaVel.Event>
     {
         public KeyMapLastKeyEventPropertyTagHelper(IExtCtx extCtx)
             : base(extCtx)
@@ -22,7 +22,7 @@ namespace GarsaVel.Core.TagHelpers
         protected override void SetChildModel(IExtModelHelper child)
         {
             // An Event child is stored; a later one overwrites it.
-            if (child?.Model is Net.Event m)
+            if (child?.Model is GarsaVel.Event m)
             {
                 this.Value = m;
                 return;

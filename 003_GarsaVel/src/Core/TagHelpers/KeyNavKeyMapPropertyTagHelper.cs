@@ -13,7 +13,7 @@ namespace GarsaVel.Core.TagHelpers
     /// </summary>
     [HtmlTargetElement("keyMap", ParentTag = "ext-keyNav")]
     [RestrictChildren("ext-keyMap")]
-    public class KeyNavKeyMapPropertyTagHelper : ExtModelPropertyTagHelper<Net.KeyMap>
+    public class KeyNavKeyMapPropertyTagHelper : ExtModelPropertyTagHelper<GarsaVel.KeyMap>
     {
         public KeyNavKeyMapPropertyTagHelper(IExtCtx extCtx)
             : base(extCtx)
@@ -22,7 +22,7 @@ namespace GarsaVel.Core.TagHelpers
         protected override void SetChildModel(IExtModelHelper child)
         {
             // A KeyMap child is stored; a later one overwrites it.
-            if (child?.Model is Net.KeyMap m)
+            if (child?.Model is GarsaVel.KeyMap m)
             {
                 this.Value = m;
                 return;

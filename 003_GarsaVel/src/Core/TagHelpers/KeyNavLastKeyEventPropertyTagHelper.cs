@@ -13,7 +13,7 @@ namespace GarsaVel.Core.TagHelpers
     /// </summary>
     [HtmlTargetElement("lastKeyEvent", ParentTag = "ext-keyNav")]
     [RestrictChildren("ext-event")]
-    public class KeyNavLastKeyEventPropertyTagHelper : ExtModelPropertyTagHelper<Net.Event>
+    public class KeyNavLastKeyEventPropertyTagHelper : ExtModelPropertyTagHelper<GarsaVel.Event>
     {
         public KeyNavLastKeyEventPropertyTagHelper(IExtCtx extCtx)
             : base(extCtx)
@@ -22,7 +22,7 @@ namespace GarsaVel.Core.TagHelpers
         protected override void SetChildModel(IExtModelHelper child)
         {
             // An Event child is stored; other children go to the base.
-            if (child?.Model is Net.Event m)
+            if (child?.Model is GarsaVel.Event m)
             {
                 this.Value = m;
                 return;

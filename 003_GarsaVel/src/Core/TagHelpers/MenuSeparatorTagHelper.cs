@@ -1,10 +1,5 @@
 using Microsoft.AspNetCore.Razor.TagHelpers;
 using ExtEvents = GarsaVel.Events;
-using ComponentColumn = GarsaVel.ComponentColumn;
-using ModelField = GarsaVel.ModelField;
-using ModelColumn = GarsaVel.ModelColumn;
-using TextCellEditing = GarsaVel.TextCellEditing;
-using SelectionModel = GarsaVel.SelectionModel;
 
 namespace GarsaVel.Core.TagHelpers
 {

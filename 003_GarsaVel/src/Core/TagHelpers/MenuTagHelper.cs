@@ -1,11 +1,6 @@
 using Microsoft.AspNetCore.Razor.TagHelpers;
 using GarsaVel.Core.Exceptions;
 using ExtEvents = GarsaVel.Events;
-using ComponentColumn = GarsaVel.ComponentColumn;
-using ModelField = GarsaVel.ModelField;
-using ModelColumn = GarsaVel.ModelColumn;
-using TextCellEditing = GarsaVel.TextCellEditing;
-using SelectionModel = GarsaVel.SelectionModel;
 
 namespace GarsaVel.Core.TagHelpers
 {

@@ -2,12 +2,11 @@ using System.Drawing.Design;
 using System.Linq;
 using Microsoft.AspNetCore.Html;
 using Microsoft.AspNetCore.Razor.TagHelpers;
-using Newtonsoft.Json;
 using GarsaVel.Core;
 using GarsaVel.Core.Exceptions;
 using GarsaVel.Core.Execution;
 using GarsaVel.Core.Helpers;
-using GarsaVel.TagHelpers.Extensions;
+using GarsaVel.Core.TagHelpers.Extensions;
 #pragma warning disable 1591
 
 namespace GarsaVel.Core.TagHelpers
