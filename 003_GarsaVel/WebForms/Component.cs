@@ -189,6 +189,7 @@ namespace GarsaVel
                     writer.Write("<div id=\"" + ClientID + "_Container\"></div>");
             }
             // children (stores, windows, user controls) render too, hidden: their configs are collected
+            if (IsNested) { RenderChildren(writer); return; }
             writer.Write("<div style=\"display:none\">");
             RenderChildren(writer);
             writer.Write("</div>");
@@ -250,9 +251,25 @@ namespace GarsaVel
             OnConfig(c);
             var l = new Dictionary<string, object>();
             if (listeners != null) listeners.AddTo(l, this);
-            if (directEvents != null) directEvents.AddTo(l, this, UniqueID, null);
+            var d = new Dictionary<string, object>();
+            if (directEvents != null) directEvents.AddTo(d, this, UniqueID, null);
+            MergeListeners(l, d);
             if (l.Count > 0) c["listeners"] = l;
             return c;
+        }
+
+        /// <summary>Adds the DirectEvent listeners to the client listeners; where both handle one event,
+        /// one function runs the client handler and then posts the event.</summary>
+        internal static void MergeListeners(Dictionary<string, object> l, Dictionary<string, object> d)
+        {
+            foreach (var kv in d)
+            {
+                object o;
+                if (!l.TryGetValue(kv.Key, out o)) { l[kv.Key] = kv.Value; continue; }
+                var a = (Dictionary<string, object>)o;
+                var b = (Dictionary<string, object>)kv.Value;
+                a["fn"] = new JRaw("function(){var r=(" + ((JRaw)a["fn"]).Value + ").apply(this,arguments);(" + ((JRaw)b["fn"]).Value + ").apply(this,arguments);return r;}");
+            }
         }
 
         /// <summary>Adds the component-specific configuration.</summary>

@@ -590,7 +590,9 @@ namespace GarsaVel
             if (Repeat > 0) c["repeat"] = Repeat;
             var l = new Dictionary<string, object>();
             if (listeners != null) listeners.AddTo(l, owner);
-            if (directEvents != null) directEvents.AddTo(l, owner, owner.UniqueID, "Update:" + TaskID);
+            var d = new Dictionary<string, object>();
+            if (directEvents != null) directEvents.AddTo(d, owner, owner.UniqueID, "Update:" + TaskID);
+            Component.MergeListeners(l, d);
             if (l.Count > 0) c["listeners"] = l;
             return c;
         }
