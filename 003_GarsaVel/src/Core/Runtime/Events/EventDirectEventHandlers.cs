@@ -1,10 +1,9 @@
+// Direct-event handler classes of the client events the direct-event collections name: each
+// binds its class to one event name (the lower-case class name without "DirectEventHandler").
 namespace GarsaVel
 {
     public class AbortDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "abort".
-        /// </summary>
         public AbortDirectEventHandler()
             : base("abort")
         {
@@ -22,9 +21,6 @@ namespace GarsaVel
 
     public class ActivateDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "activate".
-        /// </summary>
         public ActivateDirectEventHandler()
             : base("activate")
         {
@@ -42,9 +38,6 @@ namespace GarsaVel
 
     public class AddDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "add".
-        /// </summary>
         public AddDirectEventHandler()
             : base("add")
         {
@@ -62,9 +55,6 @@ namespace GarsaVel
 
     public class AddedDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "added".
-        /// </summary>
         public AddedDirectEventHandler()
             : base("added")
         {
@@ -82,9 +72,6 @@ namespace GarsaVel
 
     public class AfterAnimateDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "afteranimate".
-        /// </summary>
         public AfterAnimateDirectEventHandler()
             : base("afteranimate")
         {
@@ -102,9 +89,6 @@ namespace GarsaVel
 
     public class AfterItemCollapseDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "afteritemcollapse".
-        /// </summary>
         public AfterItemCollapseDirectEventHandler()
             : base("afteritemcollapse")
         {
@@ -122,9 +106,6 @@ namespace GarsaVel
 
     public class AfterItemExpandDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "afteritemexpand".
-        /// </summary>
         public AfterItemExpandDirectEventHandler()
             : base("afteritemexpand")
         {
@@ -142,9 +123,6 @@ namespace GarsaVel
 
     public class AfterLayoutAnimationDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "afterlayoutanimation".
-        /// </summary>
         public AfterLayoutAnimationDirectEventHandler()
             : base("afterlayoutanimation")
         {
@@ -162,9 +140,6 @@ namespace GarsaVel
 
     public class AfterLayoutDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "afterlayout".
-        /// </summary>
         public AfterLayoutDirectEventHandler()
             : base("afterlayout")
         {
@@ -182,9 +157,6 @@ namespace GarsaVel
 
     public class AfterRenderDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "afterrender".
-        /// </summary>
         public AfterRenderDirectEventHandler()
             : base("afterrender")
         {
@@ -202,9 +174,6 @@ namespace GarsaVel
 
     public class ArrowClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "arrowclick".
-        /// </summary>
         public ArrowClickDirectEventHandler()
             : base("arrowclick")
         {
@@ -222,9 +191,6 @@ namespace GarsaVel
 
     public class AutoSizeDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "autosize".
-        /// </summary>
         public AutoSizeDirectEventHandler()
             : base("autosize")
         {
@@ -242,9 +208,6 @@ namespace GarsaVel
 
     public class BeforeActivateDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeactivate".
-        /// </summary>
         public BeforeActivateDirectEventHandler()
             : base("beforeactivate")
         {
@@ -262,9 +225,6 @@ namespace GarsaVel
 
     public class BeforeAddDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeadd".
-        /// </summary>
         public BeforeAddDirectEventHandler()
             : base("beforeadd")
         {
@@ -282,9 +242,6 @@ namespace GarsaVel
 
     public class BeforeAnimateDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeanimate".
-        /// </summary>
         public BeforeAnimateDirectEventHandler()
             : base("beforeanimate")
         {
@@ -302,9 +259,6 @@ namespace GarsaVel
 
     public class BeforeCallDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecall".
-        /// </summary>
         public BeforeCallDirectEventHandler()
             : base("beforecall")
         {
@@ -322,9 +276,6 @@ namespace GarsaVel
 
     public class BeforeCallbackDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecallback".
-        /// </summary>
         public BeforeCallbackDirectEventHandler()
             : base("beforecallback")
         {
@@ -342,9 +293,6 @@ namespace GarsaVel
 
     public class BeforeCellClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecellclick".
-        /// </summary>
         public BeforeCellClickDirectEventHandler()
             : base("beforecellclick")
         {
@@ -362,9 +310,6 @@ namespace GarsaVel
 
     public class BeforeCellContextMenuDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecellcontextmenu".
-        /// </summary>
         public BeforeCellContextMenuDirectEventHandler()
             : base("beforecellcontextmenu")
         {
@@ -382,9 +327,6 @@ namespace GarsaVel
 
     public class BeforeCellDblClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecelldblclick".
-        /// </summary>
         public BeforeCellDblClickDirectEventHandler()
             : base("beforecelldblclick")
         {
@@ -402,9 +344,6 @@ namespace GarsaVel
 
     public class BeforeCellKeyDownDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecellkeydown".
-        /// </summary>
         public BeforeCellKeyDownDirectEventHandler()
             : base("beforecellkeydown")
         {
@@ -422,9 +361,6 @@ namespace GarsaVel
 
     public class BeforeCellMouseDownDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecellmousedown".
-        /// </summary>
         public BeforeCellMouseDownDirectEventHandler()
             : base("beforecellmousedown")
         {
@@ -442,9 +378,6 @@ namespace GarsaVel
 
     public class BeforeCellMouseUpDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecellmouseup".
-        /// </summary>
         public BeforeCellMouseUpDirectEventHandler()
             : base("beforecellmouseup")
         {
@@ -462,9 +395,6 @@ namespace GarsaVel
 
     public class BeforeChangeDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforechange".
-        /// </summary>
         public BeforeChangeDirectEventHandler()
             : base("beforechange")
         {
@@ -482,9 +412,6 @@ namespace GarsaVel
 
     public class BeforeCheckChangeDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecheckchange".
-        /// </summary>
         public BeforeCheckChangeDirectEventHandler()
             : base("beforecheckchange")
         {
@@ -502,9 +429,6 @@ namespace GarsaVel
 
     public class BeforeCloseDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeclose".
-        /// </summary>
         public BeforeCloseDirectEventHandler()
             : base("beforeclose")
         {
@@ -522,9 +446,6 @@ namespace GarsaVel
 
     public class BeforeCollapseDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecollapse".
-        /// </summary>
         public BeforeCollapseDirectEventHandler()
             : base("beforecollapse")
         {
@@ -542,9 +463,6 @@ namespace GarsaVel
 
     public class BeforeCompleteDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecomplete".
-        /// </summary>
         public BeforeCompleteDirectEventHandler()
             : base("beforecomplete")
         {
@@ -562,9 +480,6 @@ namespace GarsaVel
 
     public class BeforeContainerClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainerclick".
-        /// </summary>
         public BeforeContainerClickDirectEventHandler()
             : base("beforecontainerclick")
         {
@@ -582,9 +497,6 @@ namespace GarsaVel
 
     public class BeforeContainerContextMenuDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainercontextmenu".
-        /// </summary>
         public BeforeContainerContextMenuDirectEventHandler()
             : base("beforecontainercontextmenu")
         {
@@ -602,9 +514,6 @@ namespace GarsaVel
 
     public class BeforeContainerDblClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainerdblclick".
-        /// </summary>
         public BeforeContainerDblClickDirectEventHandler()
             : base("beforecontainerdblclick")
         {
@@ -622,9 +531,6 @@ namespace GarsaVel
 
     public class BeforeContainerKeyDownDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainerkeydown".
-        /// </summary>
         public BeforeContainerKeyDownDirectEventHandler()
             : base("beforecontainerkeydown")
         {
@@ -642,9 +548,6 @@ namespace GarsaVel
 
     public class BeforeContainerKeyPressDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainerkeypress".
-        /// </summary>
         public BeforeContainerKeyPressDirectEventHandler()
             : base("beforecontainerkeypress")
         {
@@ -662,9 +565,6 @@ namespace GarsaVel
 
     public class BeforeContainerKeyUpDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainerkeyup".
-        /// </summary>
         public BeforeContainerKeyUpDirectEventHandler()
             : base("beforecontainerkeyup")
         {
@@ -682,9 +582,6 @@ namespace GarsaVel
 
     public class BeforeContainerMouseDownDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainermousedown".
-        /// </summary>
         public BeforeContainerMouseDownDirectEventHandler()
             : base("beforecontainermousedown")
         {
@@ -702,9 +599,6 @@ namespace GarsaVel
 
     public class BeforeContainerMouseOutDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainermouseout".
-        /// </summary>
         public BeforeContainerMouseOutDirectEventHandler()
             : base("beforecontainermouseout")
         {
@@ -722,9 +616,6 @@ namespace GarsaVel
 
     public class BeforeContainerMouseOverDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainermouseover".
-        /// </summary>
         public BeforeContainerMouseOverDirectEventHandler()
             : base("beforecontainermouseover")
         {
@@ -742,9 +633,6 @@ namespace GarsaVel
 
     public class BeforeContainerMouseUpDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforecontainermouseup".
-        /// </summary>
         public BeforeContainerMouseUpDirectEventHandler()
             : base("beforecontainermouseup")
         {
@@ -762,9 +650,6 @@ namespace GarsaVel
 
     public class BeforeDeactivateDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforedeactivate".
-        /// </summary>
         public BeforeDeactivateDirectEventHandler()
             : base("beforedeactivate")
         {
@@ -782,9 +667,6 @@ namespace GarsaVel
 
     public class BeforeDeselectDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforedeselect".
-        /// </summary>
         public BeforeDeselectDirectEventHandler()
             : base("beforedeselect")
         {
@@ -802,9 +684,6 @@ namespace GarsaVel
 
     public class BeforeDestroyDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforedestroy".
-        /// </summary>
         public BeforeDestroyDirectEventHandler()
             : base("beforedestroy")
         {
@@ -822,9 +701,6 @@ namespace GarsaVel
 
     public class BeforeDragOverDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforedragover".
-        /// </summary>
         public BeforeDragOverDirectEventHandler()
             : base("beforedragover")
         {
@@ -842,9 +718,6 @@ namespace GarsaVel
 
     public class BeforeDragStartDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforedragstart".
-        /// </summary>
         public BeforeDragStartDirectEventHandler()
             : base("beforedragstart")
         {
@@ -862,9 +735,6 @@ namespace GarsaVel
 
     public class BeforeDropDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforedrop".
-        /// </summary>
         public BeforeDropDirectEventHandler()
             : base("beforedrop")
         {
@@ -882,9 +752,6 @@ namespace GarsaVel
 
     public class BeforeEditDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeedit".
-        /// </summary>
         public BeforeEditDirectEventHandler()
             : base("beforeedit")
         {
@@ -902,9 +769,6 @@ namespace GarsaVel
 
     public class BeforeExpandDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeexpand".
-        /// </summary>
         public BeforeExpandDirectEventHandler()
             : base("beforeexpand")
         {
@@ -922,9 +786,6 @@ namespace GarsaVel
 
     public class BeforeHeaderCheckChangeDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeheadercheckchange".
-        /// </summary>
         public BeforeHeaderCheckChangeDirectEventHandler()
             : base("beforeheadercheckchange")
         {
@@ -942,9 +803,6 @@ namespace GarsaVel
 
     public class BeforeHideDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforehide".
-        /// </summary>
         public BeforeHideDirectEventHandler()
             : base("beforehide")
         {
@@ -962,9 +820,6 @@ namespace GarsaVel
 
     public class BeforeItemChangeDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemchange".
-        /// </summary>
         public BeforeItemChangeDirectEventHandler()
             : base("beforeitemchange")
         {
@@ -982,9 +837,6 @@ namespace GarsaVel
 
     public class BeforeItemClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemclick".
-        /// </summary>
         public BeforeItemClickDirectEventHandler()
             : base("beforeitemclick")
         {
@@ -1002,9 +854,6 @@ namespace GarsaVel
 
     public class BeforeItemContextMenuDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemcontextmenu".
-        /// </summary>
         public BeforeItemContextMenuDirectEventHandler()
             : base("beforeitemcontextmenu")
         {
@@ -1022,9 +871,6 @@ namespace GarsaVel
 
     public class BeforeItemDblClickDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemdblclick".
-        /// </summary>
         public BeforeItemDblClickDirectEventHandler()
             : base("beforeitemdblclick")
         {
@@ -1042,9 +888,6 @@ namespace GarsaVel
 
     public class BeforeItemKeyDownDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemkeydown".
-        /// </summary>
         public BeforeItemKeyDownDirectEventHandler()
             : base("beforeitemkeydown")
         {
@@ -1062,9 +905,6 @@ namespace GarsaVel
 
     public class BeforeItemKeyPressDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemkeypress".
-        /// </summary>
         public BeforeItemKeyPressDirectEventHandler()
             : base("beforeitemkeypress")
         {
@@ -1082,9 +922,6 @@ namespace GarsaVel
 
     public class BeforeItemKeyUpDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemkeyup".
-        /// </summary>
         public BeforeItemKeyUpDirectEventHandler()
             : base("beforeitemkeyup")
         {
@@ -1102,9 +939,6 @@ namespace GarsaVel
 
     public class BeforeItemLongPressDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemlongpress".
-        /// </summary>
         public BeforeItemLongPressDirectEventHandler()
             : base("beforeitemlongpress")
         {
@@ -1122,9 +956,6 @@ namespace GarsaVel
 
     public class BeforeItemMouseDownDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemmousedown".
-        /// </summary>
         public BeforeItemMouseDownDirectEventHandler()
             : base("beforeitemmousedown")
         {
@@ -1142,9 +973,6 @@ namespace GarsaVel
 
     public class BeforeItemMouseEnterDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemmouseenter".
-        /// </summary>
         public BeforeItemMouseEnterDirectEventHandler()
             : base("beforeitemmouseenter")
         {
@@ -1162,9 +990,6 @@ namespace GarsaVel
 
     public class BeforeItemMouseLeaveDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemmouseleave".
-        /// </summary>
         public BeforeItemMouseLeaveDirectEventHandler()
             : base("beforeitemmouseleave")
         {
@@ -1182,9 +1007,6 @@ namespace GarsaVel
 
     public class BeforeItemMouseUpDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeitemmouseup".
-        /// </summary>
         public BeforeItemMouseUpDirectEventHandler()
             : base("beforeitemmouseup")
         {
@@ -1202,9 +1024,6 @@ namespace GarsaVel
 
     public class BeforeLoadDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeload".
-        /// </summary>
         public BeforeLoadDirectEventHandler()
             : base("beforeload")
         {
@@ -1222,9 +1041,6 @@ namespace GarsaVel
 
     public class BeforePollDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforepoll".
-        /// </summary>
         public BeforePollDirectEventHandler()
             : base("beforepoll")
         {
@@ -1242,9 +1058,6 @@ namespace GarsaVel
 
     public class BeforePrefetchDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforeprefetch".
-        /// </summary>
         public BeforePrefetchDirectEventHandler()
             : base("beforeprefetch")
         {
@@ -1262,9 +1075,6 @@ namespace GarsaVel
 
     public class BeforePropertyChangeDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforepropertychange".
-        /// </summary>
         public BeforePropertyChangeDirectEventHandler()
             : base("beforepropertychange")
         {
@@ -1282,9 +1092,6 @@ namespace GarsaVel
 
     public class BeforePushDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforepush".
-        /// </summary>
         public BeforePushDirectEventHandler()
             : base("beforepush")
         {
@@ -1302,9 +1109,6 @@ namespace GarsaVel
 
     public class BeforeQueryDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforequery".
-        /// </summary>
         public BeforeQueryDirectEventHandler()
             : base("beforequery")
         {
@@ -1322,9 +1126,6 @@ namespace GarsaVel
 
     public class BeforeRefreshDirectEventHandler : GarsaVel.Core.DirectEventHandler
     {
-        /// <summary>
-        /// Binds this handler to the client event named "beforerefresh".
-        /// </summary>
         public BeforeRefreshDirectEventHandler()
             : base("beforerefresh")
         {

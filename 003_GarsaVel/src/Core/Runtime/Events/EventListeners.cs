@@ -1,12 +1,11 @@
+// Listener classes of the client events the listener collections name: each binds its class
+// to one event name (the lower-case class name without "Listener"; DOM events keep their case).
 using GarsaVel.Core;
 
 namespace GarsaVel
 {
     public partial class BeforeCellMouseDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecellmousedown".
-        /// </summary>
         public BeforeCellMouseDownListener()
             : base("beforecellmousedown")
         {
@@ -25,9 +24,6 @@ namespace GarsaVel
 
     public partial class BeforeCellMouseUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecellmouseup".
-        /// </summary>
         public BeforeCellMouseUpListener()
             : base("beforecellmouseup")
         {
@@ -46,9 +42,6 @@ namespace GarsaVel
 
     public partial class BeforeChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforechange".
-        /// </summary>
         public BeforeChangeListener()
             : base("beforechange")
         {
@@ -67,9 +60,6 @@ namespace GarsaVel
 
     public partial class BeforeCheckChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecheckchange".
-        /// </summary>
         public BeforeCheckChangeListener()
             : base("beforecheckchange")
         {
@@ -88,9 +78,6 @@ namespace GarsaVel
 
     public partial class BeforeCloseListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeclose".
-        /// </summary>
         public BeforeCloseListener()
             : base("beforeclose")
         {
@@ -109,9 +96,6 @@ namespace GarsaVel
 
     public partial class BeforeCollapseListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecollapse".
-        /// </summary>
         public BeforeCollapseListener()
             : base("beforecollapse")
         {
@@ -130,9 +114,6 @@ namespace GarsaVel
 
     public partial class BeforeCompleteListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecomplete".
-        /// </summary>
         public BeforeCompleteListener()
             : base("beforecomplete")
         {
@@ -151,9 +132,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainerclick".
-        /// </summary>
         public BeforeContainerClickListener()
             : base("beforecontainerclick")
         {
@@ -172,9 +150,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainercontextmenu".
-        /// </summary>
         public BeforeContainerContextMenuListener()
             : base("beforecontainercontextmenu")
         {
@@ -193,9 +168,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerDblClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainerdblclick".
-        /// </summary>
         public BeforeContainerDblClickListener()
             : base("beforecontainerdblclick")
         {
@@ -214,9 +186,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerKeyDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainerkeydown".
-        /// </summary>
         public BeforeContainerKeyDownListener()
             : base("beforecontainerkeydown")
         {
@@ -235,9 +204,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerKeyPressListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainerkeypress".
-        /// </summary>
         public BeforeContainerKeyPressListener()
             : base("beforecontainerkeypress")
         {
@@ -256,9 +222,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerKeyUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainerkeyup".
-        /// </summary>
         public BeforeContainerKeyUpListener()
             : base("beforecontainerkeyup")
         {
@@ -277,9 +240,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerMouseDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainermousedown".
-        /// </summary>
         public BeforeContainerMouseDownListener()
             : base("beforecontainermousedown")
         {
@@ -298,9 +258,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerMouseOutListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainermouseout".
-        /// </summary>
         public BeforeContainerMouseOutListener()
             : base("beforecontainermouseout")
         {
@@ -319,9 +276,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerMouseOverListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainermouseover".
-        /// </summary>
         public BeforeContainerMouseOverListener()
             : base("beforecontainermouseover")
         {
@@ -340,9 +294,6 @@ namespace GarsaVel
 
     public partial class BeforeContainerMouseUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforecontainermouseup".
-        /// </summary>
         public BeforeContainerMouseUpListener()
             : base("beforecontainermouseup")
         {
@@ -361,9 +312,6 @@ namespace GarsaVel
 
     public partial class BeforeDeactivateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforedeactivate".
-        /// </summary>
         public BeforeDeactivateListener()
             : base("beforedeactivate")
         {
@@ -382,9 +330,6 @@ namespace GarsaVel
 
     public partial class BeforeDeselectListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforedeselect".
-        /// </summary>
         public BeforeDeselectListener()
             : base("beforedeselect")
         {
@@ -403,9 +348,6 @@ namespace GarsaVel
 
     public partial class BeforeDestroyListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforedestroy".
-        /// </summary>
         public BeforeDestroyListener()
             : base("beforedestroy")
         {
@@ -424,9 +366,6 @@ namespace GarsaVel
 
     public partial class BeforeDragOverListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforedragover".
-        /// </summary>
         public BeforeDragOverListener()
             : base("beforedragover")
         {
@@ -445,9 +384,6 @@ namespace GarsaVel
 
     public partial class BeforeDragStartListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforedragstart".
-        /// </summary>
         public BeforeDragStartListener()
             : base("beforedragstart")
         {
@@ -466,9 +402,6 @@ namespace GarsaVel
 
     public partial class BeforeDropListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforedrop".
-        /// </summary>
         public BeforeDropListener()
             : base("beforedrop")
         {
@@ -487,9 +420,6 @@ namespace GarsaVel
 
     public partial class BeforeEditListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeedit".
-        /// </summary>
         public BeforeEditListener()
             : base("beforeedit")
         {
@@ -508,9 +438,6 @@ namespace GarsaVel
 
     public partial class BeforeExpandListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeexpand".
-        /// </summary>
         public BeforeExpandListener()
             : base("beforeexpand")
         {
@@ -529,9 +456,6 @@ namespace GarsaVel
 
     public partial class BeforeHeaderCheckChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeheadercheckchange".
-        /// </summary>
         public BeforeHeaderCheckChangeListener()
             : base("beforeheadercheckchange")
         {
@@ -550,9 +474,6 @@ namespace GarsaVel
 
     public partial class BeforeHideListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforehide".
-        /// </summary>
         public BeforeHideListener()
             : base("beforehide")
         {
@@ -571,9 +492,6 @@ namespace GarsaVel
 
     public partial class BeforeItemChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemchange".
-        /// </summary>
         public BeforeItemChangeListener()
             : base("beforeitemchange")
         {
@@ -592,9 +510,6 @@ namespace GarsaVel
 
     public partial class BeforeItemClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemclick".
-        /// </summary>
         public BeforeItemClickListener()
             : base("beforeitemclick")
         {
@@ -613,9 +528,6 @@ namespace GarsaVel
 
     public partial class BeforeItemContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemcontextmenu".
-        /// </summary>
         public BeforeItemContextMenuListener()
             : base("beforeitemcontextmenu")
         {
@@ -634,9 +546,6 @@ namespace GarsaVel
 
     public partial class BeforeItemDblClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemdblclick".
-        /// </summary>
         public BeforeItemDblClickListener()
             : base("beforeitemdblclick")
         {
@@ -655,9 +564,6 @@ namespace GarsaVel
 
     public partial class BeforeItemKeyDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemkeydown".
-        /// </summary>
         public BeforeItemKeyDownListener()
             : base("beforeitemkeydown")
         {
@@ -676,9 +582,6 @@ namespace GarsaVel
 
     public partial class BeforeItemKeyPressListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemkeypress".
-        /// </summary>
         public BeforeItemKeyPressListener()
             : base("beforeitemkeypress")
         {
@@ -697,9 +600,6 @@ namespace GarsaVel
 
     public partial class BeforeItemKeyUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemkeyup".
-        /// </summary>
         public BeforeItemKeyUpListener()
             : base("beforeitemkeyup")
         {
@@ -718,9 +618,6 @@ namespace GarsaVel
 
     public partial class BeforeItemLongPressListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemlongpress".
-        /// </summary>
         public BeforeItemLongPressListener()
             : base("beforeitemlongpress")
         {
@@ -739,9 +636,6 @@ namespace GarsaVel
 
     public partial class BeforeItemMouseDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemmousedown".
-        /// </summary>
         public BeforeItemMouseDownListener()
             : base("beforeitemmousedown")
         {
@@ -760,9 +654,6 @@ namespace GarsaVel
 
     public partial class BeforeItemMouseEnterListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemmouseenter".
-        /// </summary>
         public BeforeItemMouseEnterListener()
             : base("beforeitemmouseenter")
         {
@@ -781,9 +672,6 @@ namespace GarsaVel
 
     public partial class BeforeItemMouseLeaveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemmouseleave".
-        /// </summary>
         public BeforeItemMouseLeaveListener()
             : base("beforeitemmouseleave")
         {
@@ -802,9 +690,6 @@ namespace GarsaVel
 
     public partial class BeforeItemMouseUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeitemmouseup".
-        /// </summary>
         public BeforeItemMouseUpListener()
             : base("beforeitemmouseup")
         {
@@ -823,9 +708,6 @@ namespace GarsaVel
 
     public partial class BeforeLoadListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeload".
-        /// </summary>
         public BeforeLoadListener()
             : base("beforeload")
         {
@@ -844,9 +726,6 @@ namespace GarsaVel
 
     public partial class BeforePollListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforepoll".
-        /// </summary>
         public BeforePollListener()
             : base("beforepoll")
         {
@@ -865,9 +744,6 @@ namespace GarsaVel
 
     public partial class BeforePrefetchListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeprefetch".
-        /// </summary>
         public BeforePrefetchListener()
             : base("beforeprefetch")
         {
@@ -886,9 +762,6 @@ namespace GarsaVel
 
     public partial class BeforePropertyChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforepropertychange".
-        /// </summary>
         public BeforePropertyChangeListener()
             : base("beforepropertychange")
         {
@@ -907,9 +780,6 @@ namespace GarsaVel
 
     public partial class BeforePushListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforepush".
-        /// </summary>
         public BeforePushListener()
             : base("beforepush")
         {
@@ -928,9 +798,6 @@ namespace GarsaVel
 
     public partial class BeforeQueryListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforequery".
-        /// </summary>
         public BeforeQueryListener()
             : base("beforequery")
         {
@@ -949,9 +816,6 @@ namespace GarsaVel
 
     public partial class BeforeRefreshListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerefresh".
-        /// </summary>
         public BeforeRefreshListener()
             : base("beforerefresh")
         {
@@ -970,9 +834,6 @@ namespace GarsaVel
 
     public partial class BeforeRemoveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeremove".
-        /// </summary>
         public BeforeRemoveListener()
             : base("beforeremove")
         {
@@ -991,9 +852,6 @@ namespace GarsaVel
 
     public partial class BeforeRenderListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerender".
-        /// </summary>
         public BeforeRenderListener()
             : base("beforerender")
         {
@@ -1012,9 +870,6 @@ namespace GarsaVel
 
     public partial class BeforeRequestListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerequest".
-        /// </summary>
         public BeforeRequestListener()
             : base("beforerequest")
         {
@@ -1033,9 +888,6 @@ namespace GarsaVel
 
     public partial class BeforeResizeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeresize".
-        /// </summary>
         public BeforeResizeListener()
             : base("beforeresize")
         {
@@ -1054,9 +906,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodyclick".
-        /// </summary>
         public BeforeRowBodyClickListener()
             : base("beforerowbodyclick")
         {
@@ -1075,9 +924,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodycontextmenu".
-        /// </summary>
         public BeforeRowBodyContextMenuListener()
             : base("beforerowbodycontextmenu")
         {
@@ -1096,9 +942,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyDblClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodydblclick".
-        /// </summary>
         public BeforeRowBodyDblClickListener()
             : base("beforerowbodydblclick")
         {
@@ -1117,9 +960,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyKeyDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodykeydown".
-        /// </summary>
         public BeforeRowBodyKeyDownListener()
             : base("beforerowbodykeydown")
         {
@@ -1138,9 +978,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyKeyPressListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodykeypress".
-        /// </summary>
         public BeforeRowBodyKeyPressListener()
             : base("beforerowbodykeypress")
         {
@@ -1159,9 +996,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyKeyUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodykeyup".
-        /// </summary>
         public BeforeRowBodyKeyUpListener()
             : base("beforerowbodykeyup")
         {
@@ -1180,9 +1014,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyLongPressListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodylongpress".
-        /// </summary>
         public BeforeRowBodyLongPressListener()
             : base("beforerowbodylongpress")
         {
@@ -1201,9 +1032,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyMouseDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodymousedown".
-        /// </summary>
         public BeforeRowBodyMouseDownListener()
             : base("beforerowbodymousedown")
         {
@@ -1222,9 +1050,6 @@ namespace GarsaVel
 
     public partial class BeforeRowBodyMouseUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowbodymouseup".
-        /// </summary>
         public BeforeRowBodyMouseUpListener()
             : base("beforerowbodymouseup")
         {
@@ -1243,9 +1068,6 @@ namespace GarsaVel
 
     public partial class BeforeRowExitListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforerowexit".
-        /// </summary>
         public BeforeRowExitListener()
             : base("beforerowexit")
         {
@@ -1264,9 +1086,6 @@ namespace GarsaVel
 
     public partial class BeforeSelectListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeselect".
-        /// </summary>
         public BeforeSelectListener()
             : base("beforeselect")
         {
@@ -1285,9 +1104,6 @@ namespace GarsaVel
 
     public partial class BeforeSelectionExtendListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeselectionextend".
-        /// </summary>
         public BeforeSelectionExtendListener()
             : base("beforeselectionextend")
         {
@@ -1306,9 +1122,6 @@ namespace GarsaVel
 
     public partial class BeforeShowListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforeshow".
-        /// </summary>
         public BeforeShowListener()
             : base("beforeshow")
         {
@@ -1327,9 +1140,6 @@ namespace GarsaVel
 
     public partial class BeforeSortListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforesort".
-        /// </summary>
         public BeforeSortListener()
             : base("beforesort")
         {
@@ -1348,9 +1158,6 @@ namespace GarsaVel
 
     public partial class BeforeStartEditListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforestartedit".
-        /// </summary>
         public BeforeStartEditListener()
             : base("beforestartedit")
         {
@@ -1369,9 +1176,6 @@ namespace GarsaVel
 
     public partial class BeforeStateRestoreListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforestaterestore".
-        /// </summary>
         public BeforeStateRestoreListener()
             : base("beforestaterestore")
         {
@@ -1390,9 +1194,6 @@ namespace GarsaVel
 
     public partial class BeforeStateSaveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforestatesave".
-        /// </summary>
         public BeforeStateSaveListener()
             : base("beforestatesave")
         {
@@ -1411,9 +1212,6 @@ namespace GarsaVel
 
     public partial class BeforeSyncListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforesync".
-        /// </summary>
         public BeforeSyncListener()
             : base("beforesync")
         {
@@ -1432,9 +1230,6 @@ namespace GarsaVel
 
     public partial class BeforeTabChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforetabchange".
-        /// </summary>
         public BeforeTabChangeListener()
             : base("beforetabchange")
         {
@@ -1453,9 +1248,6 @@ namespace GarsaVel
 
     public partial class BeforeToggleListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beforetoggle".
-        /// </summary>
         public BeforeToggleListener()
             : base("beforetoggle")
         {
@@ -1474,9 +1266,6 @@ namespace GarsaVel
 
     public partial class BeginUpdateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "beginupdate".
-        /// </summary>
         public BeginUpdateListener()
             : base("beginupdate")
         {
@@ -1495,9 +1284,6 @@ namespace GarsaVel
 
     public partial class BlurListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "blur".
-        /// </summary>
         public BlurListener()
             : base("blur")
         {
@@ -1516,9 +1302,6 @@ namespace GarsaVel
 
     public partial class BoxReadyListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "boxready".
-        /// </summary>
         public BoxReadyListener()
             : base("boxready")
         {
@@ -1537,9 +1320,6 @@ namespace GarsaVel
 
     public partial class CallListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "call".
-        /// </summary>
         public CallListener()
             : base("call")
         {
@@ -1558,9 +1338,6 @@ namespace GarsaVel
 
     public partial class CancelClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "cancelclick".
-        /// </summary>
         public CancelClickListener()
             : base("cancelclick")
         {
@@ -1579,9 +1356,6 @@ namespace GarsaVel
 
     public partial class CancelEditListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "canceledit".
-        /// </summary>
         public CancelEditListener()
             : base("canceledit")
         {
@@ -1600,9 +1374,6 @@ namespace GarsaVel
 
     public partial class CellClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "cellclick".
-        /// </summary>
         public CellClickListener()
             : base("cellclick")
         {
@@ -1621,9 +1392,6 @@ namespace GarsaVel
 
     public partial class CellContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "cellcontextmenu".
-        /// </summary>
         public CellContextMenuListener()
             : base("cellcontextmenu")
         {
@@ -1642,9 +1410,6 @@ namespace GarsaVel
 
     public partial class CellDblClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "celldblclick".
-        /// </summary>
         public CellDblClickListener()
             : base("celldblclick")
         {
@@ -1663,9 +1428,6 @@ namespace GarsaVel
 
     public partial class CellKeyDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "cellkeydown".
-        /// </summary>
         public CellKeyDownListener()
             : base("cellkeydown")
         {
@@ -1684,9 +1446,6 @@ namespace GarsaVel
 
     public partial class CellMouseDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "cellmousedown".
-        /// </summary>
         public CellMouseDownListener()
             : base("cellmousedown")
         {
@@ -1705,9 +1464,6 @@ namespace GarsaVel
 
     public partial class CellMouseUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "cellmouseup".
-        /// </summary>
         public CellMouseUpListener()
             : base("cellmouseup")
         {
@@ -1726,9 +1482,6 @@ namespace GarsaVel
 
     public partial class ChangeCompleteListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "changecomplete".
-        /// </summary>
         public ChangeCompleteListener()
             : base("changecomplete")
         {
@@ -1747,9 +1500,6 @@ namespace GarsaVel
 
     public partial class ChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "change".
-        /// </summary>
         public ChangeListener()
             : base("change")
         {
@@ -1768,9 +1518,6 @@ namespace GarsaVel
 
     public partial class CheckChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "checkchange".
-        /// </summary>
         public CheckChangeListener()
             : base("checkchange")
         {
@@ -1789,9 +1536,6 @@ namespace GarsaVel
 
     public partial class ChildMoveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "childmove".
-        /// </summary>
         public ChildMoveListener()
             : base("childmove")
         {
@@ -1810,9 +1554,6 @@ namespace GarsaVel
 
     public partial class ClearListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "clear".
-        /// </summary>
         public ClearListener()
             : base("clear")
         {
@@ -1831,9 +1572,6 @@ namespace GarsaVel
 
     public partial class ClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "click".
-        /// </summary>
         public ClickListener()
             : base("click")
         {
@@ -1852,9 +1590,6 @@ namespace GarsaVel
 
     public partial class CloseListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "close".
-        /// </summary>
         public CloseListener()
             : base("close")
         {
@@ -1873,9 +1608,6 @@ namespace GarsaVel
 
     public partial class CollapseListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "collapse".
-        /// </summary>
         public CollapseListener()
             : base("collapse")
         {
@@ -1894,9 +1626,6 @@ namespace GarsaVel
 
     public partial class ColumnHideListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "columnhide".
-        /// </summary>
         public ColumnHideListener()
             : base("columnhide")
         {
@@ -1915,9 +1644,6 @@ namespace GarsaVel
 
     public partial class ColumnMoveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "columnmove".
-        /// </summary>
         public ColumnMoveListener()
             : base("columnmove")
         {
@@ -1936,9 +1662,6 @@ namespace GarsaVel
 
     public partial class ColumnResizeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "columnresize".
-        /// </summary>
         public ColumnResizeListener()
             : base("columnresize")
         {
@@ -1957,9 +1680,6 @@ namespace GarsaVel
 
     public partial class ColumnShowListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "columnshow".
-        /// </summary>
         public ColumnShowListener()
             : base("columnshow")
         {
@@ -1978,9 +1698,6 @@ namespace GarsaVel
 
     public partial class ColumnsChangedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "columnschanged".
-        /// </summary>
         public ColumnsChangedListener()
             : base("columnschanged")
         {
@@ -1999,9 +1716,6 @@ namespace GarsaVel
 
     public partial class CommitListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "commit".
-        /// </summary>
         public CommitListener()
             : base("commit")
         {
@@ -2020,9 +1734,6 @@ namespace GarsaVel
 
     public partial class CompleteListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "complete".
-        /// </summary>
         public CompleteListener()
             : base("complete")
         {
@@ -2041,9 +1752,6 @@ namespace GarsaVel
 
     public partial class ConnectListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "connect".
-        /// </summary>
         public ConnectListener()
             : base("connect")
         {
@@ -2062,9 +1770,6 @@ namespace GarsaVel
 
     public partial class ContainerClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containerclick".
-        /// </summary>
         public ContainerClickListener()
             : base("containerclick")
         {
@@ -2083,9 +1788,6 @@ namespace GarsaVel
 
     public partial class ContainerContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containercontextmenu".
-        /// </summary>
         public ContainerContextMenuListener()
             : base("containercontextmenu")
         {
@@ -2104,9 +1806,6 @@ namespace GarsaVel
 
     public partial class ContainerDblClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containerdblclick".
-        /// </summary>
         public ContainerDblClickListener()
             : base("containerdblclick")
         {
@@ -2125,9 +1824,6 @@ namespace GarsaVel
 
     public partial class ContainerKeyDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containerkeydown".
-        /// </summary>
         public ContainerKeyDownListener()
             : base("containerkeydown")
         {
@@ -2146,9 +1842,6 @@ namespace GarsaVel
 
     public partial class ContainerKeyPressListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containerkeypress".
-        /// </summary>
         public ContainerKeyPressListener()
             : base("containerkeypress")
         {
@@ -2167,9 +1860,6 @@ namespace GarsaVel
 
     public partial class ContainerKeyUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containerkeyup".
-        /// </summary>
         public ContainerKeyUpListener()
             : base("containerkeyup")
         {
@@ -2188,9 +1878,6 @@ namespace GarsaVel
 
     public partial class ContainerMouseDownListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containermousedown".
-        /// </summary>
         public ContainerMouseDownListener()
             : base("containermousedown")
         {
@@ -2209,9 +1896,6 @@ namespace GarsaVel
 
     public partial class ContainerMouseOutListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containermouseout".
-        /// </summary>
         public ContainerMouseOutListener()
             : base("containermouseout")
         {
@@ -2230,9 +1914,6 @@ namespace GarsaVel
 
     public partial class ContainerMouseOverListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containermouseover".
-        /// </summary>
         public ContainerMouseOverListener()
             : base("containermouseover")
         {
@@ -2251,9 +1932,6 @@ namespace GarsaVel
 
     public partial class ContainerMouseUpListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "containermouseup".
-        /// </summary>
         public ContainerMouseUpListener()
             : base("containermouseup")
         {
@@ -2272,9 +1950,6 @@ namespace GarsaVel
 
     public partial class ContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "contextmenu".
-        /// </summary>
         public ContextMenuListener()
             : base("contextmenu")
         {
@@ -2293,9 +1968,6 @@ namespace GarsaVel
 
     public partial class DOMActivateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMActivate".
-        /// </summary>
         public DOMActivateListener()
             : base("DOMActivate")
         {
@@ -2314,9 +1986,6 @@ namespace GarsaVel
 
     public partial class DOMAttrModifiedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMAttrModified".
-        /// </summary>
         public DOMAttrModifiedListener()
             : base("DOMAttrModified")
         {
@@ -2335,9 +2004,6 @@ namespace GarsaVel
 
     public partial class DOMCharacterDataModifiedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMCharacterDataModified".
-        /// </summary>
         public DOMCharacterDataModifiedListener()
             : base("DOMCharacterDataModified")
         {
@@ -2356,9 +2022,6 @@ namespace GarsaVel
 
     public partial class DOMFocusInListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMFocusIn".
-        /// </summary>
         public DOMFocusInListener()
             : base("DOMFocusIn")
         {
@@ -2377,9 +2040,6 @@ namespace GarsaVel
 
     public partial class DOMFocusOutListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMFocusOut".
-        /// </summary>
         public DOMFocusOutListener()
             : base("DOMFocusOut")
         {
@@ -2398,9 +2058,6 @@ namespace GarsaVel
 
     public partial class DOMNodeInsertedIntoDocumentListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMNodeInsertedIntoDocument".
-        /// </summary>
         public DOMNodeInsertedIntoDocumentListener()
             : base("DOMNodeInsertedIntoDocument")
         {
@@ -2419,9 +2076,6 @@ namespace GarsaVel
 
     public partial class DOMNodeInsertedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMNodeInserted".
-        /// </summary>
         public DOMNodeInsertedListener()
             : base("DOMNodeInserted")
         {
@@ -2440,9 +2094,6 @@ namespace GarsaVel
 
     public partial class DOMNodeRemovedFromDocumentListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMNodeRemovedFromDocument".
-        /// </summary>
         public DOMNodeRemovedFromDocumentListener()
             : base("DOMNodeRemovedFromDocument")
         {
@@ -2461,9 +2112,6 @@ namespace GarsaVel
 
     public partial class DOMNodeRemovedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMNodeRemoved".
-        /// </summary>
         public DOMNodeRemovedListener()
             : base("DOMNodeRemoved")
         {
@@ -2482,9 +2130,6 @@ namespace GarsaVel
 
     public partial class DOMSubtreeModifiedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "DOMSubtreeModified".
-        /// </summary>
         public DOMSubtreeModifiedListener()
             : base("DOMSubtreeModified")
         {
@@ -2503,9 +2148,6 @@ namespace GarsaVel
 
     public partial class DataChangedListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "datachanged".
-        /// </summary>
         public DataChangedListener()
             : base("datachanged")
         {
@@ -2524,9 +2166,6 @@ namespace GarsaVel
 
     public partial class DataListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "data".
-        /// </summary>
         public DataListener()
             : base("data")
         {
@@ -2545,9 +2184,6 @@ namespace GarsaVel
 
     public partial class DblClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dblclick".
-        /// </summary>
         public DblClickListener()
             : base("dblclick")
         {
@@ -2566,9 +2202,6 @@ namespace GarsaVel
 
     public partial class DeactivateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "deactivate".
-        /// </summary>
         public DeactivateListener()
             : base("deactivate")
         {
@@ -2587,9 +2220,6 @@ namespace GarsaVel
 
     public partial class DeselectListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "deselect".
-        /// </summary>
         public DeselectListener()
             : base("deselect")
         {
@@ -2608,9 +2238,6 @@ namespace GarsaVel
 
     public partial class DestroyListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "destroy".
-        /// </summary>
         public DestroyListener()
             : base("destroy")
         {
@@ -2629,9 +2256,6 @@ namespace GarsaVel
 
     public partial class DirtyChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dirtychange".
-        /// </summary>
         public DirtyChangeListener()
             : base("dirtychange")
         {
@@ -2650,9 +2274,6 @@ namespace GarsaVel
 
     public partial class DisableListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "disable".
-        /// </summary>
         public DisableListener()
             : base("disable")
         {
@@ -2671,9 +2292,6 @@ namespace GarsaVel
 
     public partial class DisconnectListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "disconnect".
-        /// </summary>
         public DisconnectListener()
             : base("disconnect")
         {
@@ -2692,9 +2310,6 @@ namespace GarsaVel
 
     public partial class DockedAddListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dockedadd".
-        /// </summary>
         public DockedAddListener()
             : base("dockedadd")
         {
@@ -2713,9 +2328,6 @@ namespace GarsaVel
 
     public partial class DockedRemoveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dockedremove".
-        /// </summary>
         public DockedRemoveListener()
             : base("dockedremove")
         {
@@ -2734,9 +2346,6 @@ namespace GarsaVel
 
     public partial class DragCancelListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragcancel".
-        /// </summary>
         public DragCancelListener()
             : base("dragcancel")
         {
@@ -2755,9 +2364,6 @@ namespace GarsaVel
 
     public partial class DragEndListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragend".
-        /// </summary>
         public DragEndListener()
             : base("dragend")
         {
@@ -2776,9 +2382,6 @@ namespace GarsaVel
 
     public partial class DragEnterListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragenter".
-        /// </summary>
         public DragEnterListener()
             : base("dragenter")
         {
@@ -2797,9 +2400,6 @@ namespace GarsaVel
 
     public partial class DragLeaveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragleave".
-        /// </summary>
         public DragLeaveListener()
             : base("dragleave")
         {
@@ -2818,9 +2418,6 @@ namespace GarsaVel
 
     public partial class DragListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "drag".
-        /// </summary>
         public DragListener()
             : base("drag")
         {
@@ -2839,9 +2436,6 @@ namespace GarsaVel
 
     public partial class DragMoveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragmove".
-        /// </summary>
         public DragMoveListener()
             : base("dragmove")
         {
@@ -2860,9 +2454,6 @@ namespace GarsaVel
 
     public partial class DragOverListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragover".
-        /// </summary>
         public DragOverListener()
             : base("dragover")
         {
@@ -2881,9 +2472,6 @@ namespace GarsaVel
 
     public partial class DragStartListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "dragstart".
-        /// </summary>
         public DragStartListener()
             : base("dragstart")
         {
@@ -2902,9 +2490,6 @@ namespace GarsaVel
 
     public partial class DropListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "drop".
-        /// </summary>
         public DropListener()
             : base("drop")
         {
@@ -2923,9 +2508,6 @@ namespace GarsaVel
 
     public partial class EditListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "edit".
-        /// </summary>
         public EditListener()
             : base("edit")
         {
@@ -2944,9 +2526,6 @@ namespace GarsaVel
 
     public partial class EditModeChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "editmodechange".
-        /// </summary>
         public EditModeChangeListener()
             : base("editmodechange")
         {
@@ -2965,9 +2544,6 @@ namespace GarsaVel
 
     public partial class EnableListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "enable".
-        /// </summary>
         public EnableListener()
             : base("enable")
         {
@@ -2986,9 +2562,6 @@ namespace GarsaVel
 
     public partial class EndUpdateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "endupdate".
-        /// </summary>
         public EndUpdateListener()
             : base("endupdate")
         {
@@ -3007,9 +2580,6 @@ namespace GarsaVel
 
     public partial class ErrorChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "errorchange".
-        /// </summary>
         public ErrorChangeListener()
             : base("errorchange")
         {
@@ -3028,9 +2598,6 @@ namespace GarsaVel
 
     public partial class ErrorListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "error".
-        /// </summary>
         public ErrorListener()
             : base("error")
         {
@@ -3049,9 +2616,6 @@ namespace GarsaVel
 
     public partial class EventListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "event".
-        /// </summary>
         public EventListener()
             : base("event")
         {
@@ -3070,9 +2634,6 @@ namespace GarsaVel
 
     public partial class ExceptionListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "exception".
-        /// </summary>
         public ExceptionListener()
             : base("exception")
         {
@@ -3091,9 +2652,6 @@ namespace GarsaVel
 
     public partial class ExpandListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "expand".
-        /// </summary>
         public ExpandListener()
             : base("expand")
         {
@@ -3112,9 +2670,6 @@ namespace GarsaVel
 
     public partial class FailureListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "failure".
-        /// </summary>
         public FailureListener()
             : base("failure")
         {
@@ -3133,9 +2688,6 @@ namespace GarsaVel
 
     public partial class FieldErrorChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "fielderrorchange".
-        /// </summary>
         public FieldErrorChangeListener()
             : base("fielderrorchange")
         {
@@ -3154,9 +2706,6 @@ namespace GarsaVel
 
     public partial class FieldValidityChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "fieldvaliditychange".
-        /// </summary>
         public FieldValidityChangeListener()
             : base("fieldvaliditychange")
         {
@@ -3175,9 +2724,6 @@ namespace GarsaVel
 
     public partial class FilterActivateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "filteractivate".
-        /// </summary>
         public FilterActivateListener()
             : base("filteractivate")
         {
@@ -3196,9 +2742,6 @@ namespace GarsaVel
 
     public partial class FilterChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "filterchange".
-        /// </summary>
         public FilterChangeListener()
             : base("filterchange")
         {
@@ -3217,9 +2760,6 @@ namespace GarsaVel
 
     public partial class FilterDeactivateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "filterdeactivate".
-        /// </summary>
         public FilterDeactivateListener()
             : base("filterdeactivate")
         {
@@ -3238,9 +2778,6 @@ namespace GarsaVel
 
     public partial class FloatListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "float".
-        /// </summary>
         public FloatListener()
             : base("float")
         {
@@ -3259,9 +2796,6 @@ namespace GarsaVel
 
     public partial class FocusChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "focuschange".
-        /// </summary>
         public FocusChangeListener()
             : base("focuschange")
         {
@@ -3280,9 +2814,6 @@ namespace GarsaVel
 
     public partial class FocusEnterListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "focusenter".
-        /// </summary>
         public FocusEnterListener()
             : base("focusenter")
         {
@@ -3301,9 +2832,6 @@ namespace GarsaVel
 
     public partial class FocusLeaveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "focusleave".
-        /// </summary>
         public FocusLeaveListener()
             : base("focusleave")
         {
@@ -3322,9 +2850,6 @@ namespace GarsaVel
 
     public partial class FocusListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "focus".
-        /// </summary>
         public FocusListener()
             : base("focus")
         {
@@ -3343,9 +2868,6 @@ namespace GarsaVel
 
     public partial class FocusMoveListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "focusmove".
-        /// </summary>
         public FocusMoveListener()
             : base("focusmove")
         {
@@ -3364,9 +2886,6 @@ namespace GarsaVel
 
     public partial class GlyphChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "glyphchange".
-        /// </summary>
         public GlyphChangeListener()
             : base("glyphchange")
         {
@@ -3385,9 +2904,6 @@ namespace GarsaVel
 
     public partial class GroupChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "groupchange".
-        /// </summary>
         public GroupChangeListener()
             : base("groupchange")
         {
@@ -3406,9 +2922,6 @@ namespace GarsaVel
 
     public partial class HeaderCheckChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "headercheckchange".
-        /// </summary>
         public HeaderCheckChangeListener()
             : base("headercheckchange")
         {
@@ -3427,9 +2940,6 @@ namespace GarsaVel
 
     public partial class HeaderClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "headerclick".
-        /// </summary>
         public HeaderClickListener()
             : base("headerclick")
         {
@@ -3448,9 +2958,6 @@ namespace GarsaVel
 
     public partial class HeaderContextMenuListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "headercontextmenu".
-        /// </summary>
         public HeaderContextMenuListener()
             : base("headercontextmenu")
         {
@@ -3469,9 +2976,6 @@ namespace GarsaVel
 
     public partial class HeaderMenuCreateListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "headermenucreate".
-        /// </summary>
         public HeaderMenuCreateListener()
             : base("headermenucreate")
         {
@@ -3490,9 +2994,6 @@ namespace GarsaVel
 
     public partial class HeaderTriggerClickListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "headertriggerclick".
-        /// </summary>
         public HeaderTriggerClickListener()
             : base("headertriggerclick")
         {
@@ -3511,9 +3012,6 @@ namespace GarsaVel
 
     public partial class HideListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "hide".
-        /// </summary>
         public HideListener()
             : base("hide")
         {
@@ -3532,9 +3030,6 @@ namespace GarsaVel
 
     public partial class HighlightItemListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "highlightitem".
-        /// </summary>
         public HighlightItemListener()
             : base("highlightitem")
         {
@@ -3553,9 +3048,6 @@ namespace GarsaVel
 
     public partial class IconAlignChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "iconalignchange".
-        /// </summary>
         public IconAlignChangeListener()
             : base("iconalignchange")
         {
@@ -3574,9 +3066,6 @@ namespace GarsaVel
 
     public partial class IconChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "iconchange".
-        /// </summary>
         public IconChangeListener()
             : base("iconchange")
         {
@@ -3595,9 +3084,6 @@ namespace GarsaVel
 
     public partial class IconClsChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "iconclschange".
-        /// </summary>
         public IconClsChangeListener()
             : base("iconclschange")
         {
@@ -3616,9 +3102,6 @@ namespace GarsaVel
 
     public partial class InitializeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "initialize".
-        /// </summary>
         public InitializeListener()
             : base("initialize")
         {
@@ -3637,9 +3120,6 @@ namespace GarsaVel
 
     public partial class ItemAddListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "itemadd".
-        /// </summary>
         public ItemAddListener()
             : base("itemadd")
         {
@@ -3658,9 +3138,6 @@ namespace GarsaVel
 
     public partial class ItemChangeListener : Listener
     {
-        /// <summary>
-        /// Binds this listener type to the client event named "itemchange".
-        /// </summary>
         public ItemChangeListener()
             : base("itemchange")
         {
