@@ -8,9 +8,9 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager runat="server" />
-        <ext:Viewport runat="server" Layout="BorderLayout">
+        <ext:Viewport runat="server" Layout="border">
             <Items>
-                <ext:Panel ID="Panel2" runat="server" Region="North" Border="false">
+                <ext:Panel ID="Panel2" runat="server" Region="north" Border="false">
                     <TopBar>
                         <ext:Toolbar ID="Toolbar2" runat="server">
                             <Items>
@@ -74,21 +74,21 @@
                         </ext:Toolbar>
                     </BottomBar>
                 </ext:Panel>
-                <ext:Panel ID="Panel4" runat="server" Region="West" Title="Filter" Width="320" Collapsible="true" Split="true" Layout="FitLayout">
+                <ext:Panel ID="Panel4" runat="server" Region="west" Title="Filter" Width="320" Collapsible="true" Split="true" Layout="fit">
                     <Items>
                         <ext:UserControlLoader ID="PaymentFilter" runat="server" Path="~/Forms/Filters/PaymentRequestTaskFilter.ascx" />
                     </Items>
                 </ext:Panel>
-                <ext:TabPanel ID="tabPanel" runat="server" Region="Center">
+                <ext:TabPanel ID="tabPanel" runat="server" Region="center">
                     <Items>
-                        <ext:Panel ID="Panel5" runat="server" Title="Tasks" Layout="FitLayout">
+                        <ext:Panel ID="Panel5" runat="server" Title="Tasks" Layout="fit">
                             <Items>
                                 <ext:UserControlLoader ID="TaskList" runat="server" Path="~/Forms/BaseUserControls/TaskList.ascx" />
                             </Items>
                         </ext:Panel>
                     </Items>
                 </ext:TabPanel>
-                <ext:Panel ID="Panel6" runat="server" Region="South" Border="false">
+                <ext:Panel ID="Panel6" runat="server" Region="south" Border="false">
                     <BottomBar>
                         <ext:StatusBar ID="StatusBar4" runat="server">
                             <Items>
@@ -102,7 +102,7 @@
                 </ext:Panel>
             </Items>
         </ext:Viewport>
-        <ext:Window ID="taskWin" runat="server" Hidden="true" Modal="true" Maximizable="true" Width="1000" Height="550" CloseAction="Hide" Layout="FitLayout">
+        <ext:Window ID="taskWin" runat="server" Hidden="true" Modal="true" Maximizable="true" Width="1000" Height="550" CloseAction="hide" Layout="fit">
             <Listeners>
                 <Close Handler="onTaskWindowClose();" />
             </Listeners>

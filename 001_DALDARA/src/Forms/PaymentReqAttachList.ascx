@@ -32,12 +32,11 @@
         <Columns>
             <ext:ImageCommandColumn runat="server" Width="30">
                 <Commands>
-                    <ext:ImageCommand CommandName="Delete" Icon="Delete" ToolTip-Text="Delete Attachment" />
+                    <ext:ImageCommand CommandName="Delete" Icon="Delete" ToolTip="Delete Attachment" />
                 </Commands>
                 <DirectEvents>
-                    <Command OnEvent="Command">
-                        <Confirmation ConfirmRequest="true" Title="Delete" Message="Delete this attachment?" />
-                        <ExtraParams>
+                    <Command OnEvent="Command" Confirmation="Delete this attachment?">
+                                                <ExtraParams>
                             <ext:Parameter Name="command" Value="command" Mode="Raw" />
                             <ext:Parameter Name="id" Value="record.data.Oid" Mode="Raw" />
                         </ExtraParams>

@@ -8,7 +8,7 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
-        <ext:Viewport ID="Viewport1" runat="server" Layout="FitLayout" />
+        <ext:Viewport ID="Viewport1" runat="server" Layout="fit" />
     </form>
 </body>
 </html>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GarsaVel;
 using WorkflowEngine.Engines;
 
 namespace DALDARA.Objects

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.BaseUserControls.AuditHistory" %>
-<ext:Panel ID="pnlAudit" runat="server" Border="false" Layout="BorderLayout">
+<ext:Panel ID="pnlAudit" runat="server" Border="false" Layout="border">
     <Items>
-        <ext:GridPanel ID="grdData" runat="server" Region="Center">
+        <ext:GridPanel ID="grdData" runat="server" Region="center">
             <Store>
                 <ext:Store ID="storeAudit" runat="server">
                     <Model>
@@ -40,7 +40,7 @@
                 </Select>
             </DirectEvents>
         </ext:GridPanel>
-        <ext:FormPanel ID="pnlAuditDetail" runat="server" Region="South" Height="170" Split="true" BodyPadding="4" DefaultAnchor="100%">
+        <ext:FormPanel ID="pnlAuditDetail" runat="server" Region="south" Height="170" Split="true" BodyPadding="4" Defaults="{anchor:'100%'}">
             <Items>
                 <ext:DisplayField ID="txtAuditDate" runat="server" FieldLabel="Date" />
                 <ext:DisplayField ID="txtAuditUser" runat="server" FieldLabel="User" />

@@ -1,13 +1,13 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.BaseUserControls.GeneralTaskFilter" %>
-<ext:FormPanel ID="FormPanel" runat="server" Border="false" BodyPadding="6" AutoScroll="true" DefaultAnchor="100%">
+<ext:FormPanel ID="FormPanel" runat="server" Border="false" BodyPadding="6" AutoScroll="true" Defaults="{anchor:'100%'}">
     <Items>
         <ext:ComboBox ID="cmbStatus" runat="server" Name="Status" FieldLabel="Status" Editable="false">
             <Items>
-                <ext:ListItem Text="Outstanding" Value="1" />
-                <ext:ListItem Text="Approved" Value="2" />
-                <ext:ListItem Text="Rejected" Value="3" />
-                <ext:ListItem Text="Re-Assigned" Value="4" />
-                <ext:ListItem Text="Cancelled" Value="5" />
+                <ext:ComboItem Text="Outstanding" Value="1" />
+                <ext:ComboItem Text="Approved" Value="2" />
+                <ext:ComboItem Text="Rejected" Value="3" />
+                <ext:ComboItem Text="Re-Assigned" Value="4" />
+                <ext:ComboItem Text="Cancelled" Value="5" />
             </Items>
         </ext:ComboBox>
         <ext:ComboBox ID="cmbUsers" runat="server" Name="User" FieldLabel="User" DisplayField="Description" ValueField="Value" QueryMode="Local" TypeAhead="true">
@@ -25,7 +25,7 @@
             </Store>
         </ext:ComboBox>
         <ext:DisplayField ID="DisplayField2" runat="server" Text="Assigned between" />
-        <ext:FieldContainer ID="FieldContainer1" runat="server" Layout="HBoxLayout">
+        <ext:FieldContainer ID="FieldContainer1" runat="server" Layout="hbox">
             <Items>
                 <ext:DateField ID="dteAssignFrom" runat="server" Name="StartDate" Flex="1" Format="Y-m-d">
                     <Triggers>
@@ -39,7 +39,7 @@
                 </ext:DateField>
             </Items>
         </ext:FieldContainer>
-        <ext:FieldSet ID="ctl53" runat="server" Title="Process" DefaultAnchor="100%">
+        <ext:FieldSet ID="ctl53" runat="server" Title="Process" Defaults="{anchor:'100%'}">
             <Items>
                 <ext:ComboBox ID="cmbProcess" runat="server" Name="Process" FieldLabel="Process" DisplayField="Description" ValueField="Value" QueryMode="Local" Editable="false">
                     <Store>

@@ -17,6 +17,7 @@ using Newtonsoft.Json;
 using ZALLAFEN.Core.Engine.UI;
 using GarsaVel;
 using ZALLAFEN.Core.Engine.Utilities;
+using ITaskFilter = DALDARA.Business.Objects.BaseObjects.Interfaces.ITaskFilter;
 
 namespace DALDARA.Forms.BaseUserControls
 {

@@ -1,9 +1,9 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.BaseUserControls.WorkflowInfo" %>
-<ext:FormPanel ID="Info" runat="server" Border="false" Layout="HBoxLayout">
+<ext:FormPanel ID="Info" runat="server" Border="false" Layout="hbox">
     <Items>
-        <ext:FormPanel ID="WorkflowPanel" runat="server" Border="false" Flex="2" BodyPadding="4" Layout="ColumnLayout">
+        <ext:FormPanel ID="WorkflowPanel" runat="server" Border="false" Flex="2" BodyPadding="4" Layout="column">
             <Items>
-                <ext:Container runat="server" ColumnWidth="0.5" Layout="FormLayout">
+                <ext:Container runat="server" ColumnWidth="0.5" Layout="anchor">
                     <Items>
                         <ext:DisplayField ID="txtRequestor" runat="server" FieldLabel="Requestor" />
                         <ext:DisplayField ID="txtRequestDate" runat="server" FieldLabel="Request Date" />
@@ -11,7 +11,7 @@
                         <ext:DisplayField ID="txtStepStatus" runat="server" FieldLabel="Step" />
                     </Items>
                 </ext:Container>
-                <ext:Container runat="server" ColumnWidth="0.5" Layout="FormLayout">
+                <ext:Container runat="server" ColumnWidth="0.5" Layout="anchor">
                     <Items>
                         <ext:DisplayField ID="txtAssignedUser" runat="server" FieldLabel="Assigned To" />
                         <ext:DisplayField ID="txtAssignedDate" runat="server" FieldLabel="Assigned On" />
@@ -22,7 +22,7 @@
                 </ext:Container>
             </Items>
         </ext:FormPanel>
-        <ext:FormPanel ID="NotesPanel" runat="server" Border="false" Flex="1" BodyPadding="4" Layout="FitLayout">
+        <ext:FormPanel ID="NotesPanel" runat="server" Border="false" Flex="1" BodyPadding="4" Layout="fit">
             <Items>
                 <ext:TextArea ID="txtNotes" runat="server" Name="WorkflowNotes" EmptyText="Notes (mandatory on a rejection)" />
             </Items>
@@ -47,4 +47,4 @@
         </ext:FormPanel>
     </Items>
 </ext:FormPanel>
-<ext:Window ID="winAudit" runat="server" Title="Audit History" Hidden="true" Modal="true" Width="800" Height="450" CloseAction="Hide" Layout="FitLayout" />
+<ext:Window ID="winAudit" runat="server" Title="Audit History" Hidden="true" Modal="true" Width="800" Height="450" CloseAction="hide" Layout="fit" />

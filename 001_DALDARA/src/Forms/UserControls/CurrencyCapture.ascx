@@ -22,7 +22,7 @@
         <Select Handler="var usd = (record.data.Code == 'USD'); this.setIconCls(record.data.IconClass); Ext.each([#{numUSD}, #{numRate}, #{dteRate}, #{txtUrlRate}], function (f) { f.setDisabled(usd); if (usd) { f.setValue(null); } }); if (usd) { #{numUSD}.setValue(#{numAmount}.getValue()); }" />
     </Listeners>
 </ext:ComboBox>
-<ext:FieldContainer ID="containCurrency" runat="server" FieldLabel="Rate" Layout="HBoxLayout">
+<ext:FieldContainer ID="containCurrency" runat="server" FieldLabel="Rate" Layout="hbox">
     <Items>
         <ext:NumberField ID="numRate" runat="server" Name="Rate" Flex="1" DecimalPrecision="6" AllowBlank="false" EmptyText="rate" />
         <ext:DateField ID="dteRate" runat="server" Name="RateDate" Flex="1" Format="Y-m-d" AllowBlank="false" EmptyText="rate date" />

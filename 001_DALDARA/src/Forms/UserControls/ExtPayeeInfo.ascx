@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.UserControls.ExtPayeeInfo" %>
-<ext:Panel ID="PayeeInfo" runat="server" Border="false" AutoScroll="true" Layout="AnchorLayout">
+<ext:Panel ID="PayeeInfo" runat="server" Border="false" AutoScroll="true" Layout="anchor">
     <Items>
-        <ext:FormPanel ID="FormPayeeHeader" runat="server" Title="Payee" Border="false" BodyPadding="4" DefaultAnchor="100%">
+        <ext:FormPanel ID="FormPayeeHeader" runat="server" Title="Payee" Border="false" BodyPadding="4" Defaults="{anchor:'100%'}">
             <Items>
                 <ext:DisplayField ID="txtPayeeName" runat="server" FieldLabel="Name" />
                 <ext:DisplayField ID="txtPayeeEmail" runat="server" FieldLabel="E-mail" />
@@ -9,11 +9,11 @@
                 <ext:DisplayField ID="txtPayeeAddress" runat="server" FieldLabel="Address" />
             </Items>
         </ext:FormPanel>
-        <ext:FormPanel ID="FormPayeeBanking" runat="server" Title="Bank Account" Border="false" BodyPadding="4" DefaultAnchor="100%">
+        <ext:FormPanel ID="FormPayeeBanking" runat="server" Title="Bank Account" Border="false" BodyPadding="4" Defaults="{anchor:'100%'}">
             <Items>
                 <ext:DisplayField ID="txtPayeeAccName" runat="server" FieldLabel="Account Name" />
                 <ext:DisplayField ID="txtPayeeAccNum" runat="server" FieldLabel="Account Number" />
-                <ext:Container ID="Container1" runat="server" Layout="AnchorLayout">
+                <ext:Container ID="Container1" runat="server" Layout="anchor">
                     <Items>
                         <ext:DisplayField ID="txtPayeeBankName" runat="server" FieldLabel="Bank" />
                         <ext:DisplayField ID="txtPayeeBankSwift" runat="server" FieldLabel="SWIFT" />

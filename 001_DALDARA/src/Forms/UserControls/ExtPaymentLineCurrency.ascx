@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.UserControls.CurrencyInfo" %>
 <ext:DisplayField ID="numAmount" runat="server" FieldLabel="Amount" />
-<ext:Container ID="currencyContainer" runat="server" Layout="HBoxLayout">
+<ext:Container ID="currencyContainer" runat="server" Layout="hbox">
     <Items>
         <ext:DisplayField ID="lblCurrency" runat="server" FieldLabel="Currency" />
         <ext:Label ID="lblCurrencyIcon" runat="server" />

@@ -1,9 +1,9 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.UserControls.ExtPaymentPayeeList" %>
-<ext:DropDownField ID="dropPayee" runat="server" Name="dropPayee" FieldLabel="Payee" Editable="false" AllowBlank="false" AnchorHorizontal="100%">
+<ext:DropDownField ID="dropPayee" runat="server" Name="dropPayee" FieldLabel="Payee" Editable="false" AllowBlank="false" Anchor="100%">
     <Component>
-        <ext:Panel ID="pnlPayeeInfo" runat="server" Width="760" Height="360" Layout="BorderLayout">
+        <ext:Panel ID="pnlPayeeInfo" runat="server" Width="760" Height="360" Layout="border">
             <Items>
-                <ext:Panel ID="pnlPayeeList" runat="server" Region="Center" Layout="FitLayout">
+                <ext:Panel ID="pnlPayeeList" runat="server" Region="center" Layout="fit">
                     <TopBar>
                         <ext:Toolbar runat="server">
                             <Items>
@@ -58,7 +58,7 @@
                                 <Columns>
                                     <ext:ImageCommandColumn ID="ImageCommandColumn1" runat="server" Width="30">
                                         <Commands>
-                                            <ext:ImageCommand CommandName="Edit" Icon="NoteEdit" ToolTip-Text="Edit Payee" />
+                                            <ext:ImageCommand CommandName="Edit" Icon="NoteEdit" ToolTip="Edit Payee" />
                                         </Commands>
                                         <DirectEvents>
                                             <Command OnEvent="ManagePayeeDetail">
@@ -90,7 +90,7 @@
                         </ext:GridPanel>
                     </Items>
                 </ext:Panel>
-                <ext:Panel ID="PayeeDetailsPanel" runat="server" Region="East" Width="320" Split="true" Disabled="true" Layout="FitLayout">
+                <ext:Panel ID="PayeeDetailsPanel" runat="server" Region="east" Width="320" Split="true" Disabled="true" Layout="fit">
                     <TopBar>
                         <ext:Toolbar ID="toolEdit" runat="server">
                             <Items>
@@ -122,7 +122,7 @@
         <Expand Handler="" />
     </Listeners>
 </ext:DropDownField>
-<ext:Window ID="detailsWin" runat="server" Title="Payee" Icon="User" Hidden="true" Modal="true" Width="860" Height="520" CloseAction="Hide" Layout="FitLayout">
+<ext:Window ID="detailsWin" runat="server" Title="Payee" Icon="User" Hidden="true" Modal="true" Width="860" Height="520" CloseAction="hide" Layout="fit">
     <Listeners>
         <Close Handler="#{btnPayeeSearch}.fireEvent('click');" />
     </Listeners>

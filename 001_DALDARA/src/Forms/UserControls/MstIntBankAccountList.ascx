@@ -34,8 +34,8 @@
             <ext:RowNumbererColumn ID="RowNumbererColumn1" runat="server" />
             <ext:ImageCommandColumn ID="ImageCommandColumn1" runat="server" Width="50">
                 <Commands>
-                    <ext:ImageCommand CommandName="Edit" Icon="NoteEdit" ToolTip-Text="Edit" />
-                    <ext:ImageCommand CommandName="Delete" Icon="Delete" ToolTip-Text="Delete" />
+                    <ext:ImageCommand CommandName="Edit" Icon="NoteEdit" ToolTip="Edit" />
+                    <ext:ImageCommand CommandName="Delete" Icon="Delete" ToolTip="Delete" />
                 </Commands>
                 <DirectEvents>
                     <Command OnEvent="Command" Success="#{Store1}.reload();">
@@ -58,7 +58,7 @@
         <ext:RowSelectionModel ID="RowSelectionModel1" runat="server" Mode="Single" />
     </SelectionModel>
 </ext:GridPanel>
-<ext:Window ID="BankForm2" runat="server" Title="Bank Account" Icon="Money" Hidden="true" Modal="true" Width="620" Height="470" CloseAction="Hide" Layout="FitLayout">
+<ext:Window ID="BankForm2" runat="server" Title="Bank Account" Icon="Money" Hidden="true" Modal="true" Width="620" Height="470" CloseAction="hide" Layout="fit">
     <Items>
         <ext:UserControlLoader ID="BankControl" runat="server" Path="~/Forms/UserControls/MstIntBankAccountCapture.ascx" />
     </Items>

@@ -69,7 +69,7 @@ namespace DALDARA.Forms.UserControls
         {
             bankForm.PrepNewRecord();
             MstIntBankAccount account = new MstIntBankAccount();
-            account.Status = RecordStatus.Captured;
+            account.Status = RecordStatus.Active;
             account.Id = Guid.NewGuid().ToString();
             account.LoadDate = DateTime.Now.ToUniversalTime();
             account.LoadUser = Convert.ToString(Session["UserName"]);

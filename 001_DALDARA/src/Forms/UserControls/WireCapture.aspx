@@ -8,16 +8,16 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
-        <ext:Viewport ID="Viewport1" runat="server" Layout="FitLayout">
+        <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
-                <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="BorderLayout">
+                <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
                     <Items>
-                        <ext:Panel ID="pnlPayeeInfo" runat="server" Region="West" Width="330" Split="true" Title="Payee" Layout="FitLayout">
+                        <ext:Panel ID="pnlPayeeInfo" runat="server" Region="west" Width="330" Split="true" Title="Payee" Layout="fit">
                             <Items>
                                 <ext:UserControlLoader ID="PayeeInfo" runat="server" Path="~/Forms/UserControls/ExtPayeeInfo.ascx" />
                             </Items>
                         </ext:Panel>
-                        <ext:Panel ID="pnlPayeePaymentList" runat="server" Region="Center" Title="Payments to this Payee" Layout="FitLayout">
+                        <ext:Panel ID="pnlPayeePaymentList" runat="server" Region="center" Title="Payments to this Payee" Layout="fit">
                             <Items>
                                 <ext:GridPanel ID="grdData" runat="server" Border="false">
                                     <Store>
@@ -52,7 +52,9 @@
                                     </ColumnModel>
                                     <View>
                                         <ext:GridView runat="server">
-                                            <GetRowClass Handler="return record.data.Style;" />
+                                            <CustomConfig>
+                                                <ext:ConfigItem Name="getRowClass" Value="function (record) { return record.data.Style; }" Mode="Raw" />
+                                            </CustomConfig>
                                         </ext:GridView>
                                     </View>
                                     <Features>
@@ -64,10 +66,10 @@
                                 </ext:GridPanel>
                             </Items>
                         </ext:Panel>
-                        <ext:Panel ID="pnlPayeeFooterInstruct" runat="server" Region="South" Height="90" BodyPadding="6" Visible="false" Layout="AnchorLayout">
+                        <ext:Panel ID="pnlPayeeFooterInstruct" runat="server" Region="south" Height="90" BodyPadding="6" Visible="false" Layout="anchor">
                             <Items>
                                 <ext:DisplayField ID="txtPaymentTotal" runat="server" Text="Select the payments that make up the wire instruction." />
-                                <ext:Container ID="Container1" runat="server" Layout="HBoxLayout">
+                                <ext:Container ID="Container1" runat="server" Layout="hbox">
                                     <Items>
                                         <ext:DisplayField ID="txtTotal" runat="server" FieldLabel="This Request" Flex="1" />
                                         <ext:DisplayField ID="txtPayeeTotal" runat="server" FieldLabel="All Listed" Flex="1" />
@@ -75,7 +77,7 @@
                                 </ext:Container>
                             </Items>
                         </ext:Panel>
-                        <ext:Panel ID="pnlPayeeFooterConfirm" runat="server" Region="South" Height="140" BodyPadding="6" Visible="false" Layout="AnchorLayout" DefaultAnchor="60%">
+                        <ext:Panel ID="pnlPayeeFooterConfirm" runat="server" Region="south" Height="140" BodyPadding="6" Visible="false" Layout="anchor" Defaults="{anchor:'60%'}">
                             <Items>
                                 <ext:DisplayField ID="txtPaymentTotalIns" runat="server" FieldLabel="Wire Total" />
                                 <ext:TextField ID="txtReference" runat="server" Name="WireReference" FieldLabel="Wire Reference" AllowBlank="false" />
@@ -83,9 +85,9 @@
                                 <ext:FileUploadField ID="WireUploadField" runat="server" Name="WireFile" FieldLabel="Wire Confirmation" ButtonText="Browse..." AllowBlank="false" />
                             </Items>
                         </ext:Panel>
-                        <ext:Panel ID="pnlPayeeFooterFinal" runat="server" Region="South" Height="60" BodyPadding="6" Layout="AnchorLayout">
+                        <ext:Panel ID="pnlPayeeFooterFinal" runat="server" Region="south" Height="60" BodyPadding="6" Layout="anchor">
                             <Items>
-                                <ext:Container ID="Container2" runat="server" Layout="HBoxLayout">
+                                <ext:Container ID="Container2" runat="server" Layout="hbox">
                                     <Items>
                                         <ext:DisplayField ID="txtPaymentTotalFinal" runat="server" FieldLabel="Wire Total" Flex="1" />
                                         <ext:HyperLink ID="hyperReference" runat="server" Target="_blank" Flex="1" />

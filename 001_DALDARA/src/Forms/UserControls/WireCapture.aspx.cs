@@ -11,6 +11,7 @@ using DevExpress.Xpo;
 using GarsaVel;
 using ZALLAFEN.Core.Engine.Utilities;
 using Utils = DALDARA.Business.Objects.Utils;
+using MstIntBankAccount = DALDARA.Business.XPO.MstIntBankAccount;
 
 namespace DALDARA.Forms.UserControls
 {

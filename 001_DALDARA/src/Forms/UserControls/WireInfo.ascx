@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.UserControls.WireInfo" %>
-<ext:FormPanel ID="Info" runat="server" Border="false" DefaultAnchor="100%">
+<ext:FormPanel ID="Info" runat="server" Border="false" Defaults="{anchor:'100%'}">
     <Items>
-        <ext:Container ID="Container1" runat="server" Layout="AnchorLayout">
+        <ext:Container ID="Container1" runat="server" Layout="anchor">
             <Items>
                 <ext:DisplayField ID="txtAuthoriser" runat="server" FieldLabel="Authorised By" />
                 <ext:DisplayField ID="txtAuthoriseDate" runat="server" FieldLabel="Authorised On" />

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.Workflow.AddPaymentReqAttach" %>
-<ext:Window ID="Window1" runat="server" Title="Add Attachment" Icon="Attach" Hidden="true" Modal="true" Width="460" Height="200" CloseAction="Hide" Layout="FitLayout">
+<ext:Window ID="Window1" runat="server" Title="Add Attachment" Icon="Attach" Hidden="true" Modal="true" Width="460" Height="200" CloseAction="hide" Layout="fit">
     <Items>
-        <ext:FormPanel ID="BasicForm" runat="server" Border="false" BodyPadding="6" DefaultAnchor="100%">
+        <ext:FormPanel ID="BasicForm" runat="server" Border="false" BodyPadding="6" Defaults="{anchor:'100%'}">
             <Items>
                 <ext:ComboBox ID="cmbAttachList" runat="server" Name="AttachList" FieldLabel="Attachment" DisplayField="Description" ValueField="Value" QueryMode="Local" Editable="false" AllowBlank="false">
                     <Store>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.Workflow.EventsViewer" %>
-<ext:Window ID="EventsWindow" runat="server" Title="Submitted Events" Hidden="true" Width="600" Height="300" Layout="FitLayout">
+<ext:Window ID="EventsWindow" runat="server" Title="Submitted Events" Hidden="true" Width="600" Height="300" Layout="fit">
     <Items>
         <ext:GridPanel ID="EventsGrid" runat="server" Border="false">
             <Store>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DALDARA.Objects;
+using GarsaVel;
 
 namespace DALDARA.Forms.Workflow
 {

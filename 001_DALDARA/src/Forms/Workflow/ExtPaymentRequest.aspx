@@ -11,18 +11,18 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
-        <ext:Viewport ID="Viewport1" runat="server" Layout="FitLayout">
+        <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
-                <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="BorderLayout">
+                <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
                     <Items>
-                        <ext:Panel ID="pnlNorth" runat="server" Region="North" Height="150" Border="false" Layout="FitLayout">
+                        <ext:Panel ID="pnlNorth" runat="server" Region="north" Height="150" Border="false" Layout="fit">
                             <Items>
                                 <ext:UserControlLoader ID="WorkflowInfo" runat="server" Path="~/Forms/BaseUserControls/WorkflowInfo.ascx" />
                             </Items>
                         </ext:Panel>
-                        <ext:TabPanel ID="TabPanel1" runat="server" Region="Center">
+                        <ext:TabPanel ID="TabPanel1" runat="server" Region="center">
                             <Items>
-                                <ext:Panel ID="pnlMainDetails" runat="server" Title="Payee and Programme" BodyPadding="6" Layout="AnchorLayout" DefaultAnchor="100%">
+                                <ext:Panel ID="pnlMainDetails" runat="server" Title="Payee and Programme" BodyPadding="6" Layout="anchor" Defaults="{anchor:'100%'}">
                                     <Items>
                                         <ext:UserControlLoader ID="PayeeDrop" runat="server" Path="~/Forms/UserControls/ExtPaymentPayeeList.ascx" />
                                         <ext:ComboBox ID="cmbBankAccount" runat="server" Name="BankAccount" FieldLabel="Bank Account" DisplayField="Description" ValueField="Value" QueryMode="Remote" QueryCaching="false" TriggerAction="All" AllowBlank="false" Editable="false">
@@ -77,9 +77,9 @@
                                         <uc:WireInfo ID="WireInfo" runat="server" />
                                     </Items>
                                 </ext:Panel>
-                                <ext:Panel ID="pnlItems" runat="server" Title="Line Items" Layout="BorderLayout">
+                                <ext:Panel ID="pnlItems" runat="server" Title="Line Items" Layout="border">
                                     <Items>
-                                        <ext:GridPanel ID="grdItems" runat="server" Region="Center">
+                                        <ext:GridPanel ID="grdItems" runat="server" Region="center">
                                             <TopBar>
                                                 <ext:Toolbar ID="toolItems" runat="server">
                                                     <Items>
@@ -147,16 +147,16 @@
                                                 </ext:RowSelectionModel>
                                             </SelectionModel>
                                         </ext:GridPanel>
-                                        <ext:Panel ID="DetailsPanel" runat="server" Region="East" Width="470" Split="true" Layout="FitLayout">
+                                        <ext:Panel ID="DetailsPanel" runat="server" Region="east" Width="470" Split="true" Layout="fit">
                                             <Items>
                                                 <ext:TabPanel ID="tabLineInfo" runat="server">
                                                     <Items>
-                                                        <ext:Panel ID="pnlLineInfo" runat="server" Title="Line Item" Layout="FitLayout">
+                                                        <ext:Panel ID="pnlLineInfo" runat="server" Title="Line Item" Layout="fit">
                                                             <Items>
                                                                 <ext:UserControlLoader ID="EditForm2" runat="server" />
                                                             </Items>
                                                         </ext:Panel>
-                                                        <ext:Panel ID="pnlLineAttach" runat="server" Title="Attachments" Layout="FitLayout">
+                                                        <ext:Panel ID="pnlLineAttach" runat="server" Title="Attachments" Layout="fit">
                                                             <Items>
                                                                 <uc:PaymentReqAttachList ID="AttachList" runat="server" />
                                                             </Items>

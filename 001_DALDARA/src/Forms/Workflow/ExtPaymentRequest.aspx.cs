@@ -27,6 +27,8 @@ using System.IO;
 using DALDARA.Business.XPO;
 using DALDARA.Business.Objects.Pastel;
 using DALDARA.Business.Processes;
+using DocumentTask = WorkflowEngine.WorkflowObjects.DocumentTask;
+using MstIntBankAccount = DALDARA.Business.XPO.MstIntBankAccount;
 #endregion
 
 namespace DALDARA.Forms.Workflow

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.Workflow.ExtPaymentRequestLineEdit" %>
-<ext:FormPanel ID="FormPanel1" runat="server" Border="false" BodyPadding="6" AutoScroll="true" DefaultAnchor="100%">
+<ext:FormPanel ID="FormPanel1" runat="server" Border="false" BodyPadding="6" AutoScroll="true" Defaults="{anchor:'100%'}">
     <Items>
         <ext:DateField ID="dteInvoice" runat="server" Name="InvoiceDate" FieldLabel="Invoice Date" Format="Y-m-d" AllowBlank="false" />
         <ext:TextField ID="txtInvoiceNum" runat="server" Name="InvoiceNum" FieldLabel="Invoice Number" AllowBlank="false" />
@@ -87,9 +87,8 @@
                 </ext:Button>
                 <ext:Button ID="btnDelete" runat="server" Text="Delete Line" Icon="Delete">
                     <DirectEvents>
-                        <Click OnEvent="DeleteRecord" Success="reloadLineItems();">
-                            <Confirmation ConfirmRequest="true" Title="Delete" Message="Delete this line item?" />
-                        </Click>
+                        <Click OnEvent="DeleteRecord" Success="reloadLineItems();" Confirmation="Delete this line item?">
+                                                    </Click>
                     </DirectEvents>
                 </ext:Button>
             </Items>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="DALDARA.Forms.Workflow.ExtPaymentRequestLineInfo" %>
-<ext:FormPanel ID="FormPanel" runat="server" Border="false" BodyPadding="6" AutoScroll="true" DefaultAnchor="100%">
+<ext:FormPanel ID="FormPanel" runat="server" Border="false" BodyPadding="6" AutoScroll="true" Defaults="{anchor:'100%'}">
     <Items>
         <ext:DisplayField ID="dteInvoice" runat="server" FieldLabel="Invoice Date" />
         <ext:DisplayField ID="txtInvoiceNum" runat="server" FieldLabel="Invoice Number" />

@@ -8,9 +8,9 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
-        <ext:Viewport ID="Viewport1" runat="server" Layout="FitLayout">
+        <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
-                <ext:FormPanel ID="UploadForm" runat="server" Border="false" BodyPadding="6" DefaultAnchor="100%">
+                <ext:FormPanel ID="UploadForm" runat="server" Border="false" BodyPadding="6" Defaults="{anchor:'100%'}">
                     <Items>
                         <ext:FileUploadField ID="fuExcel" runat="server" Name="ExcelFile" FieldLabel="Workbook" ButtonText="Browse..." AllowBlank="false" />
                         <ext:FileUploadField ID="fuAttachments" runat="server" Name="ZipFile" FieldLabel="Attachments (zip)" ButtonText="Browse..." />

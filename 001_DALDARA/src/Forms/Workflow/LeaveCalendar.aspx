@@ -8,23 +8,23 @@
 <body>
     <form id="Form1" runat="server">
         <ext:ResourceManager runat="server" />
-        <ext:Viewport runat="server" Layout="BorderLayout">
+        <ext:Viewport runat="server" Layout="border">
             <Items>
-                <ext:Panel ID="Panel1" runat="server" Region="West" Width="220" Border="false" BodyPadding="4" Layout="VBoxLayout">
+                <ext:Panel ID="Panel1" runat="server" Region="west" Width="220" Border="false" BodyPadding="4" Layout="vbox">
                     <Items>
                         <ext:DatePicker ID="DatePicker1" runat="server">
                             <Listeners>
-                                <Select Handler="#{CalendarPanel1}.setStartDate(date);" />
+                                <Select Handler="CompanyX.ShowMsg('Selected ' + Ext.Date.format(record, 'Y-m-d'));" />
                             </Listeners>
                         </ext:DatePicker>
                         <ext:Button ID="Button1" runat="server" Text="Today" Icon="Calendar">
                             <Listeners>
-                                <Click Handler="#{CalendarPanel1}.setStartDate(new Date()); CompanyX.ShowMsg('Showing today');" />
+                                <Click Handler="#{DatePicker1}.setValue(new Date()); CompanyX.ShowMsg('Today is ' + Ext.Date.format(new Date(), 'Y-m-d'));" />
                             </Listeners>
                         </ext:Button>
                     </Items>
                 </ext:Panel>
-                <ext:CalendarPanel ID="CalendarPanel1" runat="server" Region="Center" Title="Shared Calendar" />
+                <ext:CalendarPanel ID="CalendarPanel1" runat="server" Region="center" Title="Shared Calendar" />
             </Items>
         </ext:Viewport>
         <ext:EventWindow ID="EventEditWindow1" runat="server" Hidden="true" />

@@ -10,11 +10,11 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
-        <ext:Viewport ID="Viewport1" runat="server" Layout="FitLayout">
+        <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
-                <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="BorderLayout">
+                <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
                     <Items>
-                        <ext:Panel ID="pnlNorth" runat="server" Region="North" Height="150" BodyPadding="6" Border="false" Layout="AnchorLayout" DefaultAnchor="100%">
+                        <ext:Panel ID="pnlNorth" runat="server" Region="north" Height="150" BodyPadding="6" Border="false" Layout="anchor" Defaults="{anchor:'100%'}">
                             <Items>
                                 <ext:UserControlLoader ID="WorkflowInfo" runat="server" Path="~/Forms/BaseUserControls/WorkflowInfo.ascx" Visible="false" />
                                 <ext:UserControlLoader ID="PayeeDrop" runat="server" Path="~/Forms/UserControls/ExtPaymentPayeeList.ascx" />
@@ -35,9 +35,9 @@
                                 <ext:TextArea ID="txtNotes" runat="server" Name="Notes" FieldLabel="Notes" Height="50" />
                             </Items>
                         </ext:Panel>
-                        <ext:Panel ID="pnlItems" runat="server" Region="Center" Title="Line Items" Layout="BorderLayout">
+                        <ext:Panel ID="pnlItems" runat="server" Region="center" Title="Line Items" Layout="border">
                             <Items>
-                                <ext:GridPanel ID="grdItems" runat="server" Region="Center">
+                                <ext:GridPanel ID="grdItems" runat="server" Region="center">
                                     <TopBar>
                                         <ext:Toolbar ID="toolItems" runat="server">
                                             <Items>
@@ -108,16 +108,16 @@
                                         </ext:RowSelectionModel>
                                     </SelectionModel>
                                 </ext:GridPanel>
-                                <ext:Panel ID="DetailsPanel" runat="server" Region="East" Width="470" Split="true" Layout="FitLayout">
+                                <ext:Panel ID="DetailsPanel" runat="server" Region="east" Width="470" Split="true" Layout="fit">
                                     <Items>
                                         <ext:TabPanel ID="tabLineInfo" runat="server">
                                             <Items>
-                                                <ext:Panel ID="pnlLineInfo" runat="server" Title="Line Item" Layout="FitLayout">
+                                                <ext:Panel ID="pnlLineInfo" runat="server" Title="Line Item" Layout="fit">
                                                     <Items>
                                                         <ext:UserControlLoader ID="EditForm2" runat="server" Path="~/Forms/Workflow/ExtPaymentRequestLineEdit.ascx" />
                                                     </Items>
                                                 </ext:Panel>
-                                                <ext:Panel ID="pnlLineAttach" runat="server" Title="Attachments" Layout="FitLayout">
+                                                <ext:Panel ID="pnlLineAttach" runat="server" Title="Attachments" Layout="fit">
                                                     <Items>
                                                         <uc:PaymentReqAttachList ID="AttachList" runat="server" />
                                                     </Items>

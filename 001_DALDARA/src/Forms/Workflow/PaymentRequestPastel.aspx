@@ -8,11 +8,11 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
-        <ext:Viewport ID="Viewport1" runat="server" Layout="FitLayout">
+        <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
-                <ext:FormPanel ID="pnlContainer" runat="server" Border="false" Layout="BorderLayout">
+                <ext:FormPanel ID="pnlContainer" runat="server" Border="false" Layout="border">
                     <Items>
-                        <ext:Panel ID="pnlPastelExportList" runat="server" Region="Center" Title="Payments awaiting Pastel Export" Layout="FitLayout">
+                        <ext:Panel ID="pnlPastelExportList" runat="server" Region="center" Title="Payments awaiting Pastel Export" Layout="fit">
                             <Items>
                                 <ext:GridPanel ID="grdData" runat="server" Border="false">
                                     <TopBar>
@@ -67,9 +67,9 @@
                                 </ext:GridPanel>
                             </Items>
                         </ext:Panel>
-                        <ext:Panel ID="pnlPastelFooterInstruct" runat="server" Region="South" Height="60" BodyPadding="6" Layout="FitLayout">
+                        <ext:Panel ID="pnlPastelFooterInstruct" runat="server" Region="south" Height="60" BodyPadding="6" Layout="fit">
                             <Items>
-                                <ext:Container ID="Container1" runat="server" Layout="HBoxLayout">
+                                <ext:Container ID="Container1" runat="server" Layout="hbox">
                                     <Items>
                                         <ext:DisplayField ID="txtPaymentTotal" runat="server" FieldLabel="Selected Total" Flex="1" />
                                         <ext:DisplayField ID="txtOutstandingTotal" runat="server" FieldLabel="Outstanding Total" Flex="1" />
