@@ -142,7 +142,7 @@ namespace GarsaVel.Core.Serializers
         {
             foreach (Type t in typeof(SerializationService).Assembly.GetTypes())
             {
-                if (t.IsGenericTypeDefinition && t.GetGenericArguments().Length == 1)
+                if (t.IsGenericTypeDefinition && !t.IsAbstract && t.GetGenericArguments().Length == 1)
                 {
                     Type constraint = t.GetGenericArguments()[0].GetGenericParameterConstraints().FirstOrDefault(c => c.IsClass);
                     if (constraint == null)
@@ -266,7 +266,7 @@ namespace GarsaVel.Core.Serializers
                     if (modelSerializers.TryGetValue(b, out Type open))
                     {
                         object defaults = t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : null;
-                        return Activator.CreateInstance(open.MakeGenericType(t), defaults);
+                        return Activator.CreateInstance(open.MakeGenericType(t), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { defaults }, null);
                     }
 
                     if (typeSerializers.TryGetValue(b, out open))
