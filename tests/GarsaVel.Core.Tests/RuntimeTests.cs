@@ -6,6 +6,7 @@ using GarsaVel;
 using GarsaVel.Core;
 using GarsaVel.Core.Execution;
 using GarsaVel.Core.HtmlHelpers;
+using GarsaVel.Core.Serializers;
 using GarsaVel.Core.TagHelpers;
 
 using Microsoft.AspNetCore.Razor.TagHelpers;
@@ -114,6 +115,25 @@ namespace GarsaVelCore.Tests
 
             Assert.Contains("<div id=\"ext-gv-1\"></div>", page);
             Assert.Contains("Ext.create(\"Ext.button.Button\", {\"id\":\"b1\",\"renderTo\":\"ext-gv-1\",\"text\":\"OK\"});", page);
+        }
+
+        [Fact]
+        public void EveryModelIsWrittenThroughTheSerializerOfItsNearestClass()
+        {
+            List<string> failed = new List<string>();
+            foreach (System.Type type in typeof(ExtModel).Assembly.GetTypes().Where(t => typeof(ExtModel).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition && t.GetConstructor(System.Type.EmptyTypes) != null))
+            {
+                try
+                {
+                    Assert.StartsWith("{", SerializationService.Default.SerializeConfig(System.Activator.CreateInstance(type)));
+                }
+                catch (System.Exception e)
+                {
+                    failed.Add(type.Name + ": " + e.Message);
+                }
+            }
+
+            Assert.Empty(failed);
         }
     }
 }
