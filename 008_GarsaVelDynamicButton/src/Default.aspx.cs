@@ -13,7 +13,7 @@ namespace GarsaVelDynamicButton
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!GarsaVel.IsAjaxRequest)
+            if (!X.IsAjaxRequest)
             {
                 //初始化个人设定按钮
                 StatusButton = ButtonType.WaitCommit.ToString();
