@@ -247,8 +247,13 @@ namespace GarsaVel
             ctx.Server.ClearError();
         }
 
+        private RenderMethod pageRender;
+
         private void OnPreRenderComplete(object sender, EventArgs e)
         {
+            // a page with <%= %> blocks renders through its own delegate: keep it and wrap it
+            var f = typeof(Control).GetField("_renderMethodDelegate", BindingFlags.Instance | BindingFlags.NonPublic);
+            pageRender = f == null ? null : f.GetValue(page) as RenderMethod;
             page.SetRenderMethodDelegate(RenderPage);
         }
 
@@ -256,7 +261,8 @@ namespace GarsaVel
         {
             var sw = new StringWriter();
             var hw = new HtmlTextWriter(sw);
-            foreach (Control c in container.Controls) c.RenderControl(hw);
+            if (pageRender != null) pageRender(hw, container);
+            else foreach (Control c in container.Controls) c.RenderControl(hw);
             hw.Flush();
             string html = sw.ToString();
             if (IsAjax) { RenderAnswer(output, html); return; }
