@@ -11,6 +11,9 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
+        <%-- user controls declared here are moved into their tabs when those render --%>
+        <uc:PaymentReqAttachList ID="AttachList" runat="server" />
+        <uc:WireInfo ID="WireInfo" runat="server" />
         <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
                 <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
@@ -73,9 +76,9 @@
                                     </Items>
                                 </ext:Panel>
                                 <ext:Panel ID="pnlWireDetails" runat="server" Title="Wire Details" BodyPadding="6">
-                                    <Items>
-                                        <uc:WireInfo ID="WireInfo" runat="server" />
-                                    </Items>
+                                    <Listeners>
+                                        <AfterRender Handler="this.add(App.WireInfo_Info);" />
+                                    </Listeners>
                                 </ext:Panel>
                                 <ext:Panel ID="pnlItems" runat="server" Title="Line Items" Layout="border">
                                     <Items>
@@ -157,9 +160,9 @@
                                                             </Items>
                                                         </ext:Panel>
                                                         <ext:Panel ID="pnlLineAttach" runat="server" Title="Attachments" Layout="fit">
-                                                            <Items>
-                                                                <uc:PaymentReqAttachList ID="AttachList" runat="server" />
-                                                            </Items>
+                                                            <Listeners>
+                                                                <AfterRender Handler="this.add(App.AttachList_grdAttach);" />
+                                                            </Listeners>
                                                         </ext:Panel>
                                                     </Items>
                                                 </ext:TabPanel>

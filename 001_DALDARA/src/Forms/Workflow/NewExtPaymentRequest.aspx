@@ -10,6 +10,8 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager" runat="server" />
+        <%-- user controls declared here are moved into their tabs when those render --%>
+        <uc:PaymentReqAttachList ID="AttachList" runat="server" />
         <ext:Viewport ID="Viewport1" runat="server" Layout="fit">
             <Items>
                 <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
@@ -118,9 +120,9 @@
                                                     </Items>
                                                 </ext:Panel>
                                                 <ext:Panel ID="pnlLineAttach" runat="server" Title="Attachments" Layout="fit">
-                                                    <Items>
-                                                        <uc:PaymentReqAttachList ID="AttachList" runat="server" />
-                                                    </Items>
+                                                    <Listeners>
+                                                        <AfterRender Handler="this.add(App.AttachList_grdAttach);" />
+                                                    </Listeners>
                                                 </ext:Panel>
                                             </Items>
                                         </ext:TabPanel>
