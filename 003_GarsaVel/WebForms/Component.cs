@@ -242,10 +242,16 @@ namespace GarsaVel
             if (Icon != Icon.None) { icon = ResourceManager.GetIconClassName(Icon); ResourceManager.Current.RegisterIcon(Icon); }
             if (!string.IsNullOrEmpty(icon)) c["iconCls"] = icon;
             if (Html != null) c["html"] = Html;
-            if (Region != null) c["region"] = Region;
-            if (Layout != null) c["layout"] = Layout;
+            if (Region != null) c["region"] = Region.ToLowerInvariant();
+            if (Layout != null) c["layout"] = LayoutName(Layout);
             foreach (string key in Attributes.Keys)
-                c[LowerFirst(key)] = Guess(Attributes[key]);
+            {
+                string k = LowerFirst(key);
+                object v = Guess(Attributes[key]);
+                if (k == "labelWidth" || k == "labelAlign" || k == "labelSeparator") SubConfig(c, "fieldDefaults")[k] = v is string ? ((string)v).ToLowerInvariant() : v;
+                else if (k == "defaultAnchor") SubConfig(c, "defaults")["anchor"] = v;
+                else c[k] = v;
+            }
             if (customConfig != null)
                 foreach (var ci in customConfig) c[ci.Name] = ci.Mode == ParameterMode.Raw ? (object)new JRaw(ci.Value) : ci.Value;
             OnConfig(c);
@@ -279,6 +285,21 @@ namespace GarsaVel
         {
             if (u.Type == UnitType.Pixel) return (int)u.Value;
             return u.ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>"FitLayout", "Fit" or "fit" all name the Ext layout "fit".</summary>
+        internal static string LayoutName(string layout)
+        {
+            string l = layout.EndsWith("Layout", StringComparison.Ordinal) && layout.Length > 6 ? layout.Substring(0, layout.Length - 6) : layout;
+            l = l.ToLowerInvariant();
+            return l == "form" ? "anchor" : l;
+        }
+
+        internal static Dictionary<string, object> SubConfig(Dictionary<string, object> c, string name)
+        {
+            object o;
+            if (!c.TryGetValue(name, out o) || !(o is Dictionary<string, object>)) c[name] = o = new Dictionary<string, object>();
+            return (Dictionary<string, object>)o;
         }
 
         internal static string LowerFirst(string s)
@@ -416,6 +437,12 @@ namespace GarsaVel
         public string Failure { get; set; }
         public string Complete { get; set; }
         public bool IsUpload { get; set; }
+        /// <summary>False: a failure shows no message box (the Failure script alone handles it).</summary>
+        public bool ShowWarningOnFailure { get; set; } = true;
+        public int Timeout { get; set; }
+        public string Method { get; set; }
+        public string Type { get; set; }
+        public string FormID { get; set; }
         public string Confirmation { get; set; }
         public int Delay { get; set; }
 
@@ -480,6 +507,7 @@ namespace GarsaVel
             if (!string.IsNullOrEmpty(Complete)) sb.Append(",complete:function(response,result){" + owner.Tokens(Complete) + "}");
             if (eventMask != null && eventMask.ShowMask) sb.Append(",mask:" + Js(eventMask.Msg ?? "Working..."));
             if (IsUpload) sb.Append(",upload:true");
+            if (!ShowWarningOnFailure) sb.Append(",quiet:true");
             if (!string.IsNullOrEmpty(Confirmation)) sb.Append(",confirm:" + Js(Confirmation));
             sb.Append("}");
             return new JRaw("function(" + args + "){GV.directEvent(this," + Js(uniqueId) + "," + Js(eventName) + "," + sb + ",arguments);}");

@@ -93,12 +93,17 @@ namespace GarsaVel
         public ItemsCollection<Component> Tools { get { return tools ?? (tools = new ItemsCollection<Component>(this, true)); } }
 
         private ComponentLoader loader;
-        /// <summary>Setting it during a DirectEvent sends nothing; LoadContent() loads it on the client.</summary>
+        /// <summary>Setting it during a DirectEvent sends nothing; LoadContent() loads it on the client.
+        /// In markup: &lt;Loader Url="~/Page.aspx" Mode="Frame" /&gt;.</summary>
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ComponentLoader Loader
         {
-            get { return loader; }
+            get { return loader ?? (loader = new ComponentLoader()); }
             set { loader = value; }
         }
+
+        private bool HasLoader { get { return loader != null && !string.IsNullOrEmpty(loader.Url); } }
 
         /// <summary>Server-side HTML content of the panel.</summary>
         [PersistenceMode(PersistenceMode.InnerProperty)]
@@ -127,13 +132,14 @@ namespace GarsaVel
 
         public void LoadContent()
         {
-            if (loader != null) Script("GV.load({0}," + JSON.Serialize(loader.ToConfig(this)) + ")");
+            if (HasLoader) Script("GV.load({0}," + JSON.Serialize(loader.ToConfig(this)) + ")");
         }
 
         public void LoadContent(string url)
         {
             if (loader == null) loader = new ComponentLoader { Mode = LoadMode.Frame };
             loader.Url = url;
+            loader.AutoLoad = true;
             LoadContent();
         }
 
@@ -165,7 +171,7 @@ namespace GarsaVel
             if (bottomBar != null && bottomBar.Count > 0) c["bbar"] = Bar(bottomBar);
             if (tools != null && tools.Count > 0) c["tools"] = Configs(tools);
             if (contentHolder != null) c["contentEl"] = ClientID + "_Content";
-            if (loader != null)
+            if (HasLoader)
             {
                 c["gvLoader"] = loader.ToConfig(this);
                 if (loader.Mode == LoadMode.Frame && Layout == null && !c.ContainsKey("layout")) c["layout"] = "fit";

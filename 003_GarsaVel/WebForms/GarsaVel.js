@@ -75,7 +75,8 @@ var GV = window.GV = {
                 Ext.Object.each(r.viewState, function (k, v) { if (f && f.elements[k]) f.elements[k].value = v; });
             }
             if (r.success === false) {
-                if (o.failure) o.failure(r.errorMessage, r); else Ext.Msg.alert('Failure', r.errorMessage || 'The request failed.');
+                if (o.failure) o.failure(r.errorMessage, r);
+                if (!o.quiet && (!o.failure || o.alsoWarn)) Ext.Msg.alert('Failure', r.errorMessage || 'The request failed.');
             } else {
                 if (r.script) Ext.globalEval ? Ext.globalEval(r.script) : eval(r.script);
                 if (o.success) o.success(r.result, r);
@@ -110,7 +111,7 @@ var GV = window.GV = {
             p.__GVAJAX = 'event'; p.__GVTARGET = uid; p.__GVEVENT = name;
             p.__GVPARAMS = Ext.encode(GV.stringify(o.params ? o.params.apply(cmp, args) : {}));
             GV.request(p, {
-                mask: o.mask, upload: o.upload ? true : undefined,
+                mask: o.mask, upload: o.upload ? true : undefined, quiet: o.quiet, alsoWarn: !!o.failure,
                 success: function (result, r) { if (o.success) o.success.call(cmp, r, r); },
                 failure: o.failure ? function (msg, r) { o.failure.call(cmp, r, r, msg); } : null,
                 complete: o.complete ? function (r) { o.complete.call(cmp, r, r); } : null
