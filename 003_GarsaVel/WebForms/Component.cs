@@ -508,6 +508,7 @@ namespace GarsaVel
             if (eventMask != null && eventMask.ShowMask) sb.Append(",mask:" + Js(eventMask.Msg ?? "Working..."));
             if (IsUpload) sb.Append(",upload:true");
             if (!ShowWarningOnFailure) sb.Append(",quiet:true");
+            if (Timeout > 0) sb.Append(",timeout:" + Timeout);
             if (!string.IsNullOrEmpty(Confirmation)) sb.Append(",confirm:" + Js(Confirmation));
             sb.Append("}");
             return new JRaw("function(" + args + "){GV.directEvent(this," + Js(uniqueId) + "," + Js(eventName) + "," + sb + ",arguments);}");

@@ -69,7 +69,9 @@ var GV = window.GV = {
         var done = function (ok, text, status) {
             if (o.mask) Ext.getBody().unmask();
             var r;
-            try { r = Ext.decode(text); } catch (e) { r = { success: false, errorMessage: status ? 'Server error (' + status + ')' : (text || 'No answer from the server') }; }
+            try { r = Ext.decode(text); } catch (e) {
+                r = { success: false, errorMessage: status ? 'Server error (' + status + ')' : !text ? 'No answer from the server' : /^\s*</.test(text) ? 'The server answered with a page instead of data' : text };
+            }
             if (r.viewState) {
                 var f = document.forms[0];
                 Ext.Object.each(r.viewState, function (k, v) { if (f && f.elements[k]) f.elements[k].value = v; });
@@ -96,7 +98,7 @@ var GV = window.GV = {
             });
         } else {
             Ext.Ajax.request({
-                url: GV.url, method: 'POST', params: params,
+                url: GV.url, method: 'POST', params: params, timeout: o.timeout || 300000,
                 callback: function (opt, ok, resp) { done(ok, resp.responseText, ok ? 0 : resp.status); }
             });
         }
@@ -111,7 +113,7 @@ var GV = window.GV = {
             p.__GVAJAX = 'event'; p.__GVTARGET = uid; p.__GVEVENT = name;
             p.__GVPARAMS = Ext.encode(GV.stringify(o.params ? o.params.apply(cmp, args) : {}));
             GV.request(p, {
-                mask: o.mask, upload: o.upload ? true : undefined, quiet: o.quiet, alsoWarn: !!o.failure,
+                mask: o.mask, upload: o.upload ? true : undefined, quiet: o.quiet, alsoWarn: !!o.failure, timeout: o.timeout,
                 success: function (result, r) { if (o.success) o.success.call(cmp, r, r); },
                 failure: o.failure ? function (msg, r) { o.failure.call(cmp, r, r, msg); } : null,
                 complete: o.complete ? function (r) { o.complete.call(cmp, r, r); } : null
