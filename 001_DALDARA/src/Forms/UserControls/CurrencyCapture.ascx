@@ -19,7 +19,7 @@
         </ext:Store>
     </Store>
     <Listeners>
-        <Select Handler="var usd = (record.data.Code == 'USD'); this.setIconCls(record.data.IconClass); Ext.each([#{numUSD}, #{numRate}, #{dteRate}, #{txtUrlRate}], function (f) { f.setDisabled(usd); if (usd) { f.setValue(null); } }); if (usd) { #{numUSD}.setValue(#{numAmount}.getValue()); }" />
+        <Select Handler="var usd = (record.data.Code == 'USD'); Ext.each([#{numUSD}, #{numRate}, #{dteRate}, #{txtUrlRate}], function (f) { f.setDisabled(usd); if (usd) { f.setValue(null); } }); if (usd) { #{numUSD}.setValue(#{numAmount}.getValue()); }" />
     </Listeners>
 </ext:ComboBox>
 <ext:FieldContainer ID="containCurrency" runat="server" FieldLabel="Rate" Layout="hbox">

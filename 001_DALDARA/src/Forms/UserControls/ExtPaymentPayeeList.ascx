@@ -96,7 +96,7 @@
                             <Items>
                                 <ext:Button ID="btnAcceptPayee" runat="server" Text="Select" Icon="Accept" Disabled="true">
                                     <Listeners>
-                                        <Click Handler="var r = #{grdPayee}.getSelectionModel().getSelection()[0]; if (r) { #{dropPayee}.setValue(r.data.ComboId, '(' + r.data.Id + ') ' + r.data.Name); #{dropPayee}.collapse(); }" />
+                                        <Click Handler="var r = #{grdPayee}.getSelectionModel().getSelection()[0]; if (r) { #{dropPayee}.setValue(r.data.ComboId, '(' + r.data.Id + ') ' + r.data.Name); #{dropPayee}.collapse(); if (App.BankAccountStore) { App.BankAccountStore.load(); } }" />
                                     </Listeners>
                                 </ext:Button>
                                 <ext:Button ID="btnEditPayee" runat="server" Text="Edit" Icon="NoteEdit" Disabled="true">
