@@ -68,11 +68,6 @@ namespace GarsaVel.Core
             return this.MemberwiseClone();
         }
 
-        public T As<T>() where T : class
-        {
-            return this as T;
-        }
-
         /// <summary>
         /// The script expression of the bound client instance, or null while unbound.
         /// </summary>
@@ -207,12 +202,6 @@ namespace GarsaVel.Core
             {
                 (_pendingCalls ?? (_pendingCalls = new List<string>())).Add(call);
             }
-        }
-
-        protected T InvokeMethod<T>(string jsMethod, params object[] args)
-        {
-            this.InvokeMethod(jsMethod, args);
-            return default(T);
         }
 
         /// <summary>
