@@ -38,7 +38,7 @@ namespace WorkflowEngine.SystemObjects
         /// <summary>
         /// Status is never stored, so it only describes what this process has done with the file.
         /// </summary>
-        public enum uploadStatus { notuploaded = 1, uploaded = 2, delete = 3, webuploaded = 4}
+        public enum uploadStatus { notuploaded = 1, uploaded = 2, delete = 3, webuploaded = 4, READY = notuploaded, COMMITTED = uploaded }
         /// <summary>
         /// Defaults to uploaded so that records loaded from the database count as already on the
         /// server. Initialize switches new records to notuploaded.

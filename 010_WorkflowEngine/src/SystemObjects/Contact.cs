@@ -89,6 +89,8 @@ namespace WorkflowEngine.SystemObjects
         /// </summary>
         /// <value>The add info.</value>
         public string AddInfo { get { return addInfo; } set { SetPropertyValue<string>("AddInfo", ref addInfo, Convert.ToString(value)); } }
+        [Size(SizeAttribute.Unlimited)]
+        public string Notes { get { return GetPropertyValue<string>("Notes"); } set { SetPropertyValue<string>("Notes", value); } }
         /// <summary>
         /// Gets or sets the title.
         /// </summary>

@@ -15,7 +15,8 @@ namespace WorkflowEngine.SystemObjects
             Preferred = 1,
             Landline = 2,
             Fax = 3,
-            Mobile = 4
+            Mobile = 4,
+            Work = 5
         }
 
         protected int id;

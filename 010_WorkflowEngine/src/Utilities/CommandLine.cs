@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using DevExpress.Xpo;
+using ZALLAFEN.Core.Engine.Utilities;
 
 namespace WorkflowEngine.Utilities
 {

@@ -242,7 +242,10 @@ namespace WorkflowEngine.WorkflowObjects
 
         #region Non Db Defined Fields
 
-        public enum updateTypes { none, approve, reject, reAssign, initiated, cancel };
+        public enum updateTypes { none, approve, reject, reAssign, initiated, cancel,
+            // Names the business classes and pages use for the same three actions: keep the data
+            // only, move the task on (approve), send it back (reject).
+            UPDATE = none, Save = none, COMPLETE = approve, Submit = approve, WorkflowApprove = approve, Edited = approve, REJECT = reject, Reject = reject, Rejected = reject };
         [NonPersistent]
         public updateTypes updateType = updateTypes.none;
 
@@ -942,7 +945,12 @@ namespace WorkflowEngine.WorkflowObjects
         public enum taskStatuses
         {
             Outstanding = 1,
+            // Other names callers use for an open task and for a completed (approved) one.
+            OPEN = Outstanding,
+            Executing = Outstanding,
+            pending = Outstanding,
             Approved = 2,
+            Completed = Approved,
             Rejected = 3,
             ReAssigned = 4,
             Cancelled = 5

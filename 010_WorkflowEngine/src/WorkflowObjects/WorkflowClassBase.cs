@@ -143,6 +143,9 @@ namespace WorkflowEngine.WorkflowObjects {
         // This function will need to be overridden by each screen.  This will be where the XML Document will be built for the document.
         public virtual void BuildAuditDocument(object data) { }
 
+        // Screens override this for work on their own data before a commit.
+        public virtual void PreCommitOperation(object data) { }
+
         #endregion
 
         #region Workflow Process Steps
