@@ -13,7 +13,7 @@ export MONO_IOMAP=all
 rm -rf "$app/bin"; mkdir -p "$app/bin"
 dotnet build "$top/$proj" -nologo -v q -o "$app/bin"
 (cd "$top/$src" && find . -type f \( -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' -o -name '*.asax' \
-  -o -name '*.config' -o -name '*.js' -o -name '*.css' -o -name '*.png' -o -name '*.gif' -o -name '*.htm' -o -name '*.html' \) \
+  -o -name '*.config' -o -name '*.xml' -o -name '*.js' -o -name '*.css' -o -name '*.png' -o -name '*.gif' -o -name '*.htm' -o -name '*.html' \) \
   -not -path './bin/*' -not -path './obj/*' -exec cp --parents -f {} "$app" \;)
 # data files are copied once, so that what the program saves survives a restart
 [ -d "$top/$src/App_Data" ] && mkdir -p "$app/App_Data" && cp -rn "$top/$src/App_Data/." "$app/App_Data/"
