@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 using GarsaVel.Core;
 
 namespace GarsaVel
