@@ -107,7 +107,9 @@ namespace GarsaVel
 
         public void RegisterIcon(Icon icon)
         {
-            if (icon != Icon.None) Icons.Add(icon);
+            if (icon == Icon.None || !Icons.Add(icon)) return;
+            // during a DirectEvent the page is already there: its style sheet gets the icon's rule
+            if (IsAjax && AfterLoad) AddScript("Ext.util.CSS.createStyleSheet(" + JSON.Serialize(IconRule(icon)) + ");");
         }
 
         /// <summary>CSS class of an icon: "icon-" and the lower-case name.</summary>
@@ -352,15 +354,17 @@ namespace GarsaVel
         {
             var sb = new StringBuilder();
             // configs are built in Startup(); icons met there are registered before this is read
-            foreach (var icon in Icons)
-            {
-                string glyph = IconStyles.Glyph(icon);
-                sb.Append("." + GetIconClassName(icon) + "{background-image:url(" + IconStyles.Blank + ");background-repeat:no-repeat;background-position:center;}");
-                if (glyph != null)
-                    sb.Append("." + GetIconClassName(icon) + ":before{font-family:FontAwesome;content:\"\\" + glyph + "\";font-size:14px;line-height:16px;color:#3b6ea5}");
-                sb.Append("\n");
-            }
+            foreach (var icon in Icons) sb.Append(IconRule(icon)).Append("\n");
             return sb.ToString();
+        }
+
+        private static string IconRule(Icon icon)
+        {
+            string glyph = IconStyles.Glyph(icon), cls = "." + GetIconClassName(icon);
+            string rule = cls + "{background-image:url(" + IconStyles.Blank + ");background-repeat:no-repeat;background-position:center;}";
+            if (glyph != null)
+                rule += cls + ":before{font-family:FontAwesome;content:\"\\" + glyph + "\";font-size:14px;line-height:16px;color:#3b6ea5}";
+            return rule;
         }
 
         private string startup;
