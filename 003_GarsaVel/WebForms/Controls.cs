@@ -167,8 +167,8 @@ namespace GarsaVel
         {
             if (title != null) c["title"] = title;
             if (buttons != null && buttons.Count > 0) c["buttons"] = Configs(buttons.Cast<Component>());
-            if (topBar != null && topBar.Count > 0) c["tbar"] = Bar(topBar);
-            if (bottomBar != null && bottomBar.Count > 0) c["bbar"] = Bar(bottomBar);
+            if (topBar != null && topBar.Any(b => b.Visible)) c["tbar"] = Bar(topBar);
+            if (bottomBar != null && bottomBar.Any(b => b.Visible)) c["bbar"] = Bar(bottomBar);
             if (tools != null && tools.Count > 0) c["tools"] = Configs(tools);
             if (contentHolder != null) c["contentEl"] = ClientID + "_Content";
             if (HasLoader)
@@ -181,8 +181,9 @@ namespace GarsaVel
 
         private object Bar(ItemsCollection<Component> bar)
         {
-            if (bar.Count == 1 && (bar[0] is Toolbar)) return bar[0].BuildConfig();
-            return Configs(bar);
+            var visible = bar.Where(b => b.Visible).ToList();
+            if (visible.Count == 1 && (visible[0] is Toolbar)) return visible[0].BuildConfig();
+            return Configs(visible);
         }
     }
 
@@ -275,7 +276,7 @@ namespace GarsaVel
         {
             if (text != null) c["text"] = text;
             if (!string.IsNullOrEmpty(Handler)) c["handler"] = new JRaw("function(item,e){" + Tokens(Handler) + "}");
-            if (menu != null && menu.Count > 0) c["menu"] = menu[0].BuildConfig();
+            if (menu != null && menu.Count > 0 && menu[0].Visible) c["menu"] = menu[0].BuildConfig();
             if (Pressed) c["pressed"] = true;
             if (EnableToggle) c["enableToggle"] = true;
             base.OnConfig(c);
