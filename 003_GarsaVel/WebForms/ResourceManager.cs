@@ -380,7 +380,8 @@ namespace GarsaVel
                 var cfg = s.BuildConfig();
                 sb.Append("GV.reg(Ext.create('Ext.data.Store'," + JSON.Serialize(cfg) + "));\n");
             }
-            foreach (var c in TopLevel)
+            // tool tips last, so that their targets exist
+            foreach (var c in TopLevel.Where(t => !(t is ToolTip)).Concat(TopLevel.Where(t => t is ToolTip)))
             {
                 var cfg = c.BuildConfig();
                 if (c.IsItem && !c.AlwaysTopLevel && c.RendersPlaceholder && !(c is Viewport)) cfg["renderTo"] = c.ClientID + "_Container";
