@@ -944,9 +944,10 @@ namespace WorkflowEngine.WorkflowObjects
         /// </summary>
         public enum taskStatuses
         {
-            Outstanding = 1,
-            // Other names callers use for an open task and for a completed (approved) one.
+            // Other names callers use for an open task and for a completed (approved) one. OPEN
+            // stands before Outstanding so that a status still reads "Outstanding" when shown.
             OPEN = Outstanding,
+            Outstanding = 1,
             Executing = Outstanding,
             pending = Outstanding,
             Approved = 2,

@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using DevExpress.Xpo;
+using WorkflowEngine.Converters;
+using WorkflowEngine.Engines;
+using WorkflowEngine.SystemObjects;
+using WorkflowEngine.Utilities;
+using Xunit;
+
+namespace WorkflowEngine.Tests
+{
+    [Collection("workflow data")]
+    public class EngineTests
+    {
+        private readonly WorkflowData data;
+
+        public EngineTests(WorkflowData data)
+        {
+            this.data = data;
+        }
+
+        [Fact]
+        public void Logon_accepts_the_right_password_and_refuses_a_wrong_one_or_an_unknown_user()
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                Assert.Equal("loader", SecurityEngine.Logon(s, "loader", "secret").LoginCode);
+                Assert.Equal("Invalid UserName or Password", Assert.Throws<Exception>(() => SecurityEngine.Logon(s, "loader", "Secret")).Message);
+                Assert.Equal("Invalid UserName or Password", Assert.Throws<Exception>(() => SecurityEngine.Logon(s, "nobody", "secret")).Message);
+            }
+        }
+
+        [Fact]
+        public void User_and_role_lookups()
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                User manager = SecurityEngine.getProfile(s, "manager1");
+                Assert.Equal("manager1@example.test", manager.Email);
+                Assert.Equal("MARY MANAGER", SecurityEngine.getName(s, "manager1"));
+                Assert.Equal("Unknown", SecurityEngine.getName(s, "nobody"));
+                Assert.Null(SecurityEngine.getProfile(s, "nobody"));
+
+                Assert.Equal(data.ApproverRoleId, SecurityEngine.getUserRole(s, "Approver").Id);
+                Assert.Null(SecurityEngine.getUserRole(s, "Auditor"));
+                Assert.Equal(new[] { "CARL CLERK", "LEE LOADER", "MARY MANAGER" }, SecurityEngine.GetActiveUsers(s).Select(u => u.Name));
+                Assert.Equal(2, SecurityEngine.getUsers(s, "loader,nobody,clerk").Count);
+
+                // Roles and features are rebuilt from the stored "id|id" strings when a user loads.
+                Assert.Equal(new[] { "Approver", "Capturer" }, manager.Roles.Cast<UserRole>().Select(r => r.Description).OrderBy(d => d));
+                Assert.True(manager.HasFeature("APPROVE"));
+                Assert.False(SecurityEngine.getProfile(s, "loader").HasFeature("APPROVE"));
+
+                // Departments: the loader's default department names the manager.
+                CompanyListParam finance = ParamEngine.getCompanyListObject(s, "Department", "10");
+                Assert.Equal(new[] { "loader" }, SecurityEngine.getUsersInDepartment(s, finance).Select(u => u.LoginCode));
+                Assert.Equal("manager1", SecurityEngine.getProfile(s, "loader").GetManager("[manager]"));
+                Assert.Equal("manager1", SecurityEngine.getProfile(s, "loader").GetManager("[manager]10"));
+            }
+        }
+
+        [Fact]
+        public void Company_parameters_are_read_by_key()
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                Assert.Equal("17", ParamEngine.getCompanyParameter(s, "EndHour"));
+                Assert.Null(ParamEngine.getCompanyParameter(s, "NoSuchParameter"));
+                Assert.Equal("DALDARA Payments", s.GetObjectByKey<CompanyParam>("ProductName", true).Value);
+            }
+            Assert.StartsWith("DALDARA Payments v.", UtilityFunctions.GetProductVersion());
+        }
+
+        [Fact]
+        public void ParamEngine_list_lookups()
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                XPCollection<CompanyListParam> departments = ParamEngine.getCompanyListObjects(s, "Department");
+                Assert.Equal(new[] { "10", "9", "X1" }, departments.Select(d => d.Code));
+                Assert.Equal(10, ParamEngine.GetLastCode(departments));
+
+                CompanyListParam audit = ParamEngine.getCompanyListObject(s, "Department", "9");
+                Assert.Equal("Audit", audit.Description);
+                Assert.Same(audit, ParamEngine.getCompanyListObject(s, "Department", audit.Id));
+                Assert.Same(audit, ParamEngine.getCompanyListObject(departments, audit.Id));
+                Assert.Same(audit, ParamEngine.getCompanyListObject(departments, "9"));
+                Assert.Null(ParamEngine.getCompanyListObject(s, "Feature", audit.Id));
+                Assert.Same(audit, ParamEngine.getCompanyListObjectDesc(s, "Department", "Audit"));
+                Assert.Equal("Stores", ParamEngine.getCompanyListObjectLikeDesc(s, "Department", "Sto%").Description);
+                Assert.Null(ParamEngine.getCompanyListObjectLikeDesc(s, "Department", "Sto"));
+                Assert.Equal(new[] { "9" }, ParamEngine.getCompanyListObjects(s, "Department", "9", 0).Select(d => d.Code));
+                Assert.Equal(3, ParamEngine.getCompanyListObjects(s, "Department", null, 0).Count);
+            }
+        }
+
+        [Fact]
+        public void CollectionConverter_turns_id_strings_into_collections_and_back()
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                string ids = data.ApproverRoleId + "|" + data.CapturerRoleId;
+                XPCollection<UserRole> roles = CollectionConverter.getXPOCollection<UserRole>(s, ids);
+                Assert.Equal(new[] { "Approver", "Capturer" }, roles.Select(r => r.Description));
+                Assert.Equal(ids, CollectionConverter.getString<UserRole>(roles));
+                Assert.Empty(CollectionConverter.getXPOCollection<UserRole>(s, ""));
+                Assert.Null(CollectionConverter.getString<UserRole>(null));
+                Assert.Equal(ids, SecurityEngine.getProfile(s, "manager1").RoleString);
+                Assert.Throws<FormatException>(() => CollectionConverter.getXPOCollection<UserRole>(s, "1||2"));
+            }
+        }
+
+        [Fact]
+        public void SLA_business_time_skips_nights_weekends_and_holidays()
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                DateTime begin = DateTime.Today.AddHours(16);
+                Assert.Equal(begin.AddMinutes(30), SLAEngine.calcBusinessDay(s, begin, 30));
+                Assert.Null(SLAEngine.calcBusinessDay(s, begin, 0));
+
+                // 60 minutes are left today (day ends 17:00); the other 60 fall on the next working
+                // day, which is not a weekend day and not the holiday.
+                DateTime next = DateTime.Today.AddDays(1);
+                while (next.DayOfWeek == DayOfWeek.Saturday || next.DayOfWeek == DayOfWeek.Sunday || (next == data.Holiday && next.Year == DateTime.Today.Year))
+                    next = next.AddDays(1);
+                Assert.Equal(next.AddHours(9), SLAEngine.calcBusinessDay(s, begin, 120));
+                if (data.Holiday.Year == DateTime.Today.Year)
+                    Assert.True(SLAEngine.isDayOff(s, data.Holiday));
+
+                Assert.Equal("1 day,1 hour,30 minutes", SLAEngine.calcTimeString(s, 540 + 90));
+                Assert.Equal(new[] { 540, 900 }, SLAEngine.GetDayTimes(s));
+            }
+        }
+    }
+}
