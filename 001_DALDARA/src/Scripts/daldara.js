@@ -38,7 +38,8 @@ function onCommitLine(form, button) {
 // Desktop: after a task window closes, show what it left in lastResult and reload the tasks.
 function onTaskWindowClose() {
     if (lastResult) {
-        var script = lastResult;
+        // line breaks of the server's message text arrive unescaped inside the script's strings
+        var script = String(lastResult).replace(/\r/g, '\\r').replace(/\n/g, '\\n');
         lastResult = null;
         eval(script);
     }

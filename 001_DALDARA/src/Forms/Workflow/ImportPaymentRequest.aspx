@@ -35,7 +35,7 @@
         </ext:Viewport>
         <ext:TaskManager ID="taskProgress" runat="server">
             <Tasks>
-                <ext:Task TaskID="longactionprogress" Interval="1000" AutoRun="false">
+                <ext:ClientTask TaskID="longactionprogress" Interval="1000" AutoRun="false">
                     <DirectEvents>
                         <Update OnEvent="RefreshProgress">
                             <ExtraParams>
@@ -43,7 +43,7 @@
                             </ExtraParams>
                         </Update>
                     </DirectEvents>
-                </ext:Task>
+                </ext:ClientTask>
             </Tasks>
         </ext:TaskManager>
     </form>
