@@ -5,6 +5,7 @@ using WorkflowEngine.Converters;
 using WorkflowEngine.Engines;
 using WorkflowEngine.SystemObjects;
 using WorkflowEngine.Utilities;
+using ZALLAFEN.Mail.Engine.DataObjects;
 using Xunit;
 
 namespace WorkflowEngine.Tests
@@ -131,6 +132,26 @@ namespace WorkflowEngine.Tests
                 Assert.Equal("1 day,1 hour,30 minutes", SLAEngine.calcTimeString(s, 540 + 90));
                 Assert.Equal(new[] { 540, 900 }, SLAEngine.GetDayTimes(s));
             }
+        }
+    
+        [Fact]
+        public void Queued_html_mail_is_sent_over_smtp_to_its_to_and_cc_receipients()
+        {
+            EmailMessage message = new EmailMessage("Payment Request Complete", "Paid\nin full") { FormatType = EmailFormatType.Html };
+            message.AddReceipient("loader@example.test", "Lee", ReceipientType.To);
+            message.AddReceipient("manager1@example.test", "Mary", ReceipientType.CC);
+            message.AddReceipient(null, "No address", ReceipientType.CC);
+            var queue = new System.Collections.Generic.List<EmailMessage>();
+            NotificationEngine.SendEmail(queue, message, "default");
+            NotificationEngine.SendEmail(queue, (User)null, "nobody to tell", "Nothing", "default");
+            Assert.Single(queue);
+
+            NotificationEngine.ProcessNotifications(queue);
+            SmtpListener.Mail sent = data.Smtp.Received.Last();
+            Assert.Equal(new[] { "loader@example.test", "manager1@example.test" }, sent.To);
+            Assert.Contains("Subject: Payment Request Complete", sent.Data);
+            Assert.Contains("text/html", sent.Data);
+            Assert.Contains("Paid<br/>", sent.Data);
         }
     }
 }

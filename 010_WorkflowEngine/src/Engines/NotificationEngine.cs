@@ -26,12 +26,13 @@ namespace WorkflowEngine.Engines
 
         /// <summary>
         /// Reads the SMTP settings once at start-up; the values are shared by every session.
+        /// Without the parameter nothing is set, and sending later fails with that message.
         /// </summary>
         public static void GetEmailInfo(Session session)
         {
             string info = ParamEngine.getCompanyParameter(session, "EmailInfo");
             if (string.IsNullOrEmpty(info))
-                throw new Exception("Company parameter EmailInfo is not set");
+                return;
 
             string[] parts = info.Split('|');
             smtpHost = parts[0];
@@ -79,7 +80,7 @@ namespace WorkflowEngine.Engines
             if (emails.Count == 0)
                 return;
             if (smtpHost == null)
-                throw new Exception("E-mail settings not loaded (NotificationEngine.GetEmailInfo)");
+                throw new Exception("E-mail settings not loaded: company parameter EmailInfo (host|port|from address|from name)");
 
             using (SmtpClient client = new SmtpClient(smtpHost, smtpPort))
             {
