@@ -26,8 +26,16 @@ namespace GarsaVel
     /// <summary>Places the framework resources and start-up script; one per request (GetInstance).</summary>
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class ResourceManager : Control
+    public class ResourceManager : Control, IAttributeAccessor
     {
+        private readonly Dictionary<string, string> attributes = new Dictionary<string, string>();
+        // other markup settings are accepted and kept, but change nothing
+        string IAttributeAccessor.GetAttribute(string key) { string v; return attributes.TryGetValue(key, out v) ? v : null; }
+        void IAttributeAccessor.SetAttribute(string key, string value) { attributes[key] = value; }
+
+        /// <summary>Client namespace of the page's DirectMethods without a Namespace (default App.direct).</summary>
+        public string DirectMethodNamespace { get; set; }
+
         private const string Key = "GarsaVel.ResourceManager";
 
         /// <summary>Theme: "triton" (default), "classic", "gray", "neptune", "crisp".</summary>
@@ -79,7 +87,9 @@ namespace GarsaVel
                 Scripts.Append(old.Scripts);
                 StartupCalls.Append(old.StartupCalls);
                 foreach (var i in old.Icons) Icons.Add(i);
-                page = old.page;
+                TopLevel.AddRange(old.TopLevel);
+                Stores.AddRange(old.Stores);
+                AfterLoad = old.AfterLoad;
             }
             if (ctx != null) ctx.Items[Key] = this;
             Attach(Page);
@@ -138,15 +148,20 @@ namespace GarsaVel
             }
         }
 
+        private const string AttachedKey = "GarsaVel.Attached";
+
+        /// <summary>Hooks the page once per request; the hooks act on the manager current at that time
+        /// (a ResourceManager in the markup takes over from one made on demand before it).</summary>
         internal static void Attach(Page p)
         {
             if (p == null) return;
             var rm = Current;
-            if (rm.page == p) return;
             rm.page = p;
-            p.LoadComplete += rm.OnLoadComplete;
-            p.PreRenderComplete += rm.OnPreRenderComplete;
-            p.Error += rm.OnPageError;
+            if (p.Items[AttachedKey] != null) return;
+            p.Items[AttachedKey] = true;
+            p.LoadComplete += (s, e) => Current.OnLoadComplete(s, e);
+            p.PreRenderComplete += (s, e) => Current.OnPreRenderComplete(s, e);
+            p.Error += (s, e) => Current.OnPageError(s, e);
         }
 
         private void OnLoadComplete(object sender, EventArgs e)
@@ -311,12 +326,10 @@ namespace GarsaVel
             string head = HeadResources();
             int i = html.IndexOf("<!--GV:RESOURCES-->", StringComparison.Ordinal);
             if (i >= 0) return html.Substring(0, i) + head + html.Substring(i + 19);
-            i = html.IndexOf("</head>", StringComparison.OrdinalIgnoreCase);
-            if (i < 0)
-            {
-                var m = Regex.Match(html, "<body[^>]*>", RegexOptions.IgnoreCase);
-                i = m.Success ? m.Index + m.Length : 0;
-            }
+            // first thing in <head>, so that the page's own scripts can use Ext and App at once
+            var m = Regex.Match(html, "<head(\\s[^>]*)?>", RegexOptions.IgnoreCase);
+            if (!m.Success) m = Regex.Match(html, "<body[^>]*>", RegexOptions.IgnoreCase);
+            i = m.Success ? m.Index + m.Length : 0;
             return html.Substring(0, i) + head + html.Substring(i);
         }
 
@@ -407,7 +420,8 @@ namespace GarsaVel
             foreach (var m in DirectMethods(owner.GetType()))
             {
                 var a = (DirectMethodAttribute)m.GetCustomAttributes(typeof(DirectMethodAttribute), true)[0];
-                string ns = a.Namespace ?? (owner is Page ? "App.direct" : "App.direct." + owner.ClientID);
+                string root = DirectMethodNamespace ?? "App.direct";
+                string ns = a.Namespace ?? (owner is Page ? root : root + "." + owner.ClientID);
                 sb.Append("Ext.ns(" + JSON.Serialize(ns) + ");" + ns + "." + (a.Alias ?? m.Name) + "=function(){return GV.directMethod(" +
                           JSON.Serialize(m.Name) + "," + JSON.Serialize(uid) + "," + m.GetParameters().Length + ",arguments," +
                           (a.ShowMask ? JSON.Serialize(a.Msg ?? "Working...") : "null") + ");};\n");
