@@ -9,13 +9,14 @@ using Newtonsoft.Json.Linq;
 
 namespace GarsaVel
 {
-    /// <summary>A component with child items (&lt;Items&gt;; also components found in child user controls).</summary>
+    /// <summary>A component with child items (&lt;Items&gt;): components, and user controls whose components
+    /// become items in their place.</summary>
     public abstract class AbstractContainer : Component
     {
-        private ItemsCollection<Component> items;
+        private ItemsCollection<Control> items;
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public ItemsCollection<Component> Items { get { return items ?? (items = new ItemsCollection<Component>(this, false)); } }
+        public ItemsCollection<Control> Items { get { return items ?? (items = new ItemsCollection<Control>(this, false)); } }
 
         protected override void OnConfig(Dictionary<string, object> c)
         {
