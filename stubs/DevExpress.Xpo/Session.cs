@@ -177,7 +177,15 @@ namespace DevExpress.Xpo
             }
             obj = CreateForLoading(cls.Type);
             identityMap[id] = obj;
-            Populate(obj, cls, row);
+            try
+            {
+                Populate(obj, cls, row);
+            }
+            finally
+            {
+                // Created in the loading state (so its constructor reports no changes); loaded now.
+                obj.isLoading = false;
+            }
             return obj;
         }
 
