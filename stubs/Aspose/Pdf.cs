@@ -129,8 +129,13 @@ namespace Aspose.Pdf
     public class TextStamp : Stamp
     {
         private readonly string text;
-        private readonly XFont font = new XFont(Aspose.Cells.SystemFonts.Family, 14, XFontStyleEx.Regular);
-        public TextStamp(string text) { Aspose.Cells.SystemFonts.Install(); this.text = text; }
+        private readonly XFont font;
+        public TextStamp(string text)
+        {
+            Aspose.Cells.SystemFonts.Install();
+            this.text = text;
+            font = new XFont(Aspose.Cells.SystemFonts.Family, 14, XFontStyleEx.Regular);
+        }
 
         internal override XSize Measure(XGraphics gfx) { return gfx.MeasureString(text, font); }
 

@@ -65,6 +65,36 @@ namespace DALDARA.Business.Tests
                 .Select(d => s.GetObjectByKey<TrnExtPaymentRequest>(Convert.ToInt32(d.AddInfo))).ToList();
         }
 
+        /// <summary>The open task of the request's document, as the task list finds it.</summary>
+        internal static DocumentTask CurrentTask(Session s, TrnExtPaymentRequest request)
+        {
+            DocumentProcess doc = new XPCollection<DocumentProcess>(s, CriteriaOperator.Parse("AddInfo = ?", Convert.ToString(request.Oid)))[0];
+            return doc.CurrentTask == null || doc.CurrentTask.Count == 0 ? null : (DocumentTask)doc.CurrentTask[0];
+        }
+
+        /// <summary>Opens the request's current task as the given user (as the pages do), lets the page set values, and commits.</summary>
+        internal static ExternalPaymentRequest Act(TrnExtPaymentRequest request, string user, Update action, Action<ExternalPaymentRequest> page = null)
+        {
+            int taskId;
+            using (UnitOfWork s = new UnitOfWork())
+                taskId = CurrentTask(s, request).Oid;
+            ExternalPaymentRequest screen = new ExternalPaymentRequest(request.Oid, taskId, user);
+            Assert.Equal(user, screen.task.UserId);
+            if (page != null) page(screen);
+            screen.task.updateType = action;
+            Assert.Equal(0, screen.commit(new BackgroundWorker()));
+            return screen;
+        }
+
+        internal static string StepAndUser(TrnExtPaymentRequest request)
+        {
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                DocumentTask task = CurrentTask(s, request);
+                return task == null ? "completed" : task.Step.No + ":" + task.UserId;
+            }
+        }
+
         [Fact]
         public void Approved_capture_is_split_into_one_request_per_manager_programme_and_project()
         {
@@ -95,6 +125,82 @@ namespace DALDARA.Business.Tests
                     Assert.Equal("loader", doc.LoadUser.LoginCode);
                 }
             }
+        }
+
+        [Fact]
+        public void Request_goes_through_manager_over_limit_finance_wire_and_Pastel_export_steps()
+        {
+            PastelData pastel = new PastelData(true);
+            NewExternalPaymentRequest approval = CaptureAndApprove(data, PayeeType.External, data.AcmeId, data.AcmeBankId, c =>
+            {
+                c.AddLine(Line(pastel, "5000/HLT/CLN/TRV", 300, "Clinic visits"));
+                c.AddLine(Line(pastel, "5000/HLT/CLN/SUP", -25, "Returned bandages"));
+                c.AddLine(Line(pastel, "5000/HLT/VAC/SUP", BusinessData.ApproveLimit + 1, "Vaccines"));
+            });
+            List<TrnExtPaymentRequest> requests;
+            using (UnitOfWork s = new UnitOfWork())
+                requests = RequestsOf(s, approval.task.Document.Oid).OrderBy(r => r.Total).ToList();
+            TrnExtPaymentRequest clinic = requests[0], vaccines = requests[1];
+            Assert.Equal("2:cmanager", StepAndUser(clinic));
+            Assert.Equal("2:vnurse", StepAndUser(vaccines));
+
+            // step 2: within the limit on to step 3, above it to step 7; the destination is the user in company parameter FM
+            Act(clinic, "cmanager", Update.COMPLETE);
+            Act(vaccines, "vnurse", Update.COMPLETE);
+            Assert.Equal("3:fmanager", StepAndUser(clinic));
+            Assert.Equal("7:fmanager", StepAndUser(vaccines));
+            Act(vaccines, "fmanager", Update.COMPLETE);
+            Assert.Equal("3:fmanager", StepAndUser(vaccines));
+            Act(clinic, "fmanager", Update.COMPLETE);
+            Act(vaccines, "fmanager", Update.COMPLETE);
+            Assert.Equal("4:fapprover", StepAndUser(clinic));
+
+            // steps 4 and 5: both requests of the payee and bank account go into one wire, as WireCapture commits them
+            string reference = Guid.NewGuid().ToString();
+            DateTime wireDate = DateTime.Today.AddDays(-1);
+            foreach (int step in new[] { 4, 5 })
+            {
+                ExternalPaymentRequest first;
+                using (UnitOfWork s = new UnitOfWork())
+                    first = new ExternalPaymentRequest(clinic.Oid, CurrentTask(s, clinic).Oid, "fapprover");
+                List<WireEntry> wire = first.GetWireEntries();
+                Assert.Equal(new[] { clinic.Oid, vaccines.Oid }.OrderBy(i => i), wire.Select(w => Convert.ToInt32(new UnitOfWork().GetObjectByKey<DocumentProcess>(w.Oid).AddInfo)).OrderBy(i => i));
+                Assert.Equal("selected", wire.Single(w => w.TaskId == first.task.Oid).Style);
+                foreach (TrnExtPaymentRequest request in requests)
+                    Act(request, "fapprover", Update.COMPLETE, r =>
+                    {
+                        r.WireReference = reference;
+                        if (step == 5) { r.WireFile = "wire.pdf"; r.WireDate = wireDate; }
+                    });
+            }
+            Assert.Equal("6:fapprover", StepAndUser(clinic));
+
+            // step 6: one export file for the batch, header row written once
+            string file = DALDARA.Business.Objects.Utils.GeneratePastelExportFileName(null, Path.Combine(data.Root, "PastelExports") + Path.DirectorySeparatorChar);
+            foreach (TrnExtPaymentRequest request in requests)
+                Act(request, "fapprover", Update.Edited, r => r.PastelExportFile = file);
+            Assert.Equal("completed", StepAndUser(clinic));
+            Assert.Equal("completed", StepAndUser(vaccines));
+
+            string date = wireDate.ToShortDateString();
+            string[] rows = File.ReadAllText(file).Split('\n');
+            Assert.Equal(new[]
+            {
+                "TxDate,Description,Reference,Amount,UseTax,TaxType,TaxAccount,TaxAmount,Project,Account,IsDebit,SplitType,SplitGroup,Reconcile,PostDated,UseDiscount,DiscPerc,DiscTrCode,DiscDesc,UseDiscTax,DiscTaxType,DiscTaxAcc,DiscTaxAmt,PayeeName,PrintCheque,SalesRep,Module",
+                "\"" + date + "\",\"Clinic visits - " + clinic.Oid + "\",\"" + reference + "\",\"300\",\"N\",\"\",\"\",\"0\",\"ACME\",\"5000/HLT/CLN/TRV\",\"N\",\"0\",\"0\",\"Y\",\"N\",\"N\",\"0\",\"\",\"\",\"N\",\"\",\"0\",\"\",\"\",\"N\",\"\",\"0\"",
+                "\"" + date + "\",\"Returned bandages - " + clinic.Oid + "\",\"" + reference + "\",\"25\",\"N\",\"\",\"\",\"0\",\"ACME\",\"5000/HLT/CLN/SUP\",\"Y\",\"0\",\"0\",\"Y\",\"N\",\"N\",\"0\",\"\",\"\",\"N\",\"\",\"0\",\"\",\"\",\"N\",\"\",\"0\"",
+            }, rows.Take(3));
+            Assert.Equal(4, rows.Length);
+            Assert.StartsWith("\"" + date + "\",\"Vaccines - " + vaccines.Oid + "\"", rows[3]);
+
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                TrnExtPaymentRequest stored = s.GetObjectByKey<TrnExtPaymentRequest>(clinic.Oid);
+                Assert.NotNull(stored.AuthDate);
+                Assert.Equal(new object[] { reference, "wire.pdf", wireDate, file }, new object[] { stored.WireReference, stored.WireFile, stored.WireDate, stored.PastelExportFile });
+            }
+            // the payee is told of the payment when the wire is confirmed (step 5)
+            Assert.Contains(data.Smtp.Received, m => m.To.Contains("accounts@acme.example") && m.Data.Contains(reference));
         }
     }
 }
