@@ -439,7 +439,19 @@ namespace DevExpress.Xpo
                     pendingDeletes.Clear();
                     if (saves.Count == 0 && deletes.Count == 0)
                         return;
-                    Write(saves, deletes);
+                    try
+                    {
+                        Write(saves, deletes);
+                    }
+                    catch
+                    {
+                        // What was not written stays pending for a retry or a rollback.
+                        foreach (PersistentBase obj in saves.Where(o => o.isNew || o.isModified))
+                            AddPending(pendingSaves, obj);
+                        foreach (PersistentBase obj in deletes)
+                            AddPending(pendingDeletes, obj);
+                        throw;
+                    }
                 }
             }
         }
