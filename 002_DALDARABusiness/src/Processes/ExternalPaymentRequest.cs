@@ -1175,7 +1175,7 @@ namespace DALDARA.Business.Processes
             }
             if (string.IsNullOrWhiteSpace(Header.ProjectDesc))
             {
-                Header.ProjectDesc = data.GetDescription(Convert.ToInt32(Header.ProjectId), data.Projects);
+                Header.ProjectDesc = data.GetDescription(Header.ProjectId, data.Projects);
             }
             foreach (ExtPaymentRequestLine line in Lines)
             {
