@@ -317,7 +317,9 @@ namespace DevExpress.Data.Filtering
             {
                 if (name == "This")
                     return obj;
-                XPMember m = pb.ClassMap.FindMember(name);
+                XPMember m = pb.ClassMap.FindMemberByName(name);
+                if (m == null && Find(obj.GetType(), name) == null)
+                    m = pb.ClassMap.FindMember(name);
                 if (m != null)
                 {
                     object v = m.GetValue(obj);

@@ -271,10 +271,13 @@ namespace DevExpress.Xpo.Helpers
         /// <summary>A stored member by property name, or else by column name.</summary>
         public XPMember FindMember(string name)
         {
+            return FindMemberByName(name) ?? Members.FirstOrDefault(x => string.Equals(x.Column, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public XPMember FindMemberByName(string name)
+        {
             XPMember m;
-            if (byName.TryGetValue(name, out m))
-                return m;
-            return Members.FirstOrDefault(x => string.Equals(x.Column, name, StringComparison.OrdinalIgnoreCase));
+            return byName.TryGetValue(name, out m) ? m : null;
         }
 
         public XPCollectionMember FindCollection(string name)
