@@ -398,7 +398,7 @@ namespace GarsaVel
                 var g = p as GridPanel;
                 if (g != null) store = g.GetStore();
             }
-            if (store != null) { c["store"] = store.ClientID; store.PageSize = PageSize; }
+            if (store != null) { c["store"] = store.ClientID; if (store.PageSize <= 0) store.PageSize = PageSize; }
             base.OnConfig(c);
         }
     }

@@ -167,7 +167,7 @@ namespace GarsaVel
                 { "fields", fields.Select(f =>
                     {
                         var o = new Dictionary<string, object> { { "name", f.Name } };
-                        if (f.Type != ModelFieldType.Auto) o["type"] = f.Type.ToString().ToLowerInvariant();
+                        if (f.Type != ModelFieldType.Auto) o["type"] = f.Type == ModelFieldType.Object ? "auto" : f.Type.ToString().ToLowerInvariant();   // Ext 6.2 has no 'object' field type
                         if (f.Mapping != null) o["mapping"] = f.Mapping;
                         if (f.DateFormat != null) o["dateFormat"] = f.DateFormat;
                         else if (f.Type == ModelFieldType.Date) o["dateFormat"] = "Y-m-d\\TH:i:s";

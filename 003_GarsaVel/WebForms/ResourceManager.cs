@@ -388,18 +388,21 @@ namespace GarsaVel
             sb.Append("Ext.onReady(function(){\nExt.QuickTips.init();\n");
             sb.Append("GV.url=" + JSON.Serialize(HttpContext.Current.Request.RawUrl) + ";\n");
             sb.Append(DirectMethodProxies());
+            // components are configured before their stores (a paging toolbar hands its page size to the store),
+            // but created after them; tool tips last, so that their targets exist
+            var created = new StringBuilder();
+            foreach (var c in TopLevel.Where(t => !(t is ToolTip)).Concat(TopLevel.Where(t => t is ToolTip)))
+            {
+                var cfg = c.BuildConfig();
+                if (c.IsItem && !c.AlwaysTopLevel && c.RendersPlaceholder && !(c is Viewport)) cfg["renderTo"] = c.ClientID + "_Container";
+                created.Append("GV.create(" + JSON.Serialize(cfg) + ");\n");
+            }
             foreach (var s in Stores)
             {
                 var cfg = s.BuildConfig();
                 sb.Append("GV.reg(Ext.create('Ext.data.Store'," + JSON.Serialize(cfg) + "));\n");
             }
-            // tool tips last, so that their targets exist
-            foreach (var c in TopLevel.Where(t => !(t is ToolTip)).Concat(TopLevel.Where(t => t is ToolTip)))
-            {
-                var cfg = c.BuildConfig();
-                if (c.IsItem && !c.AlwaysTopLevel && c.RendersPlaceholder && !(c is Viewport)) cfg["renderTo"] = c.ClientID + "_Container";
-                sb.Append("GV.create(" + JSON.Serialize(cfg) + ");\n");
-            }
+            sb.Append(created);
             sb.Append(StartupCalls);
             sb.Append(Scripts);
             sb.Append("});");

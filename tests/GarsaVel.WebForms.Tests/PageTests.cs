@@ -35,6 +35,19 @@ namespace GarsaVel.WebForms.Tests
         }
 
         [Fact]
+        public void Designer_order_placeholder_then_manager_renders_components_and_answers_events()
+        {
+            string html = Host.Instance.Send("Designer.aspx", null);
+            Assert.Contains("GV.create({\"xtype\":\"window\",\"id\":\"win\"", html);
+            Assert.Contains("\"pageSize\":5", html);   // given only on the paging toolbar
+            Assert.True(html.IndexOf("GV.reg(Ext.create", System.StringComparison.Ordinal) < html.IndexOf("GV.create({", System.StringComparison.Ordinal));
+            string vs = HttpUtility.HtmlDecode(Regex.Match(html, "id=\"__VIEWSTATE\" value=\"([^\"]*)\"").Groups[1].Value);
+            var a = JObject.Parse(Host.Instance.Send("Designer.aspx", Form("__VIEWSTATE", vs, "txtName", "Bo", "__GVAJAX", "event",
+                "__GVTARGET", "btnSave", "__GVEVENT", "click", "__GVPARAMS", "{\"values\":\"{\\\"txtName\\\":\\\"Bo\\\"}\"}")));
+            Assert.Contains("App.win.setTitle(\"Saved Bo Bo\")", (string)a["script"]);
+        }
+
+        [Fact]
         public void DirectEvent_runs_handler_with_posted_fields_and_answers_script()
         {
             var a = Post("__VIEWSTATE", ViewState(), "txtName", "Ann", "__GVAJAX", "event", "__GVTARGET", "btnSave",
