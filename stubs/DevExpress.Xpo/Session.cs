@@ -590,7 +590,12 @@ namespace DevExpress.Xpo
             foreach (PersistentBase obj in pendingSaves.Concat(pendingDeletes).ToList())
             {
                 if (obj.isNew)
+                {
+                    // A new object that is dropped disappears from collections.
+                    obj.isDeleted = true;
+                    unsavedNew.Remove(obj);
                     continue;
+                }
                 if (obj.loadedRow != null)
                     Root.Populate(obj, obj.ClassMap, obj.loadedRow);
             }
