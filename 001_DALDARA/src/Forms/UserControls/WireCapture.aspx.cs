@@ -112,7 +112,7 @@ namespace DALDARA.Forms.UserControls
                         ids.AddRange(wires.Select(o => o.Oid));
                     }
                     WorkflowEngine.WorkflowObjects.DocumentTask.updateTypes type = Language.GetEnum<WorkflowEngine.WorkflowObjects.DocumentTask.updateTypes>(Convert.ToInt32(e.ExtraParams["Action"]));
-                    List<int> toupdate = ids.FindAll(m => !m.Equals(businessClass.Header.Oid));
+                    List<int> toupdate = ids.FindAll(m => !m.Equals(businessClass.task.Document.Oid));
                     foreach (int id in toupdate)
                     {
                         WireEntry update = wires.Find(m => m.Oid == id);
@@ -190,7 +190,7 @@ namespace DALDARA.Forms.UserControls
             {
                 pnlPayeeFooterFinal.Visible = false;
                 pnlPayeeFooterInstruct.Visible = true;
-                WireEntry currentItem = entries.Find(m => m.Oid == businessClass.Header.Oid);
+                WireEntry currentItem = entries.Find(m => m.Oid == businessClass.task.Document.Oid);
                 if (currentItem != null)
                 {
                     var selection = grdData.SelectionModel.Primary as CheckboxSelectionModel;

@@ -18,7 +18,7 @@
             <Items>
                 <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
                     <Items>
-                        <ext:Panel ID="pnlNorth" runat="server" Region="north" Height="150" Border="false" Layout="fit">
+                        <ext:Panel ID="pnlNorth" runat="server" Region="north" Height="200" Border="false" Layout="fit">
                             <Items>
                                 <ext:UserControlLoader ID="WorkflowInfo" runat="server" Path="~/Forms/BaseUserControls/WorkflowInfo.ascx" />
                             </Items>
