@@ -147,11 +147,16 @@ namespace DevExpress.Xpo.Helpers
             List<Type> types = new List<Type>();
             foreach (Assembly a in assemblies)
             {
-                if (a.IsDynamic || !ReferencesThisAssembly(a))
-                    continue;
+                try
+                {
+                    if (a.IsDynamic || !ReferencesThisAssembly(a))
+                        continue;
+                }
+                catch (Exception) { continue; }
                 Type[] all;
                 try { all = a.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { all = e.Types.Where(t => t != null).ToArray(); }
+                catch (Exception) { continue; }
                 foreach (Type t in all)
                     if (IsPersistentType(t) && !t.IsAbstract && !t.ContainsGenericParameters && !IsStandInBase(t) && t != typeof(XPObject))
                         types.Add(t);
