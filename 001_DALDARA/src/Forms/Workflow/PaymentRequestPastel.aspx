@@ -60,7 +60,7 @@
                                     <SelectionModel>
                                         <ext:CheckboxSelectionModel runat="server" Mode="Multi">
                                             <Listeners>
-                                                <SelectionChange Handler="var t = 0; Ext.each(selected, function (r) { t += r.data.Amount; }); #{txtPaymentTotal}.setValue(Ext.util.Format.usMoney(t));" />
+                                                <SelectionChange Handler="var t = 0; Ext.each(selected, function (r) { t += r.data.Amount; }); if (#{txtPaymentTotal}) { #{txtPaymentTotal}.setValue(Ext.util.Format.usMoney(t)); }" />
                                             </Listeners>
                                         </ext:CheckboxSelectionModel>
                                     </SelectionModel>
