@@ -131,9 +131,16 @@ namespace DALDARA.Business.Tests
         public void Request_goes_through_manager_over_limit_finance_wire_and_Pastel_export_steps()
         {
             PastelData pastel = new PastelData(true);
+            Attachment invoice = AttachmentAndAuditTests.Upload(data, "Invoice", ".pdf", "");
+            using (PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument())
+            {
+                pdf.AddPage();
+                pdf.Save(invoice.FileName);
+            }
             NewExternalPaymentRequest approval = CaptureAndApprove(data, PayeeType.External, data.AcmeId, data.AcmeBankId, c =>
             {
                 c.AddLine(Line(pastel, "5000/HLT/CLN/TRV", 300, "Clinic visits"));
+                c.AddAttachment(invoice);
                 c.AddLine(Line(pastel, "5000/HLT/CLN/SUP", -25, "Returned bandages"));
                 c.AddLine(Line(pastel, "5000/HLT/VAC/SUP", BusinessData.ApproveLimit + 1, "Vaccines"));
             });
@@ -174,6 +181,13 @@ namespace DALDARA.Business.Tests
                     });
             }
             Assert.Equal("6:fapprover", StepAndUser(clinic));
+            // confirming the wire stamps the request's PDF attachments as paid
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                DocumentAttach stored = CurrentTask(s, clinic).Document.Attachments.Cast<DocumentAttach>().Single();
+                string paid = System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(Path.Combine(data.Root, "Upload", stored.Id + ".pdf")));
+                Assert.Contains("/StampIds[779 780]", paid.Replace(" [", "["));
+            }
 
             // step 6: one export file for the batch, header row written once
             string file = DALDARA.Business.Objects.Utils.GeneratePastelExportFileName(null, Path.Combine(data.Root, "PastelExports") + Path.DirectorySeparatorChar);
