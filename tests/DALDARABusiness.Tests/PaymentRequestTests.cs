@@ -216,5 +216,32 @@ namespace DALDARA.Business.Tests
             // the payee is told of the payment when the wire is confirmed (step 5)
             Assert.Contains(data.Smtp.Received, m => m.To.Contains("accounts@acme.example") && m.Data.Contains(reference));
         }
+
+        [Fact]
+        public void Rejected_request_returns_to_capture_where_lines_are_checked_against_one_manager_programme_and_project()
+        {
+            PastelData pastel = new PastelData(true);
+            NewExternalPaymentRequest approval = CaptureAndApprove(data, PayeeType.External, data.AcmeId, data.AcmeBankId, c =>
+                c.AddLine(Line(pastel, "5000/HLT/CLN/SUP", 45, "Gloves")));
+            TrnExtPaymentRequest request;
+            using (UnitOfWork s = new UnitOfWork())
+                request = Assert.Single(RequestsOf(s, approval.task.Document.Oid));
+
+            Act(request, "cmanager", Update.REJECT, r => r.task.Document.LastNotes = "Wrong account");
+            Assert.Equal("1:loader", StepAndUser(request));
+            using (UnitOfWork s = new UnitOfWork())
+                Assert.Equal(new[] { 1 }, CurrentTask(s, request).Document.Tasks.Cast<DocumentTask>().Select(t => t.Step.No));
+
+            ExternalPaymentRequest capture;
+            using (UnitOfWork s = new UnitOfWork())
+                capture = new ExternalPaymentRequest(request.Oid, CurrentTask(s, request).Oid, "loader");
+            Assert.True(capture.AllowAttachEdit("loader"));
+            capture.GetDescriptions(pastel);
+            Assert.Null(capture.ValidateLines(pastel));
+            capture.AddLine(Line(pastel, "5000/HLT/VAC/SUP", 5, "Syringes"));
+            capture.GetDescriptions(pastel);
+            Assert.Equal("Mismatch Errors:</br>Expected Manager: cmanager</br>Expected Programme: Health Programme</br>Expected Project: Rural Clinics</br>Please correct</br>"
+                + "</br>[Line No: 2 Manager: vnurse Programme: Health Programme Project: Vaccination Drive", capture.ValidateLines(pastel));
+        }
     }
 }
