@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Starts program 1, the DALDARA web application (001+002+007+010): first the Pastel stand-in SQL Server
+# (stubs/PastelSqlServer) on 127.0.0.1:11433, which the company parameter PastelDB points at, then the
+# application itself on http://127.0.0.1:8001/ through scripts/serve-webforms.sh.
+set -euo pipefail
+top=$(cd "$(dirname "$0")/.." && pwd)
+dotnet build "$top/stubs/PastelSqlServer/PastelSqlServer.csproj" -nologo -v q -o "$top/out/pastel"
+mono "$top/out/pastel/PastelSqlServer.exe" --port 11433 &
+pastel=$!
+trap 'kill $pastel 2>/dev/null' EXIT INT TERM
+bash "$top/scripts/serve-webforms.sh" daldara 001_DALDARA/DALDARA.csproj 001_DALDARA/src 8001
