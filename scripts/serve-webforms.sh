@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts one WebForms program: builds it, lays out its application folder under out/<name>
-# (markup, web.config, Global.asax, data files, bin/ and ext/ with the client framework),
+# (everything in its markup folder but the C# sources: markup, web.config, Global.asax, scripts, templates,
+# data files; then bin/ and ext/ with the client framework),
 # then serves it with Debian's fastcgi-mono-server4 behind nginx, on 127.0.0.1 only.
 # usage: scripts/serve-webforms.sh <name> <project.csproj> <markup folder> <port>
 set -euo pipefail
@@ -12,9 +13,8 @@ export MONO_IOMAP=all
 [ -f "$top/node_modules/extjs-gpl/build/ext-all.js" ] || (cd "$top" && npm install --no-audit --no-fund --loglevel=error)
 rm -rf "$app/bin"; mkdir -p "$app/bin"
 dotnet build "$top/$proj" -nologo -v q -o "$app/bin"
-(cd "$top/$src" && find . -type f \( -name '*.aspx' -o -name '*.ascx' -o -name '*.asmx' -o -name '*.asax' \
-  -o -name '*.config' -o -name '*.xml' -o -name '*.js' -o -name '*.css' -o -name '*.png' -o -name '*.gif' -o -name '*.htm' -o -name '*.html' \) \
-  -not -path './bin/*' -not -path './obj/*' -exec cp --parents -f {} "$app" \;)
+(cd "$top/$src" && find . -type f -not -name '*.cs' -not -path './App_Data/*' -not -path './bin/*' -not -path './obj/*' \
+  -exec cp --parents -f {} "$app" \;)
 # data files are copied once, so that what the program saves survives a restart
 [ -d "$top/$src/App_Data" ] && mkdir -p "$app/App_Data" && cp -rn "$top/$src/App_Data/." "$app/App_Data/"
 ln -sfn "$top/node_modules/extjs-gpl/build" "$app/ext"
