@@ -45,7 +45,9 @@ namespace DALDARA.Business.Tests
         [Fact]
         public void Task_list_filters_select_by_user_status_text_payee_programme_and_project()
         {
-            DateTime start = DateTime.Now.AddSeconds(-1);
+            // the tasks of this test are those assigned from now on
+            System.Threading.Thread.Sleep(20);
+            DateTime start = DateTime.Now;
             PastelData pastel = new PastelData(true);
             NewExternalPaymentRequest acme = PaymentRequestTests.CaptureAndApprove(data, PayeeType.External, data.AcmeId, data.AcmeBankId, c =>
             {
