@@ -230,7 +230,12 @@ namespace DALDARA.Business.Tests
             Act(request, "cmanager", Update.REJECT, r => r.task.Document.LastNotes = "Wrong account");
             Assert.Equal("1:loader", StepAndUser(request));
             using (UnitOfWork s = new UnitOfWork())
-                Assert.Equal(new[] { 1 }, CurrentTask(s, request).Document.Tasks.Cast<DocumentTask>().Select(t => t.Step.No));
+            {
+                DocumentProcess doc = CurrentTask(s, request).Document;
+                Assert.Equal(new[] { 1 }, doc.Tasks.Cast<DocumentTask>().Select(t => t.Step.No));
+                // the audit grid keeps no approval history of the rejected round
+                Assert.Equal(new[] { "Capture:LOADER" }, DALDARA.Business.Objects.BaseObjects.DataInterface.DocumentTaskAudit.GetData(s, doc.Oid).Select(a => a.Step + ":" + a.UserName));
+            }
 
             ExternalPaymentRequest capture;
             using (UnitOfWork s = new UnitOfWork())
