@@ -8,4 +8,6 @@ dotnet build "$top/stubs/PastelSqlServer/PastelSqlServer.csproj" -nologo -v q -o
 mono "$top/out/pastel/PastelSqlServer.exe" --port 11433 &
 pastel=$!
 trap 'kill $pastel 2>/dev/null' EXIT INT TERM
+# the folders the application stores uploads, temporary files and Pastel export files in
+mkdir -p "$top"/out/daldara/{Upload,UploadTemp/Import,PastelExports}
 bash "$top/scripts/serve-webforms.sh" daldara 001_DALDARA/DALDARA.csproj 001_DALDARA/src 8001

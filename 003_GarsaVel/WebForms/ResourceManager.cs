@@ -176,10 +176,26 @@ namespace GarsaVel
                 else if (kind == "method") DispatchMethod(req);
                 else if (kind == "store") DispatchStore(req);
             }
+            catch (System.Threading.ThreadAbortException) when (HttpContext.Current.Response.IsRequestBeingRedirected)
+            {
+                System.Threading.Thread.ResetAbort();
+            }
             catch (Exception ex)
             {
                 Fail(ex);
             }
+            FollowRedirect(HttpContext.Current.Response);
+        }
+
+        /// <summary>A handler that calls Response.Redirect sends the browser to that page.</summary>
+        private void FollowRedirect(HttpResponse res)
+        {
+            if (!res.IsRequestBeingRedirected) return;
+            string url = res.RedirectLocation;
+            res.ClearContent();
+            res.RedirectLocation = null;
+            res.StatusCode = 200;
+            AddScript("window.location.href=" + JSON.Serialize(url) + ";");
         }
 
         private void Fail(Exception ex)
