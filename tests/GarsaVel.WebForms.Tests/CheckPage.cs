@@ -28,6 +28,7 @@ namespace GarsaVel.WebForms.Tests
                 return;
             }
             if (txtName.Text == "boom") throw new InvalidOperationException("exploded");
+            if (txtName.Text == "away") Response.Redirect("~/Designer.aspx");
             win.Title = "Saved " + txtName.Text + " " + values["txtName"];
             txtName.Clear();
         }

@@ -68,6 +68,9 @@ namespace GarsaVel.WebForms.Tests
             var thrown = Post("__VIEWSTATE", vs, "txtName", "boom", "__GVAJAX", "event", "__GVTARGET", "btnSave", "__GVEVENT", "click", "__GVPARAMS", "{\"values\":\"{}\"}");
             Assert.False((bool)thrown["success"]);
             Assert.Equal("exploded", (string)thrown["errorMessage"]);
+            var redirected = Post("__VIEWSTATE", vs, "txtName", "away", "__GVAJAX", "event", "__GVTARGET", "btnSave", "__GVEVENT", "click", "__GVPARAMS", "{\"values\":\"{}\"}");
+            Assert.True((bool)redirected["success"]);
+            Assert.Contains("window.location.href=\"/Designer.aspx\"", (string)redirected["script"]);
         }
 
         [Fact]
