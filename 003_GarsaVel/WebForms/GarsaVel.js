@@ -224,7 +224,7 @@ Ext.define('GV.data.Store', {
         if (cfg.gvRemote) {
             cfg.proxy = {
                 type: 'ajax', url: GV.url, actionMethods: { read: 'POST', create: 'POST', update: 'POST', destroy: 'POST' },
-                reader: { type: 'json', rootProperty: 'data', totalProperty: 'total', successProperty: 'success', messageProperty: 'errorMessage' },
+                reader: { type: 'json', rootProperty: 'data', totalProperty: 'total', successProperty: 'success', messageProperty: 'errorMessage', keepRawData: true },
                 listeners: { exception: function (proxy, resp, op) { var e = op.getError(); Ext.Msg.alert('Failure', (e && (e.statusText || e)) || 'The store request failed.'); } }
             };
             var uid = cfg.gvId;
@@ -235,6 +235,13 @@ Ext.define('GV.data.Store', {
                 p.__GVAJAX = 'store'; p.__GVTARGET = uid;
                 store.getProxy().setExtraParams(p);
                 if (before) return (before.fn || before).apply(this, arguments);
+            };
+            /* the answer's script runs once the records are in, as a DirectEvent answer's does */
+            var load = cfg.listeners.load;
+            cfg.listeners.load = function (store, recs, ok) {
+                var r = store.getProxy().getReader().rawData;
+                if (ok && r && r.script) Ext.globalEval ? Ext.globalEval(r.script) : eval(r.script);
+                if (load) return (load.fn || load).apply(this, arguments);
             };
         }
         var total = cfg.gvTotal;
@@ -280,6 +287,12 @@ Ext.define('GV.form.field.Base', {
             GV.directEvent(me, me.gvName, 'RemoteValidation', { params: function () { return { value: me.getValue() }; } }, []);
         }
     }
+});
+
+/* Triggers are named t0, t1...; getTrigger(0) finds them by index too. */
+Ext.define('GV.form.field.Text', {
+    override: 'Ext.form.field.Text',
+    getTrigger: function (id) { return this.callParent([typeof id === 'number' ? 't' + id : id]); }
 });
 
 /* A field with a drop-down panel of components (DropDownField). */

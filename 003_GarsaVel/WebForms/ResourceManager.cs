@@ -187,10 +187,13 @@ namespace GarsaVel
             FollowRedirect(HttpContext.Current.Response);
         }
 
-        /// <summary>A handler that calls Response.Redirect sends the browser to that page.</summary>
+        /// <summary>A handler that calls Response.Redirect sends the browser to that page; the abort that
+        /// ends it (which a handler's own catch may have taken for a failure) is no failure.</summary>
         private void FollowRedirect(HttpResponse res)
         {
             if (!res.IsRequestBeingRedirected) return;
+            Failed = false;
+            ErrorMessage = null;
             string url = res.RedirectLocation;
             res.ClearContent();
             res.RedirectLocation = null;

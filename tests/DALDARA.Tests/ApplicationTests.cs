@@ -8,6 +8,7 @@ using System.Web.SessionState;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
+using GarsaVel;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -37,6 +38,7 @@ namespace DALDARA.Tests
                     XpoDefault.DataLayer = layer;
                     XpoDefault.Session = new Session(layer);
                 }
+                AppDomain.CurrentDomain.SetData(".appVPath", "/");   // the application's root, for Response.Redirect("~/...")
                 HttpContext context = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
                 SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", new SessionStateItemCollection(),
                     new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
@@ -45,28 +47,43 @@ namespace DALDARA.Tests
             }
         }
 
-        // Job 1: log in. The session gets the user's keys; a role other than "Standard User" makes a super user.
+        // Job 1: log in through the login button's handler, as the page's DirectEvent runs it. A wrong
+        // password answers the error and sets no session; a right one sets the user's keys (a role other
+        // than "Standard User" makes a super user) and sends the browser to the desktop.
         [Fact]
-        public void LoginSetsTheSessionAndTellsSuperUsers()
+        public void LoginButtonSetsTheSessionOrAnswersTheError()
         {
-            // the login page without its constructor, which wants the hosted configuration; it answers
-            // Session and Application from the current request
+            DirectEventArgs e = ClickLogin("jsmith", "wrong");
+            Assert.False(e.Success);
+            Assert.Equal("Invalid UserName or Password", e.ErrorMessage);
+            Assert.Null(HttpContext.Current.Session["UserLogin"]);
+
+            e = ClickLogin("jsmith", "jsmith");
+            Assert.Equal("JOHN SMITH", HttpContext.Current.Session["UserName"]);
+            Assert.False((bool)HttpContext.Current.Session["SuperUser"]);
+            Assert.True(e.Success, e.ErrorMessage);
+            Assert.EndsWith("/Forms/Desktop.aspx", HttpContext.Current.Response.RedirectLocation);
+
+            ClickLogin("admin", "admin");
+            Assert.True((bool)HttpContext.Current.Session["SuperUser"]);
+        }
+
+        // the login page without its constructor, which wants the hosted configuration; it answers
+        // Session, Application and Response from the current request
+        private static DirectEventArgs ClickLogin(string user, string password)
+        {
             var page = (_Default)FormatterServices.GetUninitializedObject(typeof(_Default));
             foreach (FieldInfo f in typeof(System.Web.UI.Page).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
             {
                 if (f.FieldType == typeof(HttpContext)) f.SetValue(page, HttpContext.Current);
                 if (f.FieldType == typeof(HttpApplicationState)) f.SetValue(page, HttpContext.Current.Application);
+                if (f.FieldType == typeof(HttpResponse)) f.SetValue(page, HttpContext.Current.Response);
             }
-            page.Login("jsmith", "jsmith", page);
-            Assert.Equal("jsmith", HttpContext.Current.Session["UserLogin"]);
-            Assert.Equal("JOHN SMITH", HttpContext.Current.Session["UserName"]);
-            Assert.False((bool)HttpContext.Current.Session["SuperUser"]);
-
-            page.Login("admin", "admin", page);
-            Assert.True((bool)HttpContext.Current.Session["SuperUser"]);
-
-            var e = Assert.Throws<Exception>(() => page.Login("jsmith", "wrong", page));
-            Assert.Equal("Invalid UserName or Password", e.Message);
+            typeof(_Default).GetField("txtUsername", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, new TextField { Text = user });
+            typeof(_Default).GetField("txtPassword", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, new TextField { Text = password });
+            var e = new DirectEventArgs();
+            typeof(_Default).GetMethod("btnLogin_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, e });
+            return e;
         }
 
         // Jobs 2, 3 and 5: the task list opens the screen the business class names.

@@ -77,7 +77,7 @@ namespace DALDARA.Objects
 
 			foreach (WorkflowStep item in items)
 			{
-				res.Add(new ComboBoxItem(item.Id, item.Description));
+				res.Add(new ComboBoxItem(item.No, item.Description));
 			}
 
 			return res;

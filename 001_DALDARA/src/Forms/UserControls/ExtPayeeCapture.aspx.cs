@@ -73,9 +73,9 @@ namespace DALDARA.Forms.UserControls {
                     uow.LockingOption = LockingOption.None;
                 }
 
-                // Only internal payees are loaded from the store; any other type keeps the blank
+                // Only external payees are loaded from the store; any other type keeps the blank
                 // record.
-                if ( type == DALDARA.Business.XPO.PayeeType.Internal ) {
+                if ( type == DALDARA.Business.XPO.PayeeType.External ) {
                     record = new MstPayee( uow.GetObjectByKey<DALDARA.Business.XPO.MstPayee>( id ) );
                 }
             }

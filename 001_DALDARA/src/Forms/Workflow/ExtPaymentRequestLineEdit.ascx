@@ -6,7 +6,7 @@
         <ext:TextField ID="txtDescription" runat="server" Name="Description" FieldLabel="Description" AllowBlank="false" />
         <ext:ComboBox ID="cmbProgramme" runat="server" Name="Programme" FieldLabel="Programme" DisplayField="Description" ValueField="Value" QueryMode="Local" TypeAhead="true" AllowBlank="false">
             <Store>
-                <ext:Store ID="ProgrammeStore" runat="server">
+                <ext:Store ID="ProgrammeStore" runat="server" OnReadData="ProgrammeRefresh" AutoLoad="false">
                     <Model>
                         <ext:Model ID="ProgrammeModel" runat="server" IDProperty="Value">
                             <Fields>

@@ -23,9 +23,6 @@
                                 <ext:ComboBox ID="cmbBankAccount" runat="server" Name="BankAccount" FieldLabel="Bank Account" DisplayField="Description" ValueField="Value" QueryMode="Remote" QueryCaching="false" TriggerAction="All" AllowBlank="false" Editable="false">
                                     <Store>
                                         <ext:Store ID="BankAccountStore" runat="server" OnReadData="BankAccountRefresh" AutoLoad="false">
-                                            <Listeners>
-                                                <Load Handler="if (records &amp;&amp; records.length == 1) { #{cmbBankAccount}.setValue(records[0].get('Value')); }" />
-                                            </Listeners>
                                             <Model>
                                                 <ext:Model ID="BankAccountModel" runat="server" IDProperty="Value">
                                                     <Fields>
