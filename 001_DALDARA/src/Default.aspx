@@ -8,7 +8,7 @@
 <body>
     <form id="form1" runat="server">
         <ext:ResourceManager ID="ResourceManager1" runat="server" />
-        <ext:Window ID="Window1" runat="server" Width="360" Height="170" Closable="false" Draggable="false" Resizable="false" Icon="Lock" BodyPadding="10" Layout="anchor">
+        <ext:Window ID="Window1" runat="server" Width="360" Height="200" Closable="false" Draggable="false" Resizable="false" Icon="Lock" BodyPadding="10" Layout="anchor">
             <Items>
                 <ext:TextField ID="txtUsername" runat="server" FieldLabel="User Name" AllowBlank="false" Anchor="100%" />
                 <ext:TextField ID="txtPassword" runat="server" FieldLabel="Password" InputType="Password" AllowBlank="false" Anchor="100%">
