@@ -222,10 +222,16 @@ namespace DALDARA.Business.Tests
         {
             PastelData pastel = new PastelData(true);
             NewExternalPaymentRequest approval = CaptureAndApprove(data, PayeeType.External, data.AcmeId, data.AcmeBankId, c =>
-                c.AddLine(Line(pastel, "5000/HLT/CLN/SUP", 45, "Gloves")));
-            TrnExtPaymentRequest request;
+            {
+                c.AddLine(Line(pastel, "5000/HLT/CLN/SUP", 45, "Gloves"));
+                c.AddLine(Line(pastel, "5000/HLT/VAC/SUP", BusinessData.ApproveLimit + 1, "Vaccines"));
+            });
+            TrnExtPaymentRequest request, overLimit;
             using (UnitOfWork s = new UnitOfWork())
-                request = Assert.Single(RequestsOf(s, approval.task.Document.Oid));
+            {
+                List<TrnExtPaymentRequest> requests = RequestsOf(s, approval.task.Document.Oid).OrderBy(r => r.Total).ToList();
+                request = requests[0]; overLimit = requests[1];
+            }
 
             Act(request, "cmanager", Update.REJECT, r => r.task.Document.LastNotes = "Wrong account");
             Assert.Equal("1:loader", StepAndUser(request));
@@ -247,6 +253,20 @@ namespace DALDARA.Business.Tests
             capture.GetDescriptions(pastel);
             Assert.Equal("Mismatch Errors:</br>Expected Manager: cmanager</br>Expected Programme: Health Programme</br>Expected Project: Rural Clinics</br>Please correct</br>"
                 + "</br>[Line No: 2 Manager: vnurse Programme: Health Programme Project: Vaccination Drive", capture.ValidateLines(pastel));
+
+            // a rejection at step 7 completes that task as Rejected, with its audit, so the resubmitted request has one open task
+            Act(overLimit, "vnurse", Update.COMPLETE);
+            Act(overLimit, "fmanager", Update.REJECT, r => r.task.Document.LastNotes = "Over budget");
+            Assert.Equal("1:loader", StepAndUser(overLimit));
+            Act(overLimit, "loader", Update.COMPLETE);
+            Act(overLimit, "vnurse", Update.COMPLETE);
+            using (UnitOfWork s = new UnitOfWork())
+            {
+                DocumentTask[] tasks = CurrentTask(s, overLimit).Document.Tasks.Cast<DocumentTask>().ToArray();
+                Assert.Equal(new[] { "7:fmanager" }, tasks.Where(t => t.Status == DocumentTask.taskStatuses.Outstanding).Select(t => t.Step.No + ":" + t.UserId));
+                DocumentTask rejected = Assert.Single(tasks, t => t.Status == DocumentTask.taskStatuses.Rejected);
+                Assert.Equal(new[] { "7:Rejected:Over budget" }, rejected.Audits.Cast<DocumentTaskAudit>().Select(a => rejected.Step.No + ":" + a.Status + ":" + a.Notes));
+            }
         }
     }
 }

@@ -758,8 +758,9 @@ namespace DALDARA.Business.Processes
         }
 
         /// <summary>
-        /// Reopens the first task returned by getTasks(1) and clears its completion and approval
-        /// dates, so the document goes back to that task. Throws if no such task can be found.
+        /// Completes the current task as Rejected, then reopens the first task returned by
+        /// getTasks(1) and clears its completion and approval dates, so the document goes back to
+        /// that task. Throws if no such task can be found.
         /// </summary>
         public override void rejectTask(DocumentTask currentTask, ProgressObject progressObject)
         {
@@ -769,6 +770,8 @@ namespace DALDARA.Business.Processes
                 throw new Exception("Unable to Determine Previous Task in Workflow");
             }
             var docTask = tasks[0];
+            currentTask.RejectInfo = new DocumentTaskReject(null) { Destination = docTask.Step.No, Reason = task.Document.LastNotes };
+            completeTask(currentTask, progressObject, DocumentTask.taskStatuses.Rejected);
             docTask.RejectDate = DateTime.Now;
             docTask.RejectInfo = null;
             docTask.Status = DocumentTask.taskStatuses.OPEN;

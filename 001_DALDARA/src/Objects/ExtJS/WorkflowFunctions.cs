@@ -19,7 +19,7 @@ namespace DALDARA.Objects.ExtJS
             return new ItemsCollection<ButtonBase> 
             {
                  BuildWorkflowOKButton(businessObject, workflowHandler, beforeScript, parameters, userId),
-                 BuildWorkflowCancelButton(businessObject, workflowHandler, userId)
+                 BuildWorkflowCancelButton(businessObject, workflowHandler, parameters, userId)
             };
         }
 
@@ -93,7 +93,7 @@ namespace DALDARA.Objects.ExtJS
 
         }
 
-        private static ButtonBase BuildWorkflowCancelButton(WorkflowClassBase businessObject, ComponentDirectEvent.DirectEventHandler handler, string userId)
+        private static ButtonBase BuildWorkflowCancelButton(WorkflowClassBase businessObject, ComponentDirectEvent.DirectEventHandler handler, List<Parameter> parameters, string userId)
         {
 
             if (businessObject.task.Document.CompleteDate.HasValue || businessObject.task.CompleteDate.HasValue || !businessObject.task.UserId.Equals(userId))
@@ -114,7 +114,7 @@ namespace DALDARA.Objects.ExtJS
                 GarsaVel.Button button = new GarsaVel.Button { Text = "Cancel" };
                 button.ToolTip = "click here to View Cancel Options";
                 Menu menu = new Menu();
-                menu.Items.Add(BuildMenuItem("Reject", Convert.ToString(Language.GetEnumInt<DocumentTask.updateTypes>(DocumentTask.updateTypes.Reject)), handler, Icon.Stop, null, null));
+                menu.Items.Add(BuildMenuItem("Reject", Convert.ToString(Language.GetEnumInt<DocumentTask.updateTypes>(DocumentTask.updateTypes.Reject)), handler, Icon.Stop, null, parameters));
                 menu.Items.Add(BuildMenuItem("Close Window", CloseWindow(), Icon.Cancel));
                 button.Menu.Add(menu);
                 return button;
