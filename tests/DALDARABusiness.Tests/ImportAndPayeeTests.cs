@@ -73,16 +73,20 @@ namespace DALDARA.Business.Tests
                 Assert.Equal(new[] { "Clinic fuel", "Imported Payment Request Item", "Lost slip" }, acme.Lines.Select(l => l.Description));
                 ExtPaymentRequestLine rand = acme.Lines[1];
                 Assert.Equal(new object[] { "ZAR", 1480.0, 18.5, "1234", "CLN", "5000/HLT/CLN/SUP" }, new object[] { rand.Currency, rand.Amount, rand.RateValue, rand.InvoiceNum, rand.ProjectId, rand.AccountId });
+                // a row without a currency is in USD: its amount is the USD amount
+                Assert.Equal(new object[] { "USD", 120.0, 120.0 }, new object[] { acme.Lines[0].Currency, acme.Lines[0].Amount, acme.Lines[0].USDAmount });
                 // the files named on a line are copied from the zip into the upload folder and linked to it
                 Assert.Equal(new[] { 1, 2, 0 }, acme.Lines.Select(l => l.Attachments.Count));
                 Assert.Equal(new[] { "fuel slip", "fuel slip", "receipt" }, acme.Lines.SelectMany(l => l.Attachments).Select(l => File.ReadAllText(acme.GetAttachment(l.AttachId).FileName)));
+                // a file named on two lines is copied once, described by its name
+                Assert.Equal(new[] { "fuel.txt", "receipt.txt" }, acme.Attachments.Select(a => a.Description));
             }
         }
 
         [Fact]
         public void Payee_with_bank_accounts_is_saved_found_and_listed()
         {
-            MstPayeeData payee = new MstPayeeData { Name = "Bright Printers", Email = "Sales@Bright.example", Phone = "011 555 0101", Address = "2 Print Lane,Gaborone", Notes = "net 30" };
+            MstPayeeData payee = new MstPayeeData { Name = "Bright Printers", Email = "Sales@Bright.example", Phone = "011 555 0101", Address = "2 Print Lane,Gaborone", Notes = "net 30", Project = "CLN" };
             payee.Accounts.Add(new MstIntBankAccountData { BankName = "First Bank", AccountName = "Bright Printers", AccountNumber = "998877", AccountAddress = "3 Bank Street", InterAddress = new string('x', 310) });
             using (UnitOfWork uow = new UnitOfWork())
                 payee.Save(uow, PayeeType.External, "loader");
@@ -91,7 +95,7 @@ namespace DALDARA.Business.Tests
             using (UnitOfWork s = new UnitOfWork())
             {
                 MstPayeeData stored = MstPayeeData.BuildFactoryInstance(s, PayeeType.External, payee.Id);
-                Assert.Equal(new object[] { "BRIGHT PRINTERS", "sales@bright.example", "net 30" }, new object[] { stored.Name, stored.Email, stored.Notes });
+                Assert.Equal(new object[] { "BRIGHT PRINTERS", "sales@bright.example", "net 30", "CLN" }, new object[] { stored.Name, stored.Email, stored.Notes, stored.Project });
                 MstIntBankAccountData account = Assert.Single(stored.Accounts);
                 Assert.Equal(new object[] { "998877", "3 Bank Street", 299, RecordStatus.Active }, new object[] { account.AccountNumber, account.AccountAddress, account.InterAddress.Length, account.Status });
                 Assert.Equal("LOADER", account.LoadUser);

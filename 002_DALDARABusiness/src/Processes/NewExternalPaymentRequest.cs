@@ -501,6 +501,7 @@ namespace DALDARA.Business.Processes
                     }
                     eLine.InvoiceDate = DateTime.Now;
                     eLine.Currency = "USD";
+                    eLine.Amount = eLine.USDAmount;
                     eLine.InvoiceNum = string.Empty;
                     if (!row[8].StringValue.Trim().Equals(string.Empty))
                     {
@@ -536,10 +537,15 @@ namespace DALDARA.Business.Processes
                                 File.Copy(parameters.WorkingDirectory + "\\" + attachment, newFileName, true);
                                 existing = new Attachment();
                                 existing.StatusInt = 1;
+                                existing.Description = attachment;
                                 existing.FileName = newFileName;
                                 existing.Url = parameters.UploadURL + System.IO.Path.GetFileName(existing.FileName);
+                                request.AddAttachment(existing);
                             }
-                            request.AddAttachment(existing);
+                            else
+                            {
+                                request.AddAttachmentLine(existing);
+                            }
                         }
                     }
                 }

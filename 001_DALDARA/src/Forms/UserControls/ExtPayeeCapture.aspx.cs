@@ -117,6 +117,7 @@ namespace DALDARA.Forms.UserControls {
                 record.Phone = Convert.ToString( fields[ "PayeePhone" ] );
                 var UserName = Convert.ToString( Session[ "UserLogin" ] );
                 record.Address = Convert.ToString( fields[ "PayeeAddress" ] );
+                record.Project = Convert.ToString( fields[ "Project" ] );
                 // Blank notes are saved as null rather than an empty string.
                 if ( string.IsNullOrEmpty( Convert.ToString( fields[ "Notes" ] ) ) ) {
                     record.Notes = null;

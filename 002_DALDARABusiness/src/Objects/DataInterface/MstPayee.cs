@@ -103,6 +103,7 @@ namespace DALDARA.Business.Objects.DataInterface
                 payee.Email = this.Email;
                 Utils.UpdatePhone(payee, this.Phone);
                 Utils.UpdateAddress(payee, this.Address);
+                payee.Project = this.Project;
 
                 this.Type = type;
 
