@@ -6,11 +6,11 @@ using DALDARA.Business.XPO;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
+using MailServer;
 using PastelSqlServer;
 using WorkflowEngine.Engines;
 using WorkflowEngine.InfoObjects;
 using WorkflowEngine.SystemObjects;
-using WorkflowEngine.Tests;
 using WorkflowEngine.WorkflowObjects;
 using Xunit;
 

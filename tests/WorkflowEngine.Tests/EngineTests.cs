@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DevExpress.Xpo;
+using MailServer;
 using WorkflowEngine.Converters;
 using WorkflowEngine.Engines;
 using WorkflowEngine.SystemObjects;

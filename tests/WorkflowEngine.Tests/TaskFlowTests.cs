@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using DevExpress.Xpo;
+using MailServer;
 using WorkflowEngine.Engines;
 using WorkflowEngine.InfoObjects;
 using WorkflowEngine.WorkflowObjects;

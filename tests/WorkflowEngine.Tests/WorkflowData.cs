@@ -3,6 +3,7 @@ using System.IO;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
+using MailServer;
 using WorkflowEngine.Engines;
 using WorkflowEngine.SystemObjects;
 using WorkflowEngine.WorkflowObjects;

@@ -1,3 +1,4 @@
+// Stand-in for the mail server: the SMTP listener of MailServer.exe and of the tests.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,10 +7,11 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
-namespace WorkflowEngine.Tests
+namespace MailServer
 {
     /// <summary>
-    /// A minimal SMTP server on 127.0.0.1 that keeps every message it receives.
+    /// A minimal SMTP server on 127.0.0.1 that keeps every message it receives and, given a folder,
+    /// writes each one there as a .eml file.
     /// </summary>
     public sealed class SmtpListener : IDisposable
     {
@@ -19,12 +21,15 @@ namespace WorkflowEngine.Tests
             public string Data;
         }
 
-        private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        private readonly TcpListener listener;
+        private readonly string folder;
         public readonly List<Mail> Received = new List<Mail>();
         public int Port { get; }
 
-        public SmtpListener()
+        public SmtpListener(int port = 0, string folder = null)
         {
+            listener = new TcpListener(IPAddress.Loopback, port);
+            this.folder = folder;
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(Accept) { IsBackground = true }.Start();
@@ -65,7 +70,12 @@ namespace WorkflowEngine.Tests
                         while ((line = reader.ReadLine()) != null && line != ".")
                             data.AppendLine(line);
                         mail.Data = data.ToString();
-                        lock (Received) Received.Add(mail);
+                        lock (Received)
+                        {
+                            Received.Add(mail);
+                            if (folder != null)
+                                File.WriteAllText(Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-") + Received.Count + ".eml"), mail.Data);
+                        }
                         mail = new Mail();
                     }
                     else if (verb == "QUIT")
