@@ -324,6 +324,7 @@ Ext.define('GV.grid.column.Command', {
     extend: 'Ext.grid.column.Column',
     alias: 'widget.gvcommandcolumn',
     sortable: false, menuDisabled: true,
+    innerCls: Ext.baseCSSPrefix + 'grid-cell-inner-action-col',
     defaultRenderer: function () {
         var html = [];
         Ext.each(this.commands || [], function (c) {

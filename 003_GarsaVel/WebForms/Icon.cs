@@ -200,6 +200,7 @@ namespace GarsaVel
                 case Icon.Stop: return "f04d";
                 case Icon.Pencil: return "f040";
                 case Icon.PageEdit: return "f040";
+                case Icon.NoteEdit: return "f040";
                 case Icon.Printer: return "f02f";
                 case Icon.User: return "f007";
                 case Icon.Group: return "f0c0";

@@ -362,6 +362,7 @@ namespace GarsaVel
             string theme = (Theme ?? "triton").ToLowerInvariant();
             string start = Startup();   // builds the configs first, so that their icons are registered
             var sb = new StringBuilder();
+            sb.Append("<meta charset=\"" + page.Response.ContentEncoding.WebName + "\" />\n");
             sb.Append("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + Url("ext/classic/theme-" + theme + "/resources/theme-" + theme + "-all.css") + "\" />\n");
             sb.Append("<script type=\"text/javascript\" src=\"" + Url("ext/ext-all.js") + "\"></script>\n");
             sb.Append("<style type=\"text/css\">\n" + IconCss() + "</style>\n");

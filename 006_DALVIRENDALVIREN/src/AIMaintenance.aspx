@@ -158,7 +158,9 @@
                     <ColumnModel>
                         <Columns>
                             <ext:Column ID="BarcodeTypeColumn" runat="server" DataIndex="BarcodeType" Text="Barcode type" Flex="1" />
-                            <ext:Column ID="BarcodePatternColumn" runat="server" DataIndex="BarcodePattern" Text="Pattern" Flex="3" />
+                            <ext:Column ID="BarcodePatternColumn" runat="server" DataIndex="BarcodePattern" Text="Pattern" Flex="3">
+                                <Renderer Fn="Ext.util.Format.htmlEncode" />
+                            </ext:Column>
                         </Columns>
                     </ColumnModel>
                     <Plugins>

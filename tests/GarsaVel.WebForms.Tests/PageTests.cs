@@ -28,7 +28,9 @@ namespace GarsaVel.WebForms.Tests
         public void First_render_carries_framework_and_component_configuration()
         {
             string html = Host.Instance.Send("Check.aspx", null);
+            Assert.Contains("<head><meta charset=\"utf-8\" />", html);
             Assert.Contains("ext/ext-all.js", html);
+            Assert.Contains("innerCls: Ext.baseCSSPrefix + 'grid-cell-inner-action-col'", html);   // command icons fit narrow columns
             Assert.Contains("GV.create({\"xtype\":\"window\",\"id\":\"win\",\"autoShow\":false", html);
             Assert.Contains("Ext.encode(App.FormPanel1.getForm().getValues())", html);   // #{FormPanel1} resolved
             Assert.Contains("App.direct.Describe=function(){return GV.directMethod(\"Describe\",\"\",2", html);
