@@ -32,6 +32,7 @@ namespace GarsaVel.WebForms.Tests
             Assert.Contains("GV.create({\"xtype\":\"window\",\"id\":\"win\",\"autoShow\":false", html);
             Assert.Contains("Ext.encode(App.FormPanel1.getForm().getValues())", html);   // #{FormPanel1} resolved
             Assert.Contains("App.direct.Describe=function(){return GV.directMethod(\"Describe\",\"\",2", html);
+            Assert.Contains("\"matchFieldWidth\":false", html);   // the picker takes its component's width
         }
 
         [Fact]

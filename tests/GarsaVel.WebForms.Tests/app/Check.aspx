@@ -7,7 +7,8 @@
   <ext:Window ID="win" runat="server" Title="Check" Hidden="true">
     <Items>
       <ext:FormPanel ID="FormPanel1" runat="server">
-        <Items><ext:TextField ID="txtName" runat="server" FieldLabel="Name" /></Items>
+        <Items><ext:TextField ID="txtName" runat="server" FieldLabel="Name" />
+          <ext:DropDownField ID="drop" runat="server"><Component><ext:Panel runat="server" Width="500" /></Component></ext:DropDownField></Items>
         <Buttons>
           <ext:Button ID="btnSave" runat="server" Text="Save" Icon="Accept">
             <DirectEvents>

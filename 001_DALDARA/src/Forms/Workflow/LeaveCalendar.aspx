@@ -10,7 +10,7 @@
         <ext:ResourceManager runat="server" />
         <ext:Viewport runat="server" Layout="border">
             <Items>
-                <ext:Panel ID="Panel1" runat="server" Region="west" Width="220" Border="false" BodyPadding="4" Layout="vbox">
+                <ext:Panel ID="Panel1" runat="server" Region="west" Border="false" BodyPadding="4" Layout="vbox">
                     <Items>
                         <ext:DatePicker ID="DatePicker1" runat="server">
                             <Listeners>

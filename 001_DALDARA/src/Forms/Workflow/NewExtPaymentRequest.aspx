@@ -16,7 +16,7 @@
             <Items>
                 <ext:Panel ID="pnlContainer" runat="server" Border="false" Layout="border">
                     <Items>
-                        <ext:Panel ID="pnlNorth" runat="server" Region="north" Height="150" BodyPadding="6" Border="false" Layout="anchor" Defaults="{anchor:'100%'}">
+                        <ext:Panel ID="pnlNorth" runat="server" Region="north" BodyPadding="6" Border="false" Layout="anchor" Defaults="{anchor:'100%'}">
                             <Items>
                                 <ext:UserControlLoader ID="WorkflowInfo" runat="server" Path="~/Forms/BaseUserControls/WorkflowInfo.ascx" Visible="false" />
                                 <ext:UserControlLoader ID="PayeeDrop" runat="server" Path="~/Forms/UserControls/ExtPaymentPayeeList.ascx" />
