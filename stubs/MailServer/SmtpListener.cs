@@ -68,7 +68,7 @@ namespace MailServer
                         writer.WriteLine("354 End data with <CR><LF>.<CR><LF>");
                         StringBuilder data = new StringBuilder();
                         while ((line = reader.ReadLine()) != null && line != ".")
-                            data.AppendLine(line);
+                            data.AppendLine(line.StartsWith(".") ? line.Substring(1) : line);   // a leading dot was doubled by the sender
                         mail.Data = data.ToString();
                         lock (Received)
                         {

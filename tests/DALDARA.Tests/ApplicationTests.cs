@@ -97,6 +97,20 @@ namespace DALDARA.Tests
             Assert.Equal("~/Forms/Workflow/ImportPaymentRequest.aspx", screen[1]);
         }
 
+        // Job 4: at a step that can reject, the Cancel button's Reject item posts the parameters the OK
+        // items post (the form's values), which the workflow handler saves before it rejects.
+        [Fact]
+        public void RejectItemPostsTheWorkflowParameters()
+        {
+            var request = new DALDARA.Business.Processes.NewExternalPaymentRequest(1, 0, "admin");
+            request.task.Step = request.task.Document.getStep(2);
+            var values = new System.Collections.Generic.List<Parameter> { new Parameter("values", "#{FormPanel1}.getForm().getValues()", ParameterMode.Raw) };
+            var buttons = DALDARA.Objects.ExtJS.WorkflowFunctions.BuildWorkflowPanelButtons(request, (s, e) => { }, "true", values, "admin");
+            var reject = (MenuItem)((Button)buttons[1]).Menu[0].Items[0];
+            Assert.Equal("Reject", reject.Text);
+            Assert.Contains(values[0], reject.DirectEvents.Click.ExtraParams);
+        }
+
         // Job 6: the shared calendar holds the company holidays of this year.
         [Fact]
         public void CalendarHoldsTheHolidays()
