@@ -3,7 +3,7 @@
     <Items>
         <ext:FormPanel ID="WorkflowPanel" runat="server" Border="false" Flex="2" BodyPadding="4" Layout="column">
             <Items>
-                <ext:Container runat="server" ColumnWidth="0.5" Layout="anchor">
+                <ext:Container runat="server" ColumnWidth="0.5" Layout="anchor" Defaults="{margin:'0 0 2 0',labelStyle:'min-height:0;padding-top:0',fieldStyle:'min-height:0;margin-top:0'}">
                     <Items>
                         <ext:DisplayField ID="txtRequestor" runat="server" FieldLabel="Requestor" />
                         <ext:DisplayField ID="txtRequestDate" runat="server" FieldLabel="Request Date" />
@@ -11,7 +11,7 @@
                         <ext:DisplayField ID="txtStepStatus" runat="server" FieldLabel="Step" />
                     </Items>
                 </ext:Container>
-                <ext:Container runat="server" ColumnWidth="0.5" Layout="anchor">
+                <ext:Container runat="server" ColumnWidth="0.5" Layout="anchor" Defaults="{margin:'0 0 2 0',labelStyle:'min-height:0;padding-top:0',fieldStyle:'min-height:0;margin-top:0'}">
                     <Items>
                         <ext:DisplayField ID="txtAssignedUser" runat="server" FieldLabel="Assigned To" />
                         <ext:DisplayField ID="txtAssignedDate" runat="server" FieldLabel="Assigned On" />
@@ -24,7 +24,7 @@
         </ext:FormPanel>
         <ext:FormPanel ID="NotesPanel" runat="server" Border="false" Flex="1" BodyPadding="4" Layout="fit">
             <Items>
-                <ext:TextArea ID="txtNotes" runat="server" Name="WorkflowNotes" EmptyText="Notes (mandatory on a rejection)" />
+                <ext:TextArea ID="txtNotes" runat="server" Name="WorkflowNotes" EmptyText="Notes (mandatory on a rejection)" Height="50" FieldStyle="min-height:0" />
             </Items>
             <TopBar>
                 <ext:Toolbar ID="toolWorkflow" runat="server">
