@@ -313,8 +313,11 @@ namespace GarsaVel
 
         protected override void OnConfig(Dictionary<string, object> c)
         {
-            if (component != null && component.Count > 0) c["gvPicker"] = component[0].BuildConfig();
-            if (component != null && component.Count > 0 && !component[0].Width.IsEmpty) c["matchFieldWidth"] = false;
+            if (component != null && component.Count > 0)
+            {
+                c["gvPicker"] = component[0].BuildConfig();
+                if (!component[0].Width.IsEmpty) c["matchFieldWidth"] = false;
+            }
             base.OnConfig(c);
             if (text != null) c["gvText"] = text;
         }
