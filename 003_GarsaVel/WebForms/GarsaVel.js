@@ -268,12 +268,13 @@ Ext.define('GV.panel.Panel', {
     }
 });
 
-/* Grids select the rows given on the server (SelectedRows). */
+/* Grids select the rows given on the server (SelectedRows) once the page's components exist, so that
+   their selection listeners reach the components that GV.create registers after rendering. */
 Ext.define('GV.grid.Panel', {
     override: 'Ext.grid.Panel',
     afterRender: function () {
         this.callParent(arguments);
-        if (this.gvSelected) GV.select(this, this.gvSelected);
+        if (this.gvSelected) Ext.asap(GV.select, GV, [this, this.gvSelected]);
     }
 });
 

@@ -37,6 +37,8 @@ namespace Aspose.Cells
                         {
                             object value = reader.GetValue(col);
                             if (value != null) sheet.Cells[row, col].Value = value;
+                            string format = reader.GetNumberFormatString(col);
+                            if (format != null && format != "General") sheet.Cells[row, col].SetStyle(new Style { NumberFormat = format });
                         }
                         row++;
                     }
@@ -157,7 +159,10 @@ namespace Aspose.Cells
             return cells.TryGetValue(Key(row, column), out cell) ? cell : null;
         }
 
-        /// <summary>Shifts every cell, merge, hyperlink and row height at or below rowIndex down by totalRows.</summary>
+        /// <summary>
+        /// Shifts every cell, merge, hyperlink and row height at or below rowIndex down by totalRows; the
+        /// inserted rows take the styles of the row above, as a spreadsheet's row insert does.
+        /// </summary>
         public void InsertRows(int rowIndex, int totalRows)
         {
             if (totalRows <= 0) return;
@@ -171,6 +176,8 @@ namespace Aspose.Cells
             foreach (int[] area in MergedAreas) if (area[0] >= rowIndex) area[0] += totalRows;
             foreach (Hyperlink link in sheet.Hyperlinks) if (link.Row >= rowIndex) link.Row += totalRows;
             sheet.RowHeights = sheet.RowHeights.ToDictionary(p => p.Key >= rowIndex ? p.Key + totalRows : p.Key, p => p.Value);
+            foreach (Cell above in cells.Values.Where(c => c.Row == rowIndex - 1 && c.CurrentStyle != null).ToList())
+                for (int row = rowIndex; row < rowIndex + totalRows; row++) this[row, above.Column].SetStyle(above.CurrentStyle);
         }
 
         public void Merge(int firstRow, int firstColumn, int totalRows, int totalColumns)
@@ -263,10 +270,11 @@ namespace Aspose.Cells
     {
         public Style() { Borders = new BorderCollection(); }
         public BorderCollection Borders { get; private set; }
+        internal string NumberFormat;   // the workbook's number format of the cell, e.g. "#,##0.00"
 
         internal Style Clone()
         {
-            Style copy = new Style();
+            Style copy = new Style { NumberFormat = NumberFormat };
             foreach (BorderType type in Enum.GetValues(typeof(BorderType))) copy.Borders[type].LineStyle = Borders[type].LineStyle;
             return copy;
         }

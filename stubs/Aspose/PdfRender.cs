@@ -122,6 +122,7 @@ namespace Aspose.Cells
             if (v is double)
             {
                 double d = (double)v;
+                if (cell.CurrentStyle != null && cell.CurrentStyle.NumberFormat != null) return d.ToString(cell.CurrentStyle.NumberFormat, CultureInfo.InvariantCulture);
                 return d == Math.Floor(d) ? d.ToString("0", CultureInfo.InvariantCulture) : d.ToString("#,##0.00", CultureInfo.InvariantCulture);
             }
             if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);

@@ -75,7 +75,10 @@ namespace DALDARA.Business.Tests
             NewExternalPaymentRequest approval = PaymentRequestTests.CaptureAndApprove(data, PayeeType.Internal, data.StaffId, data.StaffBankId, c =>
             {
                 c.AddLine(PaymentRequestTests.Line(pastel, "5000/EDU/SCH/TRV", 12.5, "Taxi"));
-                c.AddLine(PaymentRequestTests.Line(pastel, "5000/EDU/SCH/CON", 40, "Cement"));
+                ExtPaymentRequestLine cement = PaymentRequestTests.Line(pastel, "5000/EDU/SCH/CON", 40.5, "Cement");
+                cement.Currency = "ZAR";
+                cement.Amount = 729;
+                c.AddLine(cement);
                 c.AddLine(PaymentRequestTests.Line(pastel, "5000/EDU/SCH/CON", 7.5, "Nails"));
             });
             TrnExtPaymentRequest request;
@@ -101,7 +104,18 @@ namespace DALDARA.Business.Tests
             Assert.Contains("(http://127.0.0.1/Upload/wire77.pdf)", text);
             Assert.DoesNotContain("/StampIds", text);   // not paid yet
             using (PdfSharp.Pdf.PdfDocument read = PdfSharp.Pdf.IO.PdfReader.Open(output.OutputFileName, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+            {
                 Assert.Equal(1, read.PageCount);
+                // the rows inserted under the template's line row keep its number format
+                Assert.Contains("|Cement|Construction|5000/EDU/SCH/CON|ZAR|729.00|40.50|", PageText(read.Pages[0]));
+            }
+        }
+
+        /// <summary>The strings a page shows (WinAnsi text), in drawing order and joined by '|'.</summary>
+        private static string PageText(PdfSharp.Pdf.PdfPage page)
+        {
+            return "|" + string.Concat(PdfSharp.Pdf.Content.ContentReader.ReadContent(page).OfType<PdfSharp.Pdf.Content.Objects.COperator>()
+                .Where(o => o.OpCode.Name == "Tj").SelectMany(o => o.Operands.OfType<PdfSharp.Pdf.Content.Objects.CString>()).Select(t => t.Value + "|"));
         }
     }
 }

@@ -148,6 +148,9 @@ namespace DALDARA.Business.Tests
             using (UnitOfWork s = new UnitOfWork())
                 requests = RequestsOf(s, approval.task.Document.Oid).OrderBy(r => r.Total).ToList();
             TrnExtPaymentRequest clinic = requests[0], vaccines = requests[1];
+            int clinicDocument;
+            using (UnitOfWork s = new UnitOfWork())
+                clinicDocument = CurrentTask(s, clinic).Document.Oid;
             Assert.Equal("2:cmanager", StepAndUser(clinic));
             Assert.Equal("2:vnurse", StepAndUser(vaccines));
 
@@ -213,8 +216,19 @@ namespace DALDARA.Business.Tests
                 Assert.NotNull(stored.AuthDate);
                 Assert.Equal(new object[] { reference, "wire.pdf", wireDate, file }, new object[] { stored.WireReference, stored.WireFile, stored.WireDate, stored.PastelExportFile });
             }
-            // the payee is told of the payment when the wire is confirmed (step 5)
-            Assert.Contains(data.Smtp.Received, m => m.To.Contains("accounts@acme.example") && m.Data.Contains(reference));
+            // the payee is told of the payment when the wire is confirmed (step 5); the HTML part keeps the body's link
+            MailServer.SmtpListener.Mail payee = data.Smtp.Received.Single(m => m.To.Contains("accounts@acme.example") && m.Data.Contains(reference) && m.Data.Contains(" US$ 275.00 "));
+            string html = System.Text.RegularExpressions.Regex.Replace(payee.Data.Substring(payee.Data.IndexOf("text/html")), "=\r?\n", "").Replace("=3D", "=");
+            Assert.Contains("at: <a href='mailto:payments@finance-office.example'>", html);
+
+            // each step's mail goes to the user that the step is assigned to
+            Assert.Equal(new[]
+            {
+                "Payment Request Approval Requested > cmanager", "Payment Request Vetted and sent to Manager > loader",
+                "Payment Approval Confirmation Processed > fapprover", "Payment Request Approved > fmanager", "Payment Request Approved > fapprover",
+                "Payment Request Wire Confirmation Requested > fapprover", "Pastel Processing Requested > fapprover", "Payment Request Complete > loader,fapprover,fapprover"
+            }, data.Smtp.Received.Where(m => m.Data.Contains(" - Ref: " + clinicDocument + "]")).Select(m =>
+                System.Text.RegularExpressions.Regex.Match(m.Data, @"Subject: (DALDARA Payments - )?(.*?) - \[").Groups[2].Value + " > " + string.Join(",", m.To.Select(t => t.Split('@')[0]))));
         }
 
         [Fact]

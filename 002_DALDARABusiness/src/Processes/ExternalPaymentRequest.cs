@@ -196,8 +196,8 @@ namespace DALDARA.Business.Processes
                     " has been approved for payment by the Manager, but contains a line item over the required limit, and requires confirmation";
             }
 
-            // The assigned user is emailed only when a profile is found for the task's user.
-            user = SecurityEngine.getProfile(task.Session, task.UserId);
+            // The assigned user is emailed only when a profile is found for the assigned task's user.
+            user = SecurityEngine.getProfile(task.Session, currentTask.UserId);
             if (user != null)
             {
                 NotificationEngine.SendEmail(Emails, user, message, subject, "default");
@@ -650,8 +650,8 @@ namespace DALDARA.Business.Processes
                 task.Document.Session.CommitTransaction();
             }
 
-            // For a new document, the loader always gets a receipt email. The approver is told
-            // only when step 1 was completed.
+            // For a new document, the loader always gets a receipt email. The approver, the user of
+            // the task that completing step 1 assigned, is told only when step 1 was completed.
             if (newDocument)
             {
                 var subject = string.Empty;
@@ -666,7 +666,7 @@ namespace DALDARA.Business.Processes
                     message = "This is to inform you that Payment Request " + task.Document.Oid + " for Programme " +
                               Header.ProgrammeDesc;
                     message += "\nhas been loaded and requires your approval";
-                    user = SecurityEngine.getProfile(task.Session, task.UserId);
+                    user = SecurityEngine.getProfile(task.Session, ((DocumentTask)task.Document.CurrentTask[0]).UserId);
                     if (user != null)
                     {
                         NotificationEngine.SendEmail(Emails, user, message, subject, "default");

@@ -108,8 +108,8 @@ namespace WorkflowEngine.Engines
                     mail.To.Add(address);
             }
 
-            // The bodies are written with "\n" line breaks, which an HTML view turns into <br/>.
-            string html = WebUtility.HtmlEncode(email.Body ?? string.Empty).Replace("\n", "<br/>\n");
+            // The bodies carry their own markup and "\n" line breaks, which an HTML view turns into <br/>.
+            string html = (email.Body ?? string.Empty).Replace("\n", "<br/>\n");
             switch (email.FormatType)
             {
                 case EmailFormatType.Html:
