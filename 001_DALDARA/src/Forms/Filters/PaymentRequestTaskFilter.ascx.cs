@@ -56,13 +56,13 @@ namespace DALDARA.Forms.Filters
                 taskFilter.Status = Convert.ToInt32(values["Status"]);
             }
 
-            if (values.ContainsKey("User") && Convert.ToString(values["User"]) != "")
+            if (Objects.UI.IsSuperUser(Session) && values.ContainsKey("User") && Convert.ToString(values["User"]) != "")
             {
                 taskFilter.User = Convert.ToString(values["User"]);
             }
             else
             {
-                if (this.cmbUsers.Disabled)
+                if (!Objects.UI.IsSuperUser(Session))
                 {
                     taskFilter.User = Convert.ToString(Session["UserLogin"]);
                 }
