@@ -72,8 +72,9 @@ namespace DALDARA.Forms.UserControls
         {
             Dictionary<string, string> values = new Dictionary<string, string>();
             string compoundPayee = Convert.ToString(dropPayee.Value);
-            values.Add("Payee", compoundPayee.Split('_')[0]);
-            values.Add("PayeeType", compoundPayee.Split('_')[1]);
+            string[] payeeParts = compoundPayee.Split('_');
+            values.Add("Payee", payeeParts[0]);
+            values.Add("PayeeType", payeeParts.Length > 1 ? payeeParts[1] : string.Empty);
             return values;
         }
         #endregion
