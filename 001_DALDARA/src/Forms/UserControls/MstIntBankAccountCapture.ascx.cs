@@ -128,8 +128,8 @@ namespace DALDARA.Forms.UserControls
         {
             // Determine if Mandatory Fields should be completed
             var ShouldValidate = (!string.IsNullOrEmpty(txtInterAddress.Text)
-                && !string.IsNullOrEmpty(txtInterNumber.Text)
-                && !string.IsNullOrEmpty(txtAccountAddress.Text));
+                || !string.IsNullOrEmpty(txtInterNumber.Text)
+                || !string.IsNullOrEmpty(txtInterName.Text));
 
             // Re-Validate TextField
 
