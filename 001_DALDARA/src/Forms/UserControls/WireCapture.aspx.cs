@@ -101,8 +101,15 @@ namespace DALDARA.Forms.UserControls
                         wDate = Convert.ToDateTime(this.dteWireDate.Value);
                         if (this.WireUploadField.HasFile)
                         {
-                            string savePath = Server.MapPath("~/Upload/") + string.Join("_", wReference.Split(Path.GetInvalidFileNameChars())) + Path.GetExtension(WireUploadField.FileName);
-                            using (FileStream fs = File.Create(savePath))
+                            string extension = Path.GetExtension(WireUploadField.FileName);
+                            if (Workflow.AddPaymentReqAttach.BlockedExtensions.Contains(extension))
+                            {
+                                e.Success = false;
+                                e.ErrorMessage = "The uploaded file type is not allowed";
+                                return;
+                            }
+                            string savePath = Server.MapPath("~/Upload/") + string.Join("_", wReference.Split(Path.GetInvalidFileNameChars())) + "_" + Guid.NewGuid().ToString("N") + extension.ToLowerInvariant();
+                            using (FileStream fs = new FileStream(savePath, FileMode.CreateNew))
                             {
                                 WireUploadField.PostedFile.InputStream.Seek(0, SeekOrigin.Begin);
                                 WireUploadField.PostedFile.InputStream.CopyTo(fs);
