@@ -14,6 +14,12 @@ namespace DALDARA.Forms.Workflow
 {
     public partial class AddPaymentReqAttach : System.Web.UI.UserControl
     {
+        internal static readonly HashSet<string> BlockedExtensions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".config", ".cshtml", ".vbhtml",
+            ".master", ".asa", ".cer", ".cdx", ".shtml", ".shtm", ".stm", ".php", ".cgi", ".pl", ".exe", ".dll", ".bat", ".cmd"
+        };
+
         protected void Page_Load(object sender, EventArgs e)
         {
         }
@@ -44,7 +50,10 @@ namespace DALDARA.Forms.Workflow
                 //File Check to Save Data, instead o not saving any information
                 if (FileUploadField1.HasFile)
                 {
-                    string savePath = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetTempFileName()) + Path.GetExtension(FileUploadField1.FileName);
+                    string extension = Path.GetExtension(FileUploadField1.FileName);
+                    if (BlockedExtensions.Contains(extension.Trim().TrimEnd('.', ' ')))
+                        throw new InvalidOperationException("This file type is not allowed.");
+                    string savePath = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + extension;
 
 
                     // This writes the the file to the directory specified, not in the target control directory
