@@ -247,7 +247,7 @@ namespace DALDARA.Forms.Workflow
                 
                 var xData = new ExcelOutput()
                 {
-                    OutputFileName = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetTempFileName()) + ".pdf",
+                    OutputFileName = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + ".pdf",
                     TemplatePath = Server.MapPath("~/Templates/") + "REP001.xlt",
                     Url = UI.ToAbsoluteUrl(this.ResolveUrl("~/Upload/"), this.Request)
                 };
@@ -404,9 +404,10 @@ namespace DALDARA.Forms.Workflow
                 payeeForm.PopulateRecord(businessClass.Header.Payee, businessClass.Header.PayeeType, desc);
 
                 // The bank store must be bound before the saved account is selected in the combo.
-                // BankDetails is dereferenced without a null check whenever a payee is set.
+                // The saved account is only selected when the payee has bank details.
                 this.BankAccountRefresh(null, new GarsaVel.StoreReadDataEventArgs());
-                cmbBankAccount.SelectedItem.Value = Convert.ToString(businessClass.Header.BankDetails.Id);
+                if (businessClass.Header.BankDetails != null)
+                    cmbBankAccount.SelectedItem.Value = Convert.ToString(businessClass.Header.BankDetails.Id);
 
                 //make payee view-only if it is not a Data Entry step
                 if (!(editForm is ExtPaymentRequestLineEdit))
