@@ -25,11 +25,12 @@ namespace DALDARA.Forms.Workflow
             {
                 ProgressRecord progressRecord;
 
-                do
+                progressRecord = session.GetObjectByKey<ProgressRecord>(Convert.ToString(e.ExtraParams["ProgressId"]));
+
+                if (progressRecord == null)
                 {
-                    progressRecord = session.GetObjectByKey<ProgressRecord>(Convert.ToString(e.ExtraParams["ProgressId"]));
+                    return;
                 }
-                while (progressRecord == null);
 
                 this.pbProgress.UpdateProgress((float)progressRecord.Percentage, progressRecord.Message);
 
@@ -84,7 +85,14 @@ namespace DALDARA.Forms.Workflow
 
             if (this.fuExcel.HasFile)
             {
-                parameters.ImportFile = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetTempFileName()) + Path.GetExtension(fuExcel.FileName);
+                if (AddPaymentReqAttach.BlockedExtensions.Contains(Path.GetExtension(fuExcel.FileName)))
+                {
+                    this.fuExcel.MarkInvalid("This file type is not allowed.");
+                    e.Success = true;
+                    return;
+                }
+
+                parameters.ImportFile = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + Path.GetExtension(fuExcel.FileName);
                 using (FileStream writeToFile = File.Create(parameters.ImportFile))
                 {
                     fuExcel.PostedFile.InputStream.Seek(0, System.IO.SeekOrigin.Begin);
@@ -103,7 +111,7 @@ namespace DALDARA.Forms.Workflow
                     return;
                 }
 
-                parameters.ZipFile = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetTempFileName()) + extension;
+                parameters.ZipFile = Server.MapPath("~/UploadTemp/") + Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + extension;
                 using (FileStream writeToFile = File.Create(parameters.ZipFile))
                 {
                     this.fuAttachments.PostedFile.InputStream.Seek(0, System.IO.SeekOrigin.Begin);
