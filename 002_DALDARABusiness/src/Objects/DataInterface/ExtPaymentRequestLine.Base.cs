@@ -55,7 +55,7 @@ namespace DALDARA.Business.Objects.DataInterface
                 {
                     // AttachCount ends one above the highest attachment Oid seen, so it can be
                     // used as the next number; with Oids 3 and 7 it becomes 8.
-                    if (att.Oid > AttachCount)
+                    if (att.Oid >= AttachCount)
                     {
                         AttachCount = att.Oid + 1;
                     }
