@@ -31,8 +31,8 @@ namespace DALDARA.Business.Objects.DataInterface
             // cast.
             this.LoadUser = ((WorkflowEngine.SystemObjects.Contact)(record.LoadUser)).Name;
             this.LoadDate = record.LoadDate;
-            // Status is always set to Active here, whatever status the record holds.
-            this.Status = XPO.RecordStatus.Active;
+            // Status is copied from the record.
+            this.Status = record.Status;
         }
 
         public string Id { get; set; }
