@@ -67,7 +67,7 @@ namespace DALDARA.Business.Objects
             List<Aspose.Pdf.Stamp> paidStamps = BuildPaidStamps(stampPath, paidDate);
             // One temp output path is shared by all attachments; it is overwritten per document
             // and removed in the finally block below.
-            string retPDF = UploadTemp + Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName()) + ".pdf";
+            string retPDF = UploadTemp + Path.GetFileNameWithoutExtension(System.IO.Path.GetRandomFileName()) + ".pdf";
             string failureMessage = string.Empty;
             foreach (Attachment attachment in attachments) {
                 // Matches any name ending in "PDF" in any case, with no dot check, so non-PDF
@@ -171,7 +171,7 @@ namespace DALDARA.Business.Objects
         /// </summary>
         public static List<AttachmentLine> GetAttachments(List<Attachment> attachments, ExtPaymentRequestLine line)
         {
-            if (line == null) {
+            if (line == null || line.Attachments == null) {
                 return new List<AttachmentLine>();
             }
             foreach (AttachmentLine attachLine in line.Attachments) {
