@@ -216,20 +216,20 @@ namespace Aspose.Cells
 
         internal int Row;
         internal int Column;
-        internal string Formula;
+        private string formula;
         internal object FormulaValue;
 
         public object Value
         {
             get { return Formula != null ? FormulaValue : value; }
-            set { this.value = value; Formula = null; }
+            set { this.value = value; formula = null; }
         }
         private object value;
 
-        public string R1C1Formula
+        public string Formula
         {
-            get { return Formula; }
-            set { Formula = value; FormulaValue = null; }
+            get { return formula; }
+            set { formula = value; FormulaValue = null; }
         }
 
         public string StringValue

@@ -263,10 +263,21 @@ namespace DALDARA.Business.Tests
             Assert.True(capture.AllowAttachEdit("loader"));
             capture.GetDescriptions(pastel);
             Assert.Null(capture.ValidateLines(pastel));
+            capture.CurrentLine = capture.Lines[0].Oid;
+            Attachment receipt = AttachmentAndAuditTests.Upload(data, "Receipt", ".txt", "receipt 9");
+            capture.AddAttachment(receipt);
             capture.AddLine(Line(pastel, "5000/HLT/VAC/SUP", 5, "Syringes"));
+            // the receipt uploaded to the first line is still offered to the new one
+            Assert.Equal(new[] { "New Attachment", "Receipt" }, capture.BuildAttachList().Select(i => i.Description));
             capture.GetDescriptions(pastel);
             Assert.Equal("Mismatch Errors:</br>Expected Manager: cmanager</br>Expected Programme: Health Programme</br>Expected Project: Rural Clinics</br>Please correct</br>"
                 + "</br>[Line No: 2 Manager: vnurse Programme: Health Programme Project: Vaccination Drive", capture.ValidateLines(pastel));
+            // the new line links the receipt too; the commit stores it once
+            capture.AddAttachmentLine(capture.GetAttachment(receipt.Oid));
+            capture.task.updateType = Update.COMPLETE;
+            Assert.Equal(0, capture.commit(new BackgroundWorker()));
+            using (UnitOfWork s = new UnitOfWork())
+                Assert.Equal(new[] { "Receipt" }, CurrentTask(s, request).Document.Attachments.Cast<DocumentAttach>().Select(a => a.Description));
 
             // a rejection at step 7 completes that task as Rejected, with its audit, so the resubmitted request has one open task
             Act(overLimit, "vnurse", Update.COMPLETE);

@@ -62,7 +62,7 @@ namespace DALDARA.Business.Processes
 
         /// <summary>
         /// Gives the line the next local id, makes it current and increments the counter. The
-        /// attachment list is then replaced with an empty one.
+        /// attachment list is created if it does not exist yet.
         /// </summary>
         public void AddLine(ExtPaymentRequestLine line)
         {
@@ -70,7 +70,7 @@ namespace DALDARA.Business.Processes
             Lines.Add(line);
             CurrentLine = line.Oid;
             NextLineId++;
-            Attachments = new List<Attachment>();
+            if (Attachments == null) { Attachments = new List<Attachment>(); }
         }
 
         public void PrepNewLine()
@@ -888,8 +888,8 @@ namespace DALDARA.Business.Processes
             // to 16 (zero-based), which are J15:J17 in A1 terms, and the total is written to row
             // index 17.
             var line2 = (15 + Lines.Count) - 1;
-            sheet.Cells[15 + Lines.Count - 1, 9].R1C1Formula = string.Format("SUM(J{0}:J{1})", 15, line2);
-            sheet.Cells[15 + Lines.Count - 1, 10].R1C1Formula = string.Format("SUM(K{0}:K{1})", 15, line2);
+            sheet.Cells[15 + Lines.Count - 1, 9].Formula = string.Format("=SUM(J{0}:J{1})", 15, line2);
+            sheet.Cells[15 + Lines.Count - 1, 10].Formula = string.Format("=SUM(K{0}:K{1})", 15, line2);
             // Moves down to the rows for the last update date and notes, which sit a fixed
             // distance below the totals in the template.
             line2 += 4;

@@ -332,7 +332,7 @@ namespace DALDARA.Business.XPO
         }
 
         /// <summary>
-        /// Queues attachments by status 1: request-level ones go on the parent request, line-level
+        /// Queues attachments by status 1: request-level ones go once on the parent request, line-level
         /// ones on this line. Request must already be set, or the request-level branch fails.
         /// </summary>
         public void CheckNewAttachments(List<Attachment> attachments, ExtPaymentRequestLine line)
@@ -346,7 +346,10 @@ namespace DALDARA.Business.XPO
                     {
                         Request.AttachmentsToBeAdded = new List<Attachment>();
                     }
-                    Request.AttachmentsToBeAdded.Add(attachment);
+                    if (!Request.AttachmentsToBeAdded.Contains(attachment))
+                    {
+                        Request.AttachmentsToBeAdded.Add(attachment);
+                    }
                 }
                 if (attachmentLine.StatusInt == 1)
                 {
