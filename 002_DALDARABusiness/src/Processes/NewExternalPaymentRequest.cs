@@ -525,6 +525,11 @@ namespace DALDARA.Business.Processes
                         string[] attachments = attach.Split(new char[] { '|' });
                         foreach (string attachment in attachments)
                         {
+                            if (attachment.Split('\\', '/').Contains(".."))
+                            {
+                                errorLog.AppendLine(string.Format("The attachment {0} is not a valid file name - Line {1}", attachment, lineNum));
+                                continue;
+                            }
                             if (!File.Exists(parameters.WorkingDirectory + "\\" + attachment))
                             {
                                 errorLog.AppendLine(string.Format("The attachment {0} cannot be Found - Line {1}", attachment, lineNum));
@@ -533,7 +538,7 @@ namespace DALDARA.Business.Processes
                             Attachment existing = request.Attachments.Find(m => m.Description == attachment);
                             if(existing == null)
                             {
-                                string newFileName = parameters.TempUploadPath + "\\" + System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName()) + System.IO.Path.GetExtension(attachment);
+                                string newFileName = parameters.TempUploadPath + "\\" + System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetRandomFileName()) + System.IO.Path.GetExtension(attachment);
                                 File.Copy(parameters.WorkingDirectory + "\\" + attachment, newFileName, true);
                                 existing = new Attachment();
                                 existing.StatusInt = 1;
