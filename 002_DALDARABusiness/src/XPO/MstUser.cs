@@ -36,9 +36,12 @@ namespace DALDARA.Business.XPO
         protected override void OnDeleted()
         {
             base.OnDeleted();
-            foreach (MstIntBankAccount account in bankCollection)
+            if (this.bankCollection != null)
             {
-                account.Delete();
+                foreach (MstIntBankAccount account in bankCollection)
+                {
+                    account.Delete();
+                }
             }
         }
 
