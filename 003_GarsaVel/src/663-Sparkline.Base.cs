@@ -46,8 +46,8 @@ namespace GarsaVel
         public SparklineBase() {
             this.SuspendBinding();
             this.DisableTooltips = false;
-            // This assigns the four-character text "null", not a C# null reference.
-            this.HighlightColor = "null";
+            // This assigns a C# null reference, not the four-character text "null".
+            this.HighlightColor = null;
             // A lighten amount of 0.1 moves a datapoint's highlight color 10% of the way towards
             // white.
             this.HighlightLighten = 0.1;
