@@ -41,12 +41,10 @@ namespace GarsaVel
             switch (listener.EventName)
             {
                 case "click":
-                    // This replaces the menu click signature of menu, item, e, eOpts with eOpts
-                    // only.
-                    listener.FnParams = "eOpts";
+                    listener.FnParams = "menu,item,e,eOpts";
                     break;
                 case "select":
-                    listener.FnParams = "eOpts";
+                    listener.FnParams = "item,color,eOpts";
                     break;
                 default:
                     base.SetListenerFnParameters(listener);
