@@ -38,7 +38,7 @@ namespace GarsaVel.Core.Serializers
             this.Serialize("callback", model.Callback, defaults.Callback, ctx);
             this.Serialize("currentIteration", model.CurrentIteration, defaults.CurrentIteration, ctx);
             this.Serialize("delay", model.Delay, defaults.Delay, ctx);
-            this.Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx);
+            this.Serialize("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, false, null, null, true);
             this.Serialize("duration", model.Duration, defaults.Duration, ctx);
             this.Serialize("dynamic", model.Dynamic, defaults.Dynamic, ctx);
             this.Serialize("easing", model.Easing, defaults.Easing, ctx);
@@ -48,7 +48,7 @@ namespace GarsaVel.Core.Serializers
             this.Serialize("isObservable", model.IsObservable, defaults.IsObservable, ctx);
             this.Serialize("iterations", model.Iterations, defaults.Iterations, ctx);
             this.Serialize("keyframes", model.Keyframes, defaults.Keyframes, ctx);
-            this.Serialize("listeners", model.Listeners, defaults.Listeners, ctx);
+            this.Serialize("listeners", model.Listeners, defaults.Listeners, ctx, false, null, null, true);
             this.Serialize("paused", model.Paused, defaults.Paused, ctx);
             this.Serialize("remove", model.Remove, defaults.Remove, ctx);
             this.Serialize("reverse", model.Reverse, defaults.Reverse, ctx);
@@ -73,8 +73,8 @@ namespace GarsaVel.Core.Serializers
             await this.SerializeAsync("callback", model.Callback, defaults.Callback, ctx);
             await this.SerializeAsync("currentIteration", model.CurrentIteration, defaults.CurrentIteration, ctx);
             await this.SerializeAsync("delay", model.Delay, defaults.Delay, ctx);
-            // Unlike the blocking path, directEvents and listeners pass extra arguments here, so
-            // their async output can differ from the blocking output.
+            // As in the blocking path, directEvents and listeners pass extra arguments here, so
+            // their async output matches the blocking output.
             await this.SerializeAsync("directEvents", model.DirectEvents, defaults.DirectEvents, ctx, false, null, null, true);
             await this.SerializeAsync("duration", model.Duration, defaults.Duration, ctx);
             await this.SerializeAsync("dynamic", model.Dynamic, defaults.Dynamic, ctx);
