@@ -29,12 +29,12 @@ namespace GarsaVel.Core.Serializers
 		{
 			await base.SerializePropertiesAsync(model, defaults, ctx);
 			await this.SerializeAsync("application", model.Application, defaults.Application, ctx);
-			// The async calls unwrap models, refs, stores and views through .Value, unlike the
-			// sync calls. A null wrapper passes null.
-			await this.SerializeAsync("models", model.Models?.Value, defaults.Models?.Value, ctx);
-			await this.SerializeAsync("refs", model.Refs?.Value, defaults.Refs?.Value, ctx);
-			await this.SerializeAsync("stores", model.Stores?.Value, defaults.Stores?.Value, ctx);
-			await this.SerializeAsync("views", model.Views?.Value, defaults.Views?.Value, ctx);
+			// The async calls pass models, refs, stores and views as wrappers, like the
+			// sync calls.
+			await this.SerializeAsync("models", model.Models, defaults.Models, ctx);
+			await this.SerializeAsync("refs", model.Refs, defaults.Refs, ctx);
+			await this.SerializeAsync("stores", model.Stores, defaults.Stores, ctx);
+			await this.SerializeAsync("views", model.Views, defaults.Views, ctx);
 		}
 	}
 }
