@@ -44,8 +44,8 @@ namespace GarsaVel.Core.Serializers
             // Schema is unwrapped only when present, so a null Schema is compared as null instead
             // of failing on Value.
             this.Serialize("schema", model.Schema?.Value, defaults.Schema?.Value, ctx);
-            // The extra true argument changes how session is written in this path only; the async
-            // path passes no such flag.
+            // The extra true argument changes how session is written; the async path passes the
+            // same flag.
             this.Serialize("session", model.Session, defaults.Session, ctx, true);
             this.Serialize("stores", model.Stores, defaults.Stores, ctx);
             this.Serialize("view", model.View, defaults.View, ctx);
@@ -62,7 +62,7 @@ namespace GarsaVel.Core.Serializers
             await this.SerializeAsync("links", model.Links, defaults.Links, ctx);
             await this.SerializeAsync("parent", model.Parent, defaults.Parent, ctx);
             await this.SerializeAsync("schema", model.Schema?.Value, defaults.Schema?.Value, ctx);
-            await this.SerializeAsync("session", model.Session, defaults.Session, ctx);
+            await this.SerializeAsync("session", model.Session, defaults.Session, ctx, true);
             await this.SerializeAsync("stores", model.Stores, defaults.Stores, ctx);
             await this.SerializeAsync("view", model.View, defaults.View, ctx);
         }
