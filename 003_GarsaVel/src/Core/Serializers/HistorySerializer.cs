@@ -9,9 +9,9 @@ namespace GarsaVel.Core.Serializers
     public class HistorySerializer<TModel> : ExtModelSerializer<TModel> where TModel : History
     {
         /// <summary>
-        /// A fresh History supplies the defaults; "as TModel" yields null for a subclass TModel.
+        /// A fresh History supplies the defaults; a subclass TModel is created through its parameterless constructor.
         /// </summary>
-        public HistorySerializer() : this(new History() as TModel)
+        public HistorySerializer() : this(new History() as TModel ?? System.Activator.CreateInstance<TModel>())
         {
         }
 
