@@ -136,10 +136,10 @@ namespace GarsaVel.Core.TagHelpers
     /// A tag helper for the 'hasOnes' array property.<para>Configuration parameters to create an associated hasOne relation for static OOP Model classes.</para>
     /// </summary>
     [RestrictChildren("ext-hasOneDataSchema")]
-    [HtmlTargetElement("hasOne", ParentTag = "ext-model")]
-    [HtmlTargetElement("hasOne", ParentTag = "ext-treeModel")]
-    [HtmlTargetElement("hasOne", ParentTag = "ext-validation")]
-    [HtmlTargetElement("hasOne", ParentTag = "ext-property")]
+    [HtmlTargetElement("hasOnes", ParentTag = "ext-model")]
+    [HtmlTargetElement("hasOnes", ParentTag = "ext-treeModel")]
+    [HtmlTargetElement("hasOnes", ParentTag = "ext-validation")]
+    [HtmlTargetElement("hasOnes", ParentTag = "ext-property")]
     public class ModelHasOnePropertyArrayTagHelper : ExtModelPropertyArrayTagHelper<HasOneDataSchema>
     {
         /// <summary>
