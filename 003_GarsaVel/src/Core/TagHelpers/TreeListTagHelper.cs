@@ -8,9 +8,9 @@ using System.Linq;
 namespace GarsaVel.Core.TagHelpers
 {
     /// <summary>
-    /// Matched only inside an owner tag, so a tree list nests here as a tree item's owner.
+    /// Matched wherever the tag appears, including inside an owner tag, so a tree list can also nest as a tree item's owner.
     /// </summary>
-    [HtmlTargetElement("ext-treeList", ParentTag = "owner")]
+    [HtmlTargetElement("ext-treeList")]
     public class TreeListTagHelper : TreeListTagHelper<GarsaVel.TreeList>
     {
         public TreeListTagHelper(IExtCtx extCtx) : base(extCtx) {}
