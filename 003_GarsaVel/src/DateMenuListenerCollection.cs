@@ -38,9 +38,7 @@ namespace GarsaVel
             switch (listener.EventName)
             {
                 case "select":
-                    // select is mapped to eOpts alone, so the handler declares no other named
-                    // parameter.
-                    listener.FnParams = "eOpts";
+                    listener.FnParams = "item,date,eOpts";
                     break;
                 default:
                     base.SetListenerFnParameters(listener);
