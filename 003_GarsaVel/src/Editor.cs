@@ -131,7 +131,8 @@ namespace GarsaVel
                 yield return item;
             }
 
-            // Both items are yielded even when unset, so consumers must tolerate null entries.
+            // All three items are yielded even when unset, so consumers must tolerate null entries.
+            yield return Field;
             yield return Value;
             yield return ParentEl;
         }
