@@ -32,7 +32,7 @@ namespace GarsaVel
 			this.FocusCls = "form-focus";
             this.LiquidLayout = true;
             this.MaskOnDisable = false;
-			this.Publishes = "[\'rawValue\', \'value\', \'dirty\'";
+			this.Publishes = "[\'rawValue\', \'value\', \'dirty\']";
 			this.ShrinkWrap = true;
 			this.ActiveErrorsTpl = "undefined";
 			this.AriaErrorText = "Input error. {0}.";
@@ -1140,7 +1140,7 @@ namespace GarsaVel
 
         public void SetFieldStyle(JsFunction style)
         {
-			this.InvokeSetterMethod<Union<string, JsObject<string>, object>>("setFieldStyle", "fieldStyle", Union<string, JsObject<string>, object>.Create((string)style));
+			this.InvokeSetterMethod<Union<string, JsObject<string>, object>>("setFieldStyle", "fieldStyle", Union<string, JsObject<string>, object>.Create((object)style));
 		}
 		#endregion
 		#region SetReadOnly(bool)
