@@ -60,9 +60,9 @@ namespace GarsaVel
                     listener.FnParams = "item,html,eOpts";
                     break;
                 case "blur":
-                    // Blur, focus and specialkey handlers get only eOpts, with no item or event
-                    // object, unlike the key events of the field base.
-                    listener.FnParams = "eOpts";
+                    // Blur, focus and specialkey handlers get the editor, the event object and
+                    // eOpts, like the key events of the field base.
+                    listener.FnParams = "item,event,eOpts";
                     break;
                 case "change":
                     listener.FnParams = "item,newValue,oldValue,eOpts";
@@ -75,7 +75,7 @@ namespace GarsaVel
                     listener.FnParams = "item,sourceEdit,eOpts";
                     break;
                 case "focus":
-                    listener.FnParams = "eOpts";
+                    listener.FnParams = "item,event,eOpts";
                     break;
                 case "initialize":
                     listener.FnParams = "item,eOpts";
@@ -84,7 +84,7 @@ namespace GarsaVel
                     listener.FnParams = "item,html,eOpts";
                     break;
                 case "specialkey":
-                    listener.FnParams = "eOpts";
+                    listener.FnParams = "item,e,eOpts";
                     break;
                 case "sync":
                     listener.FnParams = "item,html,eOpts";
