@@ -1027,10 +1027,9 @@ namespace GarsaVel
 
         public Panel AddBodyCls(string[] cls)
         {
-            // The array itself is passed as the argument list, so each class name goes as a
-            // separate argument. The single-string overload wraps its value in a one-element
-            // array.
-            base.InvokeMethod("addBodyCls", cls);
+            // The array is wrapped as a single argument, so all class names go together. The
+            // single-string overload wraps its value in a one-element array too.
+            base.InvokeMethod("addBodyCls", new object[] { cls });
             return this;
         }
 
@@ -1047,9 +1046,9 @@ namespace GarsaVel
 
         public void AddTool(Tool[] tools)
         {
-            // Each tool in the array goes as its own argument. The single-tool overload sends one
+            // The whole array goes as one argument. The single-tool overload also sends one
             // argument.
-            base.InvokeMethod("addTool", tools);
+            base.InvokeMethod("addTool", new object[] { tools });
         }
 
         protected void AddTools()
@@ -1138,8 +1137,8 @@ namespace GarsaVel
         }
 
         /// <summary>
-        /// The union overload is hidden from IntelliSense. Unlike AddTool(Tool[]), the Component[]
-        /// overload passes the array as one argument after pos.
+        /// The union overload is hidden from IntelliSense. The Component[] overload passes the
+        /// array as one argument after pos.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public void InsertDocked(double pos, Union<Component, Component[]> items)
@@ -1187,7 +1186,7 @@ namespace GarsaVel
 
         public Panel RemoveBodyCls(string[] cls)
         {
-            base.InvokeMethod("removeBodyCls", cls);
+            base.InvokeMethod("removeBodyCls", new object[] { cls });
             return this;
         }
 
