@@ -1,8 +1,8 @@
 namespace GarsaVel
 {
 	/// <summary>
-	/// VBox layout model. It inherits Vertical set to false from BoxLayout because this constructor
-	/// does not change it.
+	/// VBox layout model. Its default constructor sets Vertical to true, overriding the false
+	/// inherited from BoxLayout.
 	/// </summary>
 	public class VBoxLayout : BoxLayout
 	{
@@ -26,6 +26,7 @@ namespace GarsaVel
 
 		public VBoxLayout()
 		{
+			Vertical = true;
 		}
 
 		
