@@ -21,7 +21,7 @@ namespace GarsaVelDynamicButton
                 // ViewState on the first load; an empty list throws here.
                 StatusButtonId = Buttons[0].Id;
                 //初始化User的菜单权限
-                List<MyButton> ButtonList = MyButton.ButtonList.FindAll(p => p.ParentId == -1);
+                List<MyButton> ButtonList = Buttons.FindAll(p => p.ParentId == -1);
                 foreach (MyButton b in ButtonList)
                 {
                     GarsaVel.Button btn = new GarsaVel.Button();
