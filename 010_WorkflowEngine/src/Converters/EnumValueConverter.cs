@@ -23,7 +23,8 @@ namespace WorkflowEngine.Converters
         public override object ConvertFromStorageType(object value)
         {
              // Enum.Parse accepts both a name and a numeric string, so the stored int parses back;
-             // a null value throws ArgumentNullException.
+             // a null value is returned as null without parsing.
+             if (value == null) return null;
              object e = Enum.Parse(typeof(T), Convert.ToString(value), false);
 
              if (e == null) return null;
