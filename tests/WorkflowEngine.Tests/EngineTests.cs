@@ -117,16 +117,29 @@ namespace WorkflowEngine.Tests
         {
             using (UnitOfWork s = new UnitOfWork())
             {
-                DateTime begin = DateTime.Today.AddHours(16);
+                Func<DateTime, bool> dayOff = d => d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday || (d == data.Holiday && d.Year == DateTime.Today.Year);
+                DateTime day = DateTime.Today;
+                while (dayOff(day))
+                    day = day.AddDays(1);
+                DateTime begin = day.AddHours(16);
                 Assert.Equal(begin.AddMinutes(30), SLAEngine.calcBusinessDay(s, begin, 30));
                 Assert.Null(SLAEngine.calcBusinessDay(s, begin, 0));
 
-                // 60 minutes are left today (day ends 17:00); the other 60 fall on the next working
+                // 60 minutes are left that day (day ends 17:00); the other 60 fall on the next working
                 // day, which is not a weekend day and not the holiday.
-                DateTime next = DateTime.Today.AddDays(1);
-                while (next.DayOfWeek == DayOfWeek.Saturday || next.DayOfWeek == DayOfWeek.Sunday || (next == data.Holiday && next.Year == DateTime.Today.Year))
+                DateTime next = day.AddDays(1);
+                while (dayOff(next))
                     next = next.AddDays(1);
                 Assert.Equal(next.AddHours(9), SLAEngine.calcBusinessDay(s, begin, 120));
+                // An evening assignment, or one on a Saturday, starts counting at the next opening.
+                Assert.Equal(next.AddHours(9), SLAEngine.calcBusinessDay(s, day.AddHours(19), 60));
+                int span = Convert.ToInt32((next.AddHours(10) - day.AddHours(19)).TotalMinutes);
+                Assert.Equal(new[] { 120, span - 120 }, SLAEngine.calcTimeSplit(s, day.AddHours(19), next.AddHours(10)));
+                DateTime saturday = day.AddDays(DayOfWeek.Saturday - day.DayOfWeek);
+                DateTime monday = saturday.AddDays(2);
+                while (dayOff(monday))
+                    monday = monday.AddDays(1);
+                Assert.Equal(monday.AddHours(9), SLAEngine.calcBusinessDay(s, saturday.AddHours(10), 60));
                 if (data.Holiday.Year == DateTime.Today.Year)
                     Assert.True(SLAEngine.isDayOff(s, data.Holiday));
 

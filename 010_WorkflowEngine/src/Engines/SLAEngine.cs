@@ -76,8 +76,8 @@ namespace WorkflowEngine.Engines
             TimeSpan interval = endDate.Subtract(beginTime);
 
             int totalNonWorkTime = Convert.ToInt32(interval.TotalMinutes);
-            int totalWorkTime = 0;
-            int tempWorkTime = totalNonWorkTime;
+            int tempWorkTime = Math.Max(0, Math.Min(totalNonWorkTime, workTime));
+            int totalWorkTime = totalNonWorkTime - tempWorkTime;
 
             while (true)
             {
@@ -90,7 +90,7 @@ namespace WorkflowEngine.Engines
                 }
                 else
                 {
-                    tempWorkTime += nonWorkingTime;
+                    totalWorkTime += nonWorkingTime;
                     break;
                 }
 
@@ -105,7 +105,10 @@ namespace WorkflowEngine.Engines
                 }
                 else
                 {
-                    tempWorkTime += nonWorkingTime;
+                    if (isDayOff(session, tempBeginDate))
+                        totalWorkTime += nonWorkingTime;
+                    else
+                        tempWorkTime += nonWorkingTime;
                     break;
                 }
             }
@@ -153,17 +156,18 @@ namespace WorkflowEngine.Engines
             DateTime begin = new DateTime(beginDate.Year, beginDate.Month, beginDate.Day, beginDate.Hour, beginDate.Minute, beginDate.Second);
             int timeRemaining = businessMinutes;
 
-            // Compares against today's closing time, not the closing time on beginDate.
-            if (beginDate.AddMinutes(businessMinutes) <= businessDayEnd)
+            // Compares against the closing time on beginDate.
+            DateTime dayEnd = new DateTime(begin.Year, begin.Month, begin.Day, endHour, endMinute, 0);
+            if (!isDayOff(session, begin) && beginDate.AddMinutes(businessMinutes) <= dayEnd)
                 return beginDate.AddMinutes(businessMinutes);
 
-            if (beginDate > businessDayEnd)
-                return beginDate.AddMinutes(businessMinutes);
+            if (beginDate > dayEnd || isDayOff(session, begin))
+                beginDate = dayEnd;
 
-            TimeSpan todayLength = businessDayEnd.Subtract(beginDate);
+            TimeSpan todayLength = dayEnd.Subtract(beginDate);
             int minutesInDay = Convert.ToInt32(todayLength.TotalMinutes);
             timeRemaining -= minutesInDay;
-            begin = begin.AddMinutes(minutesInDay);
+            begin = dayEnd;
 
             while (timeRemaining > 0)
             {
