@@ -50,9 +50,9 @@ namespace WorkflowEngine.InfoObjects
         public String getUser()
         {
             // When userId is not positive and no user was loaded, userObject is still null here,
-            // so this line throws.
+            // so no user is returned.
             if (userId <= 0 || userObject != null)
-                return Convert.ToString(userObject.LoginCode);
+                return userObject == null ? null : Convert.ToString(userObject.LoginCode);
 
             // Loads the user once through the default session and caches it for later calls.
             userObject = Session.DefaultSession.GetObjectByKey<User>(userId);
