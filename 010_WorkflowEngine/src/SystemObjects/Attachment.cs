@@ -345,7 +345,7 @@ namespace WorkflowEngine.SystemObjects
             this.progressObject = progObject;
 
             //create random temporary file name on local pc
-            string tempFileLocal = System.IO.Path.GetTempFileName() + extension;
+            string tempFileLocal = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName()) + extension;
 
             if (attachInfo.ConnectType == AttachmentInfo.servertype.web)
                 return downloadAttachmentHttp(folder, tempFileLocal);
@@ -388,13 +388,7 @@ namespace WorkflowEngine.SystemObjects
                     while (true)
                     {
                         // Read data (at most 2048 bytes at a time)
-                        try
-                        {
-                            bytesRead = inStream.Read(buf, 0, buf.Length);
-                        }
-                        catch
-                        {
-                        }
+                        bytesRead = inStream.Read(buf, 0, buf.Length);
 
                         // Zero bytes read means the end of the response stream.
                         if (bytesRead == 0)
@@ -474,10 +468,11 @@ namespace WorkflowEngine.SystemObjects
 
             // GetResponse throws WebException for error status codes. This check also rejects
             // other non-200 successes such as 201.
-            HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
-
-            if (resp.StatusCode != HttpStatusCode.OK)
-                throw new Exception("OK message not received from server");
+            using (HttpWebResponse resp = (HttpWebResponse)request.GetResponse())
+            {
+                if (resp.StatusCode != HttpStatusCode.OK)
+                    throw new Exception("OK message not received from server");
+            }
 
             // Only the HTTP path marks the attachment uploaded. The FTP path leaves Status
             // unchanged.
@@ -529,10 +524,11 @@ namespace WorkflowEngine.SystemObjects
                 HttpWebRequest request = (HttpWebRequest)WorkflowEngine.Engines.ProxyEngine.setHTTPProxy(strUrl);
                 request.Method = "GET";
 
-                HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
-
-                if (resp.StatusCode != HttpStatusCode.OK)
-                    throw new Exception("OK message not received from server");
+                using (HttpWebResponse resp = (HttpWebResponse)request.GetResponse())
+                {
+                    if (resp.StatusCode != HttpStatusCode.OK)
+                        throw new Exception("OK message not received from server");
+                }
             }
         }
 
