@@ -219,6 +219,9 @@ namespace WorkflowEngine.SystemObjects
             if (ud.Count == 0)
                 return GetDefaultManager();
 
+            if (ud[0].Manager == null)
+                return GetDefaultManager();
+
             return ud[0].Manager.loginCode;
         }
 
