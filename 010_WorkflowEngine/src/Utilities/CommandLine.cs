@@ -45,12 +45,9 @@ namespace WorkflowEngine.Utilities
             }
             break;
           case 2:
-            index = strArray[1];
             if (index != null && !stringDictionary.ContainsKey(index))
-            {
               stringDictionary.Add(index, "true");
-              break;
-            }
+            index = strArray[1];
             break;
           case 3:
             if (index != null && !stringDictionary.ContainsKey(index))
@@ -65,6 +62,8 @@ namespace WorkflowEngine.Utilities
             break;
         }
       }
+      if (index != null && !stringDictionary.ContainsKey(index))
+        stringDictionary.Add(index, "true");
       return stringDictionary;
     }
 
