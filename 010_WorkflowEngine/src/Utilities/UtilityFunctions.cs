@@ -179,9 +179,7 @@ namespace WorkflowEngine.Utilities
 			HttpWebRequest httpWebRequest;
 			System.IO.Stream input = null, output = null;
 			HttpWebResponse httpWebResponse = null;
- 			// GetTempFileName creates an empty file; the returned path is that name with the
- 			// extension appended, so it names a second file.
- 			string targetURL = Path.GetTempFileName() + "." + ext;
+ 			string targetURL = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "." + ext;
 
 			using(System.Net.WebClient cnt = new System.Net.WebClient())
 			{
@@ -196,13 +194,7 @@ namespace WorkflowEngine.Utilities
 					byte[] bytes = new byte[2048];
 					while(true)
 					{
-						try
-						{
-							bytesRead = input.Read(bytes, 0, bytes.Length);
-						}
-						catch {} //No error Checking, Just try again
-						// A failed read leaves bytesRead at its previous value, so those previous
-						// bytes are written again.
+						bytesRead = input.Read(bytes, 0, bytes.Length);
 						if (bytesRead <= 0)
 							break;
 	
@@ -329,9 +321,8 @@ namespace WorkflowEngine.Utilities
             if (collection.Count == 0)
                 return;
 
-            // Removing while i increases shifts the next object into the current slot, so it is
-            // skipped by the next step.
-            for (int i = 0; i < collection.Count; i++)
+            // Walking from the end, removing an object does not shift those still to be visited.
+            for (int i = collection.Count - 1; i >= 0; i--)
             {
                 object value = collection[i];
 
