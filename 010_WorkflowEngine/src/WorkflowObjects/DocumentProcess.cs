@@ -160,12 +160,13 @@ namespace WorkflowEngine.WorkflowObjects
       {
           this.CancelDate = DateTime.Now;
 
-          // Only tasks with Status 1 are cancelled. The filter stays on Tasks after this method
-          // returns.
+          // Only tasks with Status 1 are cancelled. The filter is removed from Tasks once they
+          // are cancelled.
           this.Tasks.Filter = DevExpress.Data.Filtering.CriteriaOperator.Parse("Status = 1");
           foreach (DocumentTask t in this.Tasks){
               workObject.cancelTask(t, progressObject);
           }
+          this.Tasks.Filter = null;
           
           // This is read after the tasks are cancelled. CurrentTask must still hold at least one
           // task.
@@ -295,7 +296,7 @@ namespace WorkflowEngine.WorkflowObjects
           DocumentAttach att = null;
 
           //Update Filter
-          this.Attachments.Filter = DevExpress.Data.Filtering.CriteriaOperator.Parse("UploadDate = '" + uploadDateTime + "' AND UploadUser.Id = " + userId);
+          this.Attachments.Filter = DevExpress.Data.Filtering.CriteriaOperator.Parse("UploadDate = ? AND UploadUser.Id = ?", uploadDateTime, userId);
 
           if (this.Attachments.Count > 0) { att = this.Attachments[0]; }
 
