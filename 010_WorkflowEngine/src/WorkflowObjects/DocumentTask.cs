@@ -711,7 +711,7 @@ namespace WorkflowEngine.WorkflowObjects
 
             // Document audits that point at this task are removed first, then the task's own
             // audits and extensions, and the task itself last.
-            XPCollection<DocumentAudit> docAudits = new XPCollection<DocumentAudit>(CriteriaOperator.Parse("Task = " + this.Oid));
+            XPCollection<DocumentAudit> docAudits = new XPCollection<DocumentAudit>(this.Session, CriteriaOperator.Parse("Task = " + this.Oid));
             if (docAudits.Count > 0)
                 UtilityFunctions.DeleteCollection<DocumentAudit>(docAudits);                            
 
