@@ -247,7 +247,7 @@ namespace WorkflowEngine.WorkflowObjects
             }
             set
             {
-                SetPropertyValue<WorkflowProcess>("Process", ref processId, value);
+                SetPropertyValue<WorkflowProcess>("ProcessId", ref processId, value);
             }
         }
     }
