@@ -71,17 +71,15 @@ namespace GarsaVelDynamicButton
             // Only direct children of the clicked button are returned, taken from the user's list
             // so unpermitted actions never appear.
             List<MyButton> childButtons = Buttons.FindAll(b=>b.ParentId==id);
-            List<MyButton> List11 = childButtons.FindAll(b => b.ButtonType == ButtonType.GroupCommand);
-            MyButton[] GroupCommandButtons = List11.ToArray();
-            List<MyButton> List12 = childButtons.FindAll(b => b.ButtonType == ButtonType.Command);
-            MyButton[] CommandButtons = List12.ToArray();
-            var ss2 = new
+            MyButton[] GroupCommandButtons = childButtons.FindAll(b => b.ButtonType == ButtonType.GroupCommand).ToArray();
+            MyButton[] CommandButtons = childButtons.FindAll(b => b.ButtonType == ButtonType.Command).ToArray();
+            var response = new
             {
                 status = status.ToString(),
                 GroupCommandButtons = GroupCommandButtons,
                 CommandButtons = CommandButtons
             };
-            return JSON.Serialize(ss2);
+            return JSON.Serialize(response);
             
         }
 
@@ -93,8 +91,8 @@ namespace GarsaVelDynamicButton
                 {
                     List<MyUser> userList = MyUser.UsersList;
                     // Throws NullReferenceException when no user element matches UserName.
-                    List<MyButton> blist = userList.Find(u => u.Name == UserName).Buttons;
-                    ViewState["Buttons"] = blist;
+                    List<MyButton> userButtons = userList.Find(u => u.Name == UserName).Buttons;
+                    ViewState["Buttons"] = userButtons;
                     return (List<MyButton>)ViewState["Buttons"];
                 }
                 else

@@ -15,7 +15,7 @@ namespace DALDARA.Forms.Workflow
 {
 	public partial class ExtPaymentRequestLineEdit : System.Web.UI.UserControl
 	{
-		#region Websction Designer Definition
+		#region Web Form Designer Definition
 
 		public CurrencyCapture currencyForm;
 

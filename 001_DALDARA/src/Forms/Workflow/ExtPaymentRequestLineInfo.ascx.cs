@@ -13,7 +13,7 @@ namespace DALDARA.Forms.Workflow
 {
 	public partial class ExtPaymentRequestLineInfo : System.Web.UI.UserControl
 	{
-		#region Websction Designer Definition
+		#region Web Form Designer Definition
 
 		public DALDARA.Forms.UserControls.CurrencyInfo currencyForm;
 
