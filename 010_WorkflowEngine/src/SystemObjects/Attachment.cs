@@ -366,8 +366,7 @@ namespace WorkflowEngine.SystemObjects
             Stream outStream = null;
             Stream inStream = null;
 
-            System.Net.HttpWebResponse a_Response = null;
-            string a_tmpFileName = fileName;
+            System.Net.HttpWebResponse response = null;
             using (System.Net.WebClient webClient = new System.Net.WebClient())
             {
                 try
@@ -375,11 +374,11 @@ namespace WorkflowEngine.SystemObjects
                     HttpWebRequest request = (HttpWebRequest)WorkflowEngine.Engines.ProxyEngine.setHTTPProxy(strUrl);
                     request.Method = "GET";
 
-                    a_Response = (HttpWebResponse)request.GetResponse();
+                    response = (HttpWebResponse)request.GetResponse();
 
-                    inStream = a_Response.GetResponseStream();
+                    inStream = response.GetResponseStream();
 
-                    outStream = new System.IO.FileStream(a_tmpFileName, System.IO.FileMode.Create,
+                    outStream = new System.IO.FileStream(fileName, System.IO.FileMode.Create,
                                 System.IO.FileAccess.Write, System.IO.FileShare.None);
 
                     int bytesRead = 0;
@@ -399,15 +398,15 @@ namespace WorkflowEngine.SystemObjects
                         // Write the data to the local file
                         outStream.Write(buf, 0, bytesRead);
                     }
-                    return a_tmpFileName;
+                    return fileName;
                 }
                 finally
                 {
                     if (outStream != null)
                         outStream.Close();
                     // Closing the response also releases its response stream.
-                    if (a_Response != null)
-                        a_Response.Close();
+                    if (response != null)
+                        response.Close();
                 }
             }
         }
