@@ -19,9 +19,9 @@ namespace WorkflowEngine.Engines
 
     public static User getProfile(Session session, string loginCode)
     {
-      BinaryOperator criteria1 = new BinaryOperator("LoginCode", (object) loginCode, BinaryOperatorType.Equal);
-      XPCollection<User> xpCollection = new XPCollection<User>(session, (CriteriaOperator) criteria1, new SortProperty[0]);
-      return ((XPBaseCollection) xpCollection).Count != 1 ? (User) null : xpCollection[0];
+      BinaryOperator criteria = new BinaryOperator("LoginCode", loginCode, BinaryOperatorType.Equal);
+      XPCollection<User> xpCollection = new XPCollection<User>(session, criteria, new SortProperty[0]);
+      return xpCollection.Count != 1 ? null : xpCollection[0];
     }
 
     public static string getName(Session session, string loginCode)
@@ -52,7 +52,7 @@ namespace WorkflowEngine.Engines
 
     public static User getDepartmentManager(string deptId)
     {
-      return (User) null;
+      return null;
     }
 
     public static XPCollection<UserRole> getUserRoles(Session session)
@@ -63,32 +63,32 @@ namespace WorkflowEngine.Engines
     public static UserRole getUserRole(Session session, string roleString)
     {
       XPCollection<UserRole> userRoles = SecurityEngine.getUserRoles(session);
-      if (((XPBaseCollection) userRoles).Count > 0)
+      if (userRoles.Count > 0)
       {
-        ((XPBaseCollection) userRoles).Criteria = CriteriaOperator.Parse("Description = ?", (object) roleString);
-        if (((XPBaseCollection) userRoles).Count > 0)
+        userRoles.Criteria = CriteriaOperator.Parse("Description = ?", roleString);
+        if (userRoles.Count > 0)
           return userRoles[0];
       }
-      return (UserRole) null;
+      return null;
     }
 
     public static XPCollection<User> getUsersInDepartment(Session session, CompanyListParam department)
     {
-      return new XPCollection<User>(session, CriteriaOperator.Parse(string.Format("Departments[Department = {0}]", (object) department.Id)), new SortProperty[0]);
+      return new XPCollection<User>(session, CriteriaOperator.Parse(string.Format("Departments[Department = {0}]", department.Id)), new SortProperty[0]);
     }
 
     public static XPCollection<User> getUsersInUserDepartment(User currentUser)
     {
-      XPCollection<User> xpCollection = new XPCollection<User>(((PersistentBase) currentUser).Session, false);
-      foreach (UserDepartment department1 in (XPBaseCollection) currentUser.Departments)
+      XPCollection<User> xpCollection = new XPCollection<User>(currentUser.Session, false);
+      foreach (UserDepartment userDepartment in (XPBaseCollection) currentUser.Departments)
       {
-        CompanyListParam department = department1.Department;
-        foreach (User user in (XPBaseCollection) SecurityEngine.getUsersInDepartment(((PersistentBase) currentUser).Session, department))
+        CompanyListParam department = userDepartment.Department;
+        foreach (User user in (XPBaseCollection) SecurityEngine.getUsersInDepartment(currentUser.Session, department))
         {
-          ((XPBaseCollection) xpCollection).Filter = CriteriaOperator.Parse("LoginCode = ?", (object) user.LoginCode);
-          if (((XPBaseCollection) xpCollection).Count == 0)
+          xpCollection.Filter = CriteriaOperator.Parse("LoginCode = ?", user.LoginCode);
+          if (xpCollection.Count == 0)
             xpCollection.Add(user);
-          ((XPBaseCollection) xpCollection).Filter = (CriteriaOperator) null;
+          xpCollection.Filter = null;
         }
       }
       return xpCollection;
@@ -98,7 +98,7 @@ namespace WorkflowEngine.Engines
     {
       return new XPCollection<User>(session)
       {
-        Sorting = new SortingCollection((SortProperty) new SortProperty("Name", DevExpress.Xpo.DB.SortingDirection.Ascending))
+        Sorting = new SortingCollection(new SortProperty("Name", DevExpress.Xpo.DB.SortingDirection.Ascending))
       };
     }
   }
