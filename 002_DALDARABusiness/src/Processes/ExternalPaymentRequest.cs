@@ -128,9 +128,9 @@ namespace DALDARA.Business.Processes
                 if (userId != null)
                 {
                     user = SecurityEngine.getProfile(task.Session, userId);
-                    var message2 = new ZALLAFEN.Mail.Engine.DataObjects.EmailMessage(subject, message) { FormatType = ZALLAFEN.Mail.Engine.DataObjects.EmailFormatType.Html };
-                    message2.AddReceipient(user.Email, user.Name, ZALLAFEN.Mail.Engine.DataObjects.ReceipientType.To);
-                    NotificationEngine.SendEmail(Emails, message2, "default");
+                    var email = new ZALLAFEN.Mail.Engine.DataObjects.EmailMessage(subject, message) { FormatType = ZALLAFEN.Mail.Engine.DataObjects.EmailFormatType.Html };
+                    email.AddReceipient(user.Email, user.Name, ZALLAFEN.Mail.Engine.DataObjects.ReceipientType.To);
+                    NotificationEngine.SendEmail(Emails, email, "default");
                 }
 
                 subject = "DALDARA Payments - Payment Request Approved - [" + payeeDesc + " - Ref: " + task.Document.Oid +
@@ -149,9 +149,9 @@ namespace DALDARA.Business.Processes
                 if (userId != null)
                 {
                     user = SecurityEngine.getProfile(task.Session, userId);
-                    var message2 = new ZALLAFEN.Mail.Engine.DataObjects.EmailMessage(subject, message) { FormatType = ZALLAFEN.Mail.Engine.DataObjects.EmailFormatType.Html };
-                    message2.AddReceipient(user.Email, user.Name, ZALLAFEN.Mail.Engine.DataObjects.ReceipientType.To);
-                    NotificationEngine.SendEmail(Emails, message2, "default");
+                    var email = new ZALLAFEN.Mail.Engine.DataObjects.EmailMessage(subject, message) { FormatType = ZALLAFEN.Mail.Engine.DataObjects.EmailFormatType.Html };
+                    email.AddReceipient(user.Email, user.Name, ZALLAFEN.Mail.Engine.DataObjects.ReceipientType.To);
+                    NotificationEngine.SendEmail(Emails, email, "default");
                 }
 
                 subject = "DALDARA Payments - Payment Request Approved - [" + payeeDesc + " - Ref: " + task.Document.Oid +
@@ -232,9 +232,9 @@ namespace DALDARA.Business.Processes
                 if (userId != null)
                 {
                     var user = SecurityEngine.getProfile(task.Session, userId);
-                    var message2 = new ZALLAFEN.Mail.Engine.DataObjects.EmailMessage(subject, message) { FormatType = ZALLAFEN.Mail.Engine.DataObjects.EmailFormatType.Html };
-                    message2.AddReceipient(user.Email, user.Name, ZALLAFEN.Mail.Engine.DataObjects.ReceipientType.To);
-                    NotificationEngine.SendEmail(Emails, message2, "default");
+                    var email = new ZALLAFEN.Mail.Engine.DataObjects.EmailMessage(subject, message) { FormatType = ZALLAFEN.Mail.Engine.DataObjects.EmailFormatType.Html };
+                    email.AddReceipient(user.Email, user.Name, ZALLAFEN.Mail.Engine.DataObjects.ReceipientType.To);
+                    NotificationEngine.SendEmail(Emails, email, "default");
                 }
             }
 
@@ -356,9 +356,9 @@ namespace DALDARA.Business.Processes
 
             if (line.OrigId > 0)
             {
-                TrnExtPaymentRequestLine linePer;
-                linePer = session.GetObjectByKey<TrnExtPaymentRequestLine>(line.OrigId);
-                linePer.Delete();
+                TrnExtPaymentRequestLine storedLine;
+                storedLine = session.GetObjectByKey<TrnExtPaymentRequestLine>(line.OrigId);
+                storedLine.Delete();
             }
             Lines.Remove(line);
             CurrentLine = -1;
@@ -381,8 +381,8 @@ namespace DALDARA.Business.Processes
 
             if (taskId > 0)
             {
-                var num = Convert.ToInt32(task.Document.AddInfo);
-                Header = session.GetObjectByKey<TrnExtPaymentRequest>(num);
+                var headerId = Convert.ToInt32(task.Document.AddInfo);
+                Header = session.GetObjectByKey<TrnExtPaymentRequest>(headerId);
                 foreach (DocumentAttach attach in task.Document.Attachments)
                 {
                     attach.Status = WorkflowEngine.SystemObjects.Attachment.uploadStatus.COMMITTED;
@@ -395,11 +395,11 @@ namespace DALDARA.Business.Processes
                 AttachCounter++;
 
                 Lines = new List<ExtPaymentRequestLine>();
-                foreach (TrnExtPaymentRequestLine per3 in Header.Lines)
+                foreach (TrnExtPaymentRequestLine storedLine in Header.Lines)
                 {
                     // Local line ids start at NextLineId and are separate from the stored key,
                     // which the line keeps as OrigId.
-                    Lines.Add(new ExtPaymentRequestLine(per3) { Oid = NextLineId });
+                    Lines.Add(new ExtPaymentRequestLine(storedLine) { Oid = NextLineId });
                     NextLineId++;
                 }
             }
@@ -1130,12 +1130,12 @@ namespace DALDARA.Business.Processes
                     }
                     else
                     {
-                        var collection1 = new XPCollection<DocumentProcess>(session,
+                        var matchingProcesses = new XPCollection<DocumentProcess>(session,
                             CriteriaOperator.Parse("Process = ? AND AddInfo = ?", task.Document.Process.Id,
                                                    Convert.ToString(request.Oid)));
-                        if (collection1.Count != 0)
+                        if (matchingProcesses.Count != 0)
                         {
-                            var docProcess = collection1[0];
+                            var docProcess = matchingProcesses[0];
                             if (docProcess != null && docProcess.CurrentTask != null)
                             {
                                 foreach (DocumentTask docTask in docProcess.CurrentTask)
@@ -1224,9 +1224,9 @@ namespace DALDARA.Business.Processes
                 ;
             var currentGroup = checkManager + "-" + checkLine.ProgrammeId + "-" + checkLine.ProjectId;
 
-            for (int counter2 = 1; counter2 < Lines.Count; counter2++)
+            for (int lineIndex = 1; lineIndex < Lines.Count; lineIndex++)
             {
-                var testLine = Lines[counter2];
+                var testLine = Lines[lineIndex];
                 var testManager = pastelData.CalcManager(session, testLine.AccountId, testLine.ProjectId,
                                                          Convert.ToInt32(testLine.ProgrammeId));
                 var testGroup = testManager + "-" + testLine.ProgrammeId + "-" + testLine.ProjectId;
@@ -1234,7 +1234,7 @@ namespace DALDARA.Business.Processes
                 {
                     // Shows a 1-based line number to the user: the second line in the list (index
                     // 1) is reported as "Line No: 2".
-                    message += "\r\n[Line No: " + (counter2 + 1) +
+                    message += "\r\n[Line No: " + (lineIndex + 1) +
                                " Manager: " + testManager +
                                " Programme: " + testLine.ProgrammeDesc +
                                " Project: "+ testLine.ProjectDesc
