@@ -28,25 +28,25 @@ namespace DALDARA.Business.Objects
         /// </summary>
         private static List<Aspose.Pdf.Stamp> BuildPaidStamps(string stampPath, DateTime date)
         {
-            var stamp1 = new ImageStamp(stampPath) {
+            var paidImageStamp = new ImageStamp(stampPath) {
                 BottomMargin = 10.0D,
                 RightMargin = 10.0D,
                 HorizontalAlignment = Aspose.Pdf.HorizontalAlignment.Right,
                 Background = false,
                 VerticalAlignment = Aspose.Pdf.VerticalAlignment.Top
             };
-            stamp1.setStampId(779);
-            var stamp2 = new TextStamp(date.ToShortDateString()) {
+            paidImageStamp.setStampId(779);
+            var dateStamp = new TextStamp(date.ToShortDateString()) {
                 VerticalAlignment = Aspose.Pdf.VerticalAlignment.Top,
                 TopMargin = 70.0D,
                 RightMargin = 60.0D,
                 Background = false,
                 HorizontalAlignment = Aspose.Pdf.HorizontalAlignment.Right
             };
-            stamp2.setStampId(780);
+            dateStamp.setStampId(780);
             return new List<Aspose.Pdf.Stamp>() {
-		stamp1,
-		stamp2
+		paidImageStamp,
+		dateStamp
 		};
         }
 
