@@ -53,10 +53,11 @@ namespace GarsaVel
         public override string ToConfigString()
         {            
             StringBuilder sb = new StringBuilder();
+            string fn = this.Fn;
 
             // Wraps Fn only when it is neither quoted-first nor quoted-last; a quoted string
-            // passes through unchanged. Fn is overwritten, so a second call wraps the already
-            // wrapped text again.
+            // passes through unchanged. Fn holds the wrapped text only while the output is built,
+            // so a second call wraps the original again.
             if (!this.Fn.StartsWith("'") && !this.Fn.Trim().EndsWith("'"))
             {
                 sb.Append("function(v){");
@@ -90,7 +91,9 @@ namespace GarsaVel
             if (String.IsNullOrEmpty(this.Scope))
             {
                 // Without Scope the base output is used, which reads the rewritten Fn.
-                return base.ToConfigString();
+                string config = base.ToConfigString();
+                this.Fn = fn;
+                return config;
             }
             
             sb.Append("{");
@@ -98,6 +101,7 @@ namespace GarsaVel
             sb.Append(String.Format("fn:{0},", this.Fn));
             sb.Append(String.Format("scope:{0}", this.Scope));
             sb.Append("}");
+            this.Fn = fn;
             
             return sb.ToString();
         }

@@ -28,7 +28,7 @@ namespace EF
             usuario.NOME = txtNome.Text;
             usuario.SOBRENOME = txtSobrenome.Text;
             usuario.DT_NASCIMENTO = Convert.ToDateTime(txtDataNascimento.Text);
-            usuario.CPF = Convert.ToInt32(txtCPF.Text);
+            usuario.CPF = Convert.ToInt64(txtCPF.Text);
             // The active flag is stored as the string "S" or "N", not as a bool.
             usuario.ATIVO = ckAtivo.Checked ? "S" : "N";
         }

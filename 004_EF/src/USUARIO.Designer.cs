@@ -137,7 +137,7 @@ namespace EF
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Int32> CPF
+        public Nullable<global::System.Int64> CPF
         {
             get
             {
@@ -152,8 +152,8 @@ namespace EF
                 OnCPFChanged();
             }
         }
-        private Nullable<global::System.Int32> _CPF;
-        partial void OnCPFChanging(Nullable<global::System.Int32> value);
+        private Nullable<global::System.Int64> _CPF;
+        partial void OnCPFChanging(Nullable<global::System.Int64> value);
         partial void OnCPFChanged();
     
         /// <summary>

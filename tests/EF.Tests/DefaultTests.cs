@@ -41,8 +41,9 @@ namespace EF.Tests {
             Assert.Contains("App.txtNome.setValue(null)", answer);
             Assert.Contains("1|Ana|Souza|1990-05-04|123456789|S", Rows());
 
-            Assert.Contains("\"success\":true", Gravar("1", "Ana Maria", "Souza", "1990-05-04", "123456789", false));
-            Assert.Contains("1|Ana Maria|Souza|1990-05-04|123456789|N", Rows());
+            // A CPF has eleven digits, more than a 32-bit number holds.
+            Assert.Contains("\"success\":true", Gravar("1", "Ana Maria", "Souza", "1990-05-04", "52998224725", false));
+            Assert.Contains("1|Ana Maria|Souza|1990-05-04|52998224725|N", Rows());
         }
 
         [Fact]

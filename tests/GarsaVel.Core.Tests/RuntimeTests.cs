@@ -115,6 +115,12 @@ namespace GarsaVelCore.Tests
 
             Assert.Contains("<div id=\"ext-gv-1\"></div>", page);
             Assert.Contains("Ext.create(\"Ext.button.Button\", {\"id\":\"b1\",\"renderTo\":\"ext-gv-1\",\"text\":\"OK\"});", page);
+
+            // A field model given to a column as its editor or its field.
+            IField field = new TextField();
+            Column column = x.Column().Editor(field).Field(field);
+            Assert.IsType<TextField>(column.Editor.Value);
+            Assert.IsType<TextField>(column.Field.Value);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using DevExpress.Xpo;
 using MailServer;
 using WorkflowEngine.Converters;
 using WorkflowEngine.Engines;
+using WorkflowEngine.InfoObjects;
 using WorkflowEngine.SystemObjects;
 using WorkflowEngine.Utilities;
 using ZALLAFEN.Mail.Engine.DataObjects;
@@ -58,6 +59,8 @@ namespace WorkflowEngine.Tests
                 Assert.Equal(new[] { "loader" }, SecurityEngine.getUsersInDepartment(s, finance).Select(u => u.LoginCode));
                 Assert.Equal("manager1", SecurityEngine.getProfile(s, "loader").GetManager("[manager]"));
                 Assert.Equal("manager1", SecurityEngine.getProfile(s, "loader").GetManager("[manager]10"));
+                // Without a task there is no load user: the destination stays as written, as "[manager]" does.
+                Assert.Equal("[loadUser]", SLAEngine.calcDestination(null, null, "[loadUser]"));
             }
         }
 
@@ -109,6 +112,12 @@ namespace WorkflowEngine.Tests
                 Assert.Null(CollectionConverter.getString<UserRole>(null));
                 Assert.Equal(ids, SecurityEngine.getProfile(s, "manager1").RoleString);
                 Assert.Throws<FormatException>(() => CollectionConverter.getXPOCollection<UserRole>(s, "1||2"));
+
+                // A step's reject settings without reasons keep the reset flag and the destination when stored and read back.
+                InfoValueConverter<WorkflowStepReject> info = new InfoValueConverter<WorkflowStepReject>();
+                WorkflowStepReject reject = (WorkflowStepReject)info.ConvertFromStorageType(info.ConvertToStorageType(new WorkflowStepReject("1||1|2")));
+                Assert.True(reject.resetOnReject());
+                Assert.Equal("2", reject.getDestination());
             }
         }
 

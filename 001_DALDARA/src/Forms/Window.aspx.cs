@@ -14,10 +14,13 @@ namespace DALDARA.Forms
 	{
 		#region Page Events
 
+		// The user controls that the application opens in this window.
+		private static readonly string[] windowControls = { "~/Forms/BaseUserControls/AuditHistory.ascx", "~/Forms/UserControls/ExtPayeeCapture.ascx" };
+
 		protected void Page_Init(object sender, EventArgs e)
 		{
 			Control ctrl = null;
-			if (Request.QueryString["UserControl"] != null)
+			if (Array.IndexOf(windowControls, Request.QueryString["UserControl"]) >= 0)
 			{
 				ctrl = this.LoadControl(Convert.ToString(Request.QueryString["UserControl"]));
 			}

@@ -4,6 +4,6 @@ CREATE TABLE USUARIO (
     NOME nvarchar,
     SOBRENOME nvarchar,
     DT_NASCIMENTO datetime,
-    CPF int,
+    CPF integer,
     ATIVO nvarchar
 );

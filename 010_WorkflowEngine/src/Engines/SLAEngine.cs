@@ -215,7 +215,7 @@ namespace WorkflowEngine.Engines
         #endregion
 
         public static string calcDestination(WorkflowClassBase workObject, DocumentTask task, string calcString) {
-            if (calcString.EndsWith("[loadUser]"))
+            if (task != null && calcString.EndsWith("[loadUser]"))
                 return task.Document.LoadUser.LoginCode;
             if (task != null && calcString.StartsWith("[manager"))
                 return SecurityEngine.getProfile(task.Session, task.UserId).GetManager(calcString);

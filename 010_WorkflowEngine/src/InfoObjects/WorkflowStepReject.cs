@@ -67,8 +67,7 @@ namespace WorkflowEngine.InfoObjects
 
         public override string ToString()
         {
-            // Empty reasons are skipped, and the leading pipe is added only when at least one
-            // reason remains.
+            // Empty reasons are skipped; the reasons field and its leading pipe are always written.
             string stringRet = string.Empty;
 
             if (reasons != null)
@@ -84,12 +83,11 @@ namespace WorkflowEngine.InfoObjects
                     stringRet += reason;
                 }
 
-                if (!stringRet.Equals(string.Empty))
-                    stringRet = "|" + stringRet;
+                stringRet = "|" + stringRet;
             }
 
-            // With no reasons the output has no reason field, so "1|0" would be read back with "0"
-            // as the reasons field and the reset flag lost.
+            // With no reasons the reasons field is empty ("1||0"), so the reset flag and the
+            // destination keep their places.
             string str = stringRet;
 
             if (resetTime)

@@ -7,6 +7,7 @@ using WorkflowEngine.InfoObjects;
 using WorkflowEngine.SystemObjects;
 using System.Threading;
 using System.Security.AccessControl;
+using System.Security.Principal;
 using WorkflowEngine.Engines;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -277,7 +278,7 @@ namespace WorkflowEngine.Utilities
         public static void checkDirectoryPermission(string directory, bool onCreate)
         {
             // An existing directory gets the rule only when onCreate is true; a new one always
-            // gets it.
+            // gets it. The rule gives full control to the account the application runs as.
             bool check = true;
 
             if (Directory.Exists(directory))
@@ -291,7 +292,7 @@ namespace WorkflowEngine.Utilities
             if (check)
             {
                 DirectorySecurity dSecurity = Directory.GetAccessControl(directory);
-                dSecurity.AddAccessRule(new FileSystemAccessRule(@"\Everyone", FileSystemRights.FullControl, AccessControlType.Allow));
+                dSecurity.AddAccessRule(new FileSystemAccessRule(WindowsIdentity.GetCurrent().User, FileSystemRights.FullControl, AccessControlType.Allow));
                 Directory.SetAccessControl(directory, dSecurity);
             }
         }         

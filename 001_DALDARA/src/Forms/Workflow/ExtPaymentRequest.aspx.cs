@@ -417,7 +417,7 @@ namespace DALDARA.Forms.Workflow
             }
             //. programme level and projects
             cmbProgrammeHeader.SelectedItem.Value = Convert.ToString(businessClass.Header.ProgrammeId);
-            cmbProgrammeHeader.SelectedItem.Text = businessClass.Header.ProjectDesc; //. header text is programme.. not a mistake
+            cmbProgrammeHeader.SelectedItem.Text = businessClass.Header.ProgrammeDesc;
             // The project list depends on the selected programme, so it is rebound after the
             // programme value is set and before the project is selected.
             GetProjectData(Convert.ToInt32(cmbProgrammeHeader.SelectedItem.Value));

@@ -144,11 +144,9 @@ namespace GarsaVel.Core.HtmlHelpers
         /// </summary>
         public TThis Editor(IField value)
         {
-            // The cast goes through object because an interface type cannot take part in a
-            // user-defined implicit conversion, so IField cannot convert straight to the union.
-            // The cast through object depends on the union type defining an explicit conversion
-            // from object that fits an IField.
-            _Model.Editor = (Union<IField, string>)(object)value;
+            // An interface type cannot take part in a user-defined implicit conversion, so IField
+            // is wrapped through FromSource0.
+            _Model.Editor = Union<IField, string>.FromSource0(value);
             return This;
         }
 
@@ -325,9 +323,9 @@ namespace GarsaVel.Core.HtmlHelpers
         /// </summary>
         public TThis Field(IField value)
         {
-            // Goes through object for the same reason as Editor(IField): an interface cannot be
-            // converted to the union directly.
-            _Model.Field = (Union<IField, string>)(object)value;
+            // Wrapped through FromSource0 for the same reason as Editor(IField): an interface cannot
+            // be converted to the union directly.
+            _Model.Field = Union<IField, string>.FromSource0(value);
             return This;
         }
 
